@@ -1,0 +1,45 @@
+-- Rows the framework needs (catalogues, number rules, system parameters) and a small sample of
+-- the master data that the rest of the ERP holds.
+USE WMS_SYS;
+
+INSERT INTO SearchCatalog (CatalogID, Title, SqlText, Fields, DBName) VALUES
+('XGBUSA-01', '锡膏查询', 'SELECT USA001, USA002, USA003 FROM XGBUSA WHERE USA004 <> ''2''', 'USA001:锡膏编码;USA002:锡膏名称;USA003:锡膏规格', ''),
+('XGBUSA-02', '胶水查询', 'SELECT USA001, USA002, USA003 FROM XGBUSA WHERE USA004 = ''2''', 'USA001:胶水编码;USA002:胶水名称;USA003:胶水规格', ''),
+('INVMBA-36', '锡膏物料', 'SELECT MBA001, MBA002, MBA004, MBA005 FROM INVMBA WHERE MBA003 = ''XG''', 'MBA001:品号;MBA002:品名;MBA004:规格;MBA005:单位', ''),
+('INVMBA-38', '胶水物料', 'SELECT MBA001, MBA002, MBA004, MBA005 FROM INVMBA WHERE MBA003 = ''JS''', 'MBA001:品号;MBA002:品名;MBA004:规格;MBA005:单位', ''),
+('INVMBA-39', '机型', 'SELECT MBA001, MBA002, MBA004 FROM INVMBA WHERE MBA003 = ''CP''', 'MBA001:机型编码;MBA002:机型名称;MBA004:机型规格', ''),
+('PrintIP-01', '打印机查询', 'SELECT PrintName, PrintIP, PrintPort, remark FROM PrintIP', 'PrintName:打印机编码;PrintIP:打印机IP;PrintPort:端口;remark:备注', 'SYS');
+
+INSERT INTO SystemParam (ParamID, ParamValue, Remark) VALUES
+('FIFO_Type', 'DAB028', '先进先出依据');
+
+USE DALDERIX_BaseMES;
+INSERT INTO POWPAA (PAA001, PAA002) VALUES ('admin', '系统管理员'), ('wh01', '仓管员张三'), ('qc01', '品检员李四');
+
+USE WMS;
+INSERT INTO BillNoRule (BillType, Prefix, DateFormat, SerialLength, Remark) VALUES
+('1101', 'B', 'yyyyMMdd', 5, '清点条码（条码根 14 位）');
+
+INSERT INTO INVMBA (MBA001, MBA002, MBA003, MBA004, MBA005, MBA013, MBA029) VALUES
+('XG-001', '无铅锡膏', 'XG', 'SAC305 500g', 'PCS', 10, 180),
+('XG-002', '有铅锡膏', 'XG', 'Sn63Pb37 500g', 'PCS', 10, 180),
+('JS-001', '红胶', 'JS', 'PD955 300ml', 'PCS', 20, 365),
+('JS-002', '三防胶', 'JS', 'UV-1000 1L', 'PCS', 12, 365),
+('CP-1001', '主控板', 'CP', 'MB-A1 V2', 'PCS', 50, 0),
+('CP-1002', '电源板', 'CP', 'PW-B2 V1', 'PCS', 40, 0),
+('CP-1003', '显示板', 'CP', 'DP-C3 V3', 'PCS', 60, 0),
+('YL-0001', '贴片电阻 10K', 'YL1', '0603 1%', 'PCS', 5000, 730),
+('YL-0002', '贴片电容 100nF', 'YL1', '0603 X7R', 'PCS', 4000, 730),
+('YL-0003', 'MCU 芯片', 'YL2', 'STM32F103C8T6', 'PCS', 250, 365);
+
+INSERT INTO BASMDA (MDA001, MDA002) VALUES ('WDJ', '待检仓'), ('YL01', '原料仓'), ('CP01', '成品仓'), ('BF01', '报废仓');
+INSERT INTO INVBAB (BAB001, BAB002, BAB003, BAB008) VALUES
+('WDJ-01', 'WDJ', '待检区', 'Y'), ('A-01-01', 'YL01', '原料A区1排1层', 'N'), ('A-01-02', 'YL01', '原料A区1排2层', 'N'),
+('C-01-01', 'CP01', '成品C区1排1层', 'N'), ('BF-01', 'BF01', '报废区', 'N');
+INSERT INTO PURMAA (MAA001, MAA002, MAA003) VALUES ('S001', '深圳华强电子有限公司', '华强电子'), ('S002', '东莞精密材料有限公司', '精密材料');
+INSERT INTO COMMAA (MAA001, MAA002, MAA003) VALUES ('C001', '上海智能科技有限公司', '智能科技'), ('C002', '苏州电器有限公司', '苏州电器');
+INSERT INTO HRMMAA (MAA001, MAA002, MAA003) VALUES ('D01', 'PMC', '生产计划部'), ('D02', 'SMT', 'SMT车间'), ('D03', 'QC', '品管部');
+INSERT INTO BASMUA (MUA001, MUA002) VALUES ('PCS', 'PCS'), ('KG', 'KG'), ('M', 'M');
+INSERT INTO BASMIG (MIG001, MIG002, MIG003, MIG004, MIG005) VALUES
+('ItemStatus', 1, '1', '合格', ''), ('ItemStatus', 2, '2', '待检', ''), ('ItemStatus', 3, '3', '不合格', ''),
+('ItemStatus', 4, '4', '冻结', ''), ('ItemStatus', 5, '5', '报废', '');

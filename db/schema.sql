@@ -1,0 +1,166 @@
+-- WMS_INV schema on MariaDB: the business database WMS, the system database WMS_SYS and the
+-- MES database DALDERIX_BaseMES. Codes and dates kept as text are varchar; quantities decimal.
+CREATE DATABASE IF NOT EXISTS WMS CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+CREATE DATABASE IF NOT EXISTS WMS_SYS CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+CREATE DATABASE IF NOT EXISTS DALDERIX_BaseMES CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
+
+-- ---------------------------------------------------------------- system database
+USE WMS_SYS;
+
+-- Search catalogues: the query of each catalogue id, the columns it shows (FIELD:caption;...)
+-- and the database it runs in (SYS = this one, else the business database).
+CREATE TABLE SearchCatalog (
+  CatalogID varchar(50) NOT NULL PRIMARY KEY,
+  Title varchar(100) NOT NULL DEFAULT '',
+  SqlText text NOT NULL,
+  Fields varchar(1000) NOT NULL DEFAULT '',
+  DBName varchar(20) NOT NULL DEFAULT ''
+);
+
+-- System parameters (VSLoginInfo.SystemParam).
+CREATE TABLE SystemParam (
+  ParamID varchar(50) NOT NULL PRIMARY KEY,
+  ParamValue varchar(1000) NOT NULL DEFAULT '',
+  Remark varchar(200) NOT NULL DEFAULT ''
+);
+
+-- Label printers.
+CREATE TABLE PrintIP (
+  PrintName varchar(50) NOT NULL PRIMARY KEY,
+  PrintIP varchar(50) NOT NULL,
+  PrintPort varchar(10) NULL,
+  remark varchar(200) NULL,
+  sys_User varchar(50) NULL,
+  sys_date varchar(30) NULL
+);
+
+-- Which PDA (MAC address) prints on which printer.
+CREATE TABLE PrintList (
+  PrintName varchar(50) NOT NULL,
+  Mac varchar(50) NOT NULL,
+  Sort varchar(2) NOT NULL,
+  Disable tinyint(1) NOT NULL DEFAULT 0,
+  Memo varchar(200) NULL,
+  PRIMARY KEY (PrintName, Mac)
+);
+
+-- ---------------------------------------------------------------- MES database
+USE DALDERIX_BaseMES;
+
+-- MES users.
+CREATE TABLE POWPAA (
+  PAA001 varchar(50) NOT NULL PRIMARY KEY,
+  PAA002 varchar(50) NOT NULL DEFAULT ''
+);
+
+-- ---------------------------------------------------------------- business database
+USE WMS;
+
+-- Bill numbering: GetMaxBillNO gives Prefix + the date in DateFormat + a serial of SerialLength
+-- digits, counted per bill type and date in BillNoSeq.
+CREATE TABLE BillNoRule (
+  BillType varchar(20) NOT NULL PRIMARY KEY,
+  Prefix varchar(10) NOT NULL DEFAULT '',
+  DateFormat varchar(20) NOT NULL DEFAULT 'yyMMdd',
+  SerialLength int NOT NULL DEFAULT 4,
+  Remark varchar(100) NOT NULL DEFAULT ''
+);
+CREATE TABLE BillNoSeq (
+  BillType varchar(20) NOT NULL,
+  DatePart varchar(20) NOT NULL,
+  LastNo bigint NOT NULL,
+  PRIMARY KEY (BillType, DatePart)
+);
+
+-- Items.
+CREATE TABLE INVMBA (
+  MBA001 varchar(50) NOT NULL PRIMARY KEY,
+  MBA002 varchar(200) NOT NULL DEFAULT '',
+  MBA003 varchar(50) NOT NULL DEFAULT '',
+  MBA004 varchar(200) NOT NULL DEFAULT '',
+  MBA005 varchar(20) NOT NULL DEFAULT '',
+  MBA007 varchar(20) NOT NULL DEFAULT '',
+  MBA009 varchar(50) NOT NULL DEFAULT '',
+  MBA013 decimal(18,4) NOT NULL DEFAULT 0,
+  MBA015 varchar(50) NOT NULL DEFAULT '',
+  MBA027 varchar(20) NOT NULL DEFAULT '',
+  MBA029 decimal(18,4) NOT NULL DEFAULT 0,
+  MBA033 decimal(18,4) NOT NULL DEFAULT 0,
+  MBA034 varchar(50) NOT NULL DEFAULT '',
+  MBA035 varchar(50) NOT NULL DEFAULT ''
+);
+
+-- Warehouses.
+CREATE TABLE BASMDA (
+  MDA001 varchar(20) NOT NULL PRIMARY KEY,
+  MDA002 varchar(100) NOT NULL DEFAULT '',
+  MDA010 varchar(20) NOT NULL DEFAULT ''
+);
+
+-- Locations: BAB001 location, BAB002 warehouse, BAB008 Y = computer-count location.
+CREATE TABLE INVBAB (
+  BAB001 varchar(50) NOT NULL,
+  BAB002 varchar(20) NOT NULL,
+  BAB003 varchar(100) NOT NULL DEFAULT '',
+  BAB008 varchar(1) NOT NULL DEFAULT 'N',
+  PRIMARY KEY (BAB001, BAB002)
+);
+
+-- Suppliers.
+CREATE TABLE PURMAA (
+  MAA001 varchar(50) NOT NULL PRIMARY KEY,
+  MAA002 varchar(200) NOT NULL DEFAULT '',
+  MAA003 varchar(100) NOT NULL DEFAULT ''
+);
+
+-- Customers.
+CREATE TABLE COMMAA (
+  MAA001 varchar(50) NOT NULL PRIMARY KEY,
+  MAA002 varchar(200) NOT NULL DEFAULT '',
+  MAA003 varchar(100) NOT NULL DEFAULT ''
+);
+
+-- Departments.
+CREATE TABLE HRMMAA (
+  MAA001 varchar(50) NOT NULL PRIMARY KEY,
+  MAA002 varchar(50) NOT NULL DEFAULT '',
+  MAA003 varchar(100) NOT NULL DEFAULT ''
+);
+
+-- Code lists: MIG001 list, MIG003 value, MIG004 text, MIG005 group, MIG008 Y = disabled.
+CREATE TABLE BASMIG (
+  MIG001 varchar(50) NOT NULL,
+  MIG002 int NOT NULL DEFAULT 0,
+  MIG003 varchar(50) NOT NULL,
+  MIG004 varchar(100) NOT NULL DEFAULT '',
+  MIG005 varchar(20) NOT NULL DEFAULT '',
+  MIG008 varchar(1) NOT NULL DEFAULT 'N',
+  PRIMARY KEY (MIG001, MIG003)
+);
+
+-- Units.
+CREATE TABLE BASMUA (
+  MUA001 varchar(20) NOT NULL PRIMARY KEY,
+  MUA002 varchar(50) NOT NULL DEFAULT ''
+);
+
+-- Solder paste (USA004 = 1) and glue (USA004 = 2) items.
+CREATE TABLE XGBUSA (
+  USA001 varchar(50) NOT NULL PRIMARY KEY,
+  USA002 varchar(200) NOT NULL DEFAULT '',
+  USA003 varchar(200) NOT NULL DEFAULT '',
+  USA004 varchar(10) NOT NULL DEFAULT ''
+);
+
+-- The models that a solder paste or glue may be used on.
+CREATE TABLE XGBUSB (
+  USB001 varchar(50) NOT NULL,
+  USB002 varchar(50) NOT NULL,
+  USB003 varchar(200) NOT NULL DEFAULT '',
+  USB004 varchar(200) NOT NULL DEFAULT '',
+  USB005 varchar(50) NOT NULL DEFAULT '',
+  USB006 varchar(50) NOT NULL DEFAULT '',
+  USB007 varchar(10) NOT NULL DEFAULT '',
+  USB008 varchar(1) NOT NULL DEFAULT 'Z',
+  PRIMARY KEY (USB001, USB002)
+);

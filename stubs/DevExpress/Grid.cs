@@ -1,0 +1,223 @@
+// Stand-in for DevExpress (WinForms controls): the grid (GridControl, GridView, GridColumn) on a DataGridView.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid
+{
+    public enum FormatConditionEnum { None, Equal, NotEqual, Between, NotBetween, Less, Greater, GreaterOrEqual, LessOrEqual, Expression }
+
+    /// <summary>Colours a row or a column's cells where its expression holds.</summary>
+    public class StyleFormatCondition
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public bool ApplyToRow { get; set; }
+        public GridColumn Column { get; set; }
+        public FormatConditionEnum Condition { get; set; }
+        public string Expression { get; set; }
+        public object Value1 { get; set; }
+    }
+
+    public class GridEmbeddedNavigator
+    {
+        public Padding Margin { get; set; }
+    }
+
+    /// <summary>The grid control: shows its MainView's columns over DataSource in a DataGridView.</summary>
+    public class GridControl : UserControl, ISupportInitialize
+    {
+        object dataSource;
+        BaseView mainView;
+        int initDepth;
+
+        public GridControl()
+        {
+            Grid = new DataGridView
+            {
+                Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
+                SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
+                BackgroundColor = SystemColors.Window, EditMode = DataGridViewEditMode.EditOnEnter,
+            };
+            Grid.DataError += (s, e) => e.ThrowException = false;
+            Controls.Add(Grid);
+        }
+
+        /// <summary>The DataGridView that draws and edits the rows.</summary>
+        public DataGridView Grid { get; }
+        public object MenuManager { get; set; }
+        public GridEmbeddedNavigator EmbeddedNavigator { get; } = new GridEmbeddedNavigator();
+        public List<BaseView> ViewCollection { get; } = new List<BaseView>();
+        public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+
+        public BaseView MainView
+        {
+            get => mainView;
+            set { mainView = value; if (value != null) { value.GridControl = this; if (!ViewCollection.Contains(value)) ViewCollection.Add(value); } Rebind(); }
+        }
+
+        public object DataSource
+        {
+            get => dataSource;
+            set { dataSource = value; Rebind(); }
+        }
+
+        public void BeginInit() { initDepth++; }
+        public void EndInit() { if (--initDepth <= 0) { initDepth = 0; Rebind(); } }
+
+        /// <summary>Rebuilds the columns from the view and binds the data source.</summary>
+        public void Rebind()
+        {
+            if (initDepth > 0) return;
+            (mainView as GridView)?.BuildColumns(Grid);
+            if (!ReferenceEquals(Grid.DataSource, dataSource)) Grid.DataSource = dataSource;
+        }
+    }
+}
+
+namespace DevExpress.XtraGrid.Columns
+{
+    public class OptionsColumn
+    {
+        public bool ReadOnly { get; set; }
+        public bool AllowEdit { get; set; } = true;
+        public bool AllowFocus { get; set; } = true;
+    }
+
+    public class GridColumn : Component
+    {
+        int visibleIndex = -1;
+        public string Name { get; set; }
+        public string Caption { get; set; }
+        public string FieldName { get; set; }
+        public int Width { get; set; } = 75;
+        public object Tag { get; set; }
+        public RepositoryItem ColumnEdit { get; set; }
+        public GridView View { get; internal set; }
+        public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
+        public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; View?.Refresh(); } }
+        public bool Visible
+        {
+            get => visibleIndex >= 0;
+            set { if (value == Visible) return; visibleIndex = value ? (View?.Columns.Count(c => c.Visible) ?? 0) : -1; View?.Refresh(); }
+        }
+        public override string ToString() => Caption ?? FieldName;
+    }
+
+    public class GridColumnCollection : List<GridColumn>
+    {
+        readonly GridView view;
+        public GridColumnCollection(GridView view) { this.view = view; }
+        public new void Add(GridColumn c) { c.View = view; base.Add(c); view.Refresh(); }
+        public void AddRange(GridColumn[] cols) { foreach (var c in cols) { c.View = view; base.Add(c); } view.Refresh(); }
+        public GridColumn this[string fieldName] => this.FirstOrDefault(c => c.FieldName == fieldName);
+        public GridColumn ColumnByFieldName(string fieldName) => this[fieldName];
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class BaseView : Component, ISupportInitialize
+    {
+        public string Name { get; set; }
+        public virtual GridControl GridControl { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { GridControl?.Rebind(); }
+        public virtual void Refresh() { }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    public class GridOptionsView
+    {
+        public bool ShowGroupPanel { get; set; } = true;
+        public bool ColumnAutoWidth { get; set; } = true;
+        public bool EnableAppearanceEvenRow { get; set; }
+        public bool ShowFooter { get; set; }
+    }
+
+    public class GridOptionsBehavior
+    {
+        public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
+        public bool Editable { get; set; } = true;
+    }
+
+    public class GridOptionsSelection
+    {
+        public bool MultiSelect { get; set; }
+    }
+
+    public class GridViewAppearances
+    {
+        public AppearanceObject FooterPanel { get; } = new AppearanceObject();
+        public AppearanceObject EvenRow { get; } = new AppearanceObject();
+        public AppearanceObject OddRow { get; } = new AppearanceObject();
+        public AppearanceObject FocusedRow { get; } = new AppearanceObject();
+        public AppearanceObject FocusedCell { get; } = new AppearanceObject();
+        public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
+        public AppearanceObject Row { get; } = new AppearanceObject();
+        public AppearanceObject Empty { get; } = new AppearanceObject();
+        public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+    }
+
+    /// <summary>The grid's table view: its columns and options, and the rows of its control's data source.</summary>
+    public class GridView : BaseView
+    {
+        public GridView() { Columns = new GridColumnCollection(this); }
+        public GridView(GridControl grid) : this() { GridControl = grid; }
+        public GridColumnCollection Columns { get; }
+        public GridOptionsView OptionsView { get; } = new GridOptionsView();
+        public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
+        public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
+        public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public List<StyleFormatCondition> FormatConditions { get; } = new List<StyleFormatCondition>();
+
+        DataGridView Dgv => GridControl?.Grid;
+
+        public override void Refresh() { GridControl?.Rebind(); }
+
+        /// <summary>Makes the DataGridView's columns from the visible GridColumns, in VisibleIndex order.</summary>
+        internal void BuildColumns(DataGridView dgv)
+        {
+            dgv.Columns.Clear();
+            dgv.MultiSelect = OptionsSelection.MultiSelect;
+            dgv.AutoSizeColumnsMode = OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+            dgv.AutoGenerateColumns = Columns.Count == 0;
+            foreach (var col in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
+            {
+                DataGridViewColumn dc;
+                if (col.ColumnEdit is RepositoryItemCheckEdit chk)
+                    dc = new DataGridViewCheckBoxColumn { TrueValue = chk.ValueChecked, FalseValue = chk.ValueUnchecked, IndeterminateValue = chk.ValueGrayed };
+                else if (col.ColumnEdit is RepositoryItemImageComboBox icb)
+                    dc = new DataGridViewComboBoxColumn { DataSource = icb.Items.ToList(), ValueMember = "Value", DisplayMember = "Description", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                else if (col.ColumnEdit is RepositoryItemComboBox cb)
+                {
+                    var c = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                    c.Items.AddRange(cb.Items.ToArray());
+                    dc = c;
+                }
+                else dc = new DataGridViewTextBoxColumn();
+                dc.Name = col.Name ?? col.FieldName;
+                dc.DataPropertyName = col.FieldName;
+                dc.HeaderText = col.Caption ?? col.FieldName;
+                dc.Width = col.Width;
+                dc.MinimumWidth = 20;
+                dc.Tag = col;
+                dc.ReadOnly = col.OptionsColumn.ReadOnly || !col.OptionsColumn.AllowEdit || !OptionsBehavior.Editable || (col.ColumnEdit?.ReadOnly ?? false);
+                col.AppearanceCell.ApplyTo(dc.DefaultCellStyle);
+                dgv.Columns.Add(dc);
+            }
+        }
+    }
+}

@@ -1,0 +1,60 @@
+// Stand-in for DevExpress (WinForms controls): repository items, the editor settings that grid columns and editors share.
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Linq;
+using DevExpress.Utils;
+using DevExpress.XtraEditors.Controls;
+
+namespace DevExpress.XtraEditors.Repository
+{
+    public class RepositoryItem : Component, ISupportInitialize
+    {
+        public string Name { get; set; }
+        public bool AutoHeight { get; set; }
+        public bool ReadOnly { get; set; }
+        public object Tag { get; set; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public List<EditorButton> Buttons { get; } = new List<EditorButton>();
+        public void BeginInit() { }
+        public void EndInit() { }
+        /// <summary>The text shown for a value.</summary>
+        public virtual string Format(object value) => value == null || value is DBNull ? "" : value.ToString();
+    }
+
+    public class RepositoryItemTextEdit : RepositoryItem { }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        public string Caption { get; set; }
+        public object ValueChecked { get; set; } = true;
+        public object ValueUnchecked { get; set; } = false;
+        public object ValueGrayed { get; set; }
+        public StyleIndeterminate NullStyle { get; set; }
+    }
+
+    public class ImageComboBoxItemCollection : List<ImageComboBoxItem>
+    {
+        public event EventHandler Changed;
+        public new void Add(ImageComboBoxItem item) { base.Add(item); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void AddRange(IEnumerable<ImageComboBoxItem> items) { base.AddRange(items); Changed?.Invoke(this, EventArgs.Empty); }
+        public new void Clear() { base.Clear(); Changed?.Invoke(this, EventArgs.Empty); }
+    }
+
+    /// <summary>A list of values, each shown by its description.</summary>
+    public class RepositoryItemImageComboBox : RepositoryItem
+    {
+        public ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
+        public override string Format(object value)
+        {
+            var item = Items.FirstOrDefault(i => Equals(Convert.ToString(i.Value), Convert.ToString(value)));
+            return item != null ? item.Description : base.Format(value);
+        }
+    }
+
+    /// <summary>A list of plain values to pick from.</summary>
+    public class RepositoryItemComboBox : RepositoryItem
+    {
+        public List<object> Items { get; } = new List<object>();
+    }
+}

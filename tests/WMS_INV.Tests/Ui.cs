@@ -1,0 +1,69 @@
+// Test helpers: sign in through the start program against the test database, open screens, answer message boxes.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using VSLibrary;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace WMS_INV.Tests
+{
+    public static class Ui
+    {
+        /// <summary>The messages shown since the last Open, in order.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        /// <summary>The answer that questions get.</summary>
+        public static DialogResult Answer = DialogResult.Yes;
+
+        static Ui()
+        {
+            var settings = Shell.Program.ReadSettings();
+            settings["ConnectionString"] = settings["ConnectionString"].Replace("/run/wms_inv/", "/run/wms_inv_test/");
+            Shell.Program.SignIn(settings);
+            XtraMessageBox.Handler = (text, caption, buttons) => { Messages.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer; };
+        }
+
+        /// <summary>Opens a screen as the start program does and shows it.</summary>
+        public static T Open<T>(string title = null, string name = null) where T : Form
+        {
+            Messages.Clear();
+            Answer = DialogResult.Yes;
+            var form = (T)Shell.Program.OpenScreen(typeof(T).Name, title, name);
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>A private field of a form (its designer's controls).</summary>
+        public static TField Field<TField>(object form, string name) =>
+            (TField)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)?.GetValue(form)
+            ?? (TField)typeof(SimpleTempletFrm).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(form);
+
+        /// <summary>Clicks a toolbar button as the user does.</summary>
+        public static void Click(Form form, string button)
+        {
+            var item = Field<BarItem>(form, button);
+            Assert.True(item.Enabled, button + " is disabled");
+            item.Button.PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>Sets what the search dialog picks: the rows whose first shown column is one of <paramref name="keys"/>.</summary>
+        public static void Pick(params string[] keys)
+        {
+            SearchDialog.Driver = dlg =>
+            {
+                dlg.Grid.ClearSelection();
+                foreach (DataGridViewRow r in dlg.Grid.Rows)
+                    if (keys.Contains(Convert.ToString(r.Cells[0].Value))) { r.Selected = true; dlg.Grid.CurrentCell = r.Cells[0]; }
+                dlg.Accept();
+                return DialogResult.OK;
+            };
+        }
+    }
+}
