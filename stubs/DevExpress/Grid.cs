@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid
             {
                 Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToAddRows = false, AllowUserToDeleteRows = false,
                 SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false, RowHeadersWidth = 24,
-                BackgroundColor = SystemColors.Window, EditMode = DataGridViewEditMode.EditOnEnter,
+                BackgroundColor = SystemColors.Window, EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
             };
             Grid.DataError += (s, e) => e.ThrowException = false;
             Controls.Add(Grid);

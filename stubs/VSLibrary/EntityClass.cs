@@ -136,18 +136,24 @@ namespace VSLibrary
         public virtual void TableNewRowEvent(object sender, DataTableNewRowEventArgs e)
         {
             var t = (DataTableExt)sender;
-            var parent = t.ParentTable;
-            if (parent?.CurRow != null)
-            {
-                var pk = parent.KeyFields; var ck = t.KeyFields;
-                for (int i = 0; i < pk.Length && i < ck.Length; i++)
-                    if (t.Columns.Contains(ck[i]) && parent.Columns.Contains(pk[i])) e.Row[ck[i]] = parent.CurRow[pk[i]];
-            }
+            TakeParentKeys(t, e.Row);
             if (t.AutoIncFieldName != "" && t.Columns.Contains(t.AutoIncFieldName))
             {
                 int max = t.LiveRows.Select(r => ObjectHelper.GetInt(r[t.AutoIncFieldName])).DefaultIfEmpty(0).Max();
                 e.Row[t.AutoIncFieldName] = t.Columns[t.AutoIncFieldName].DataType == typeof(string) ? (max + 1).ToString("D4") : (object)(max + 1);
             }
+        }
+
+        /// <summary>A child row takes the keys of its parent's current row (also while the parent is being edited).</summary>
+        static void TakeParentKeys(DataTableExt t, DataRow row)
+        {
+            var parent = t.ParentTable?.CurRow;
+            if (parent == null) return;
+            var pk = t.ParentTable.KeyFields; var ck = t.KeyFields;
+            var version = parent.HasVersion(DataRowVersion.Proposed) ? DataRowVersion.Proposed : DataRowVersion.Default;
+            for (int i = 0; i < pk.Length && i < ck.Length; i++)
+                if (t.Columns.Contains(ck[i]) && parent.Table.Columns.Contains(pk[i]) && !Equals(row[ck[i]], parent[pk[i], version]))
+                    row[ck[i]] = parent[pk[i], version];
         }
 
         // ---------- loading ----------
@@ -203,6 +209,27 @@ namespace VSLibrary
             LoadTable(child, sql, ps.ToArray());
         }
 
+        /// <summary>Reads the current master row again from the database (after an audit, say).</summary>
+        public void RefreshCurRow()
+        {
+            var row = CurRow;
+            var keys = MasterTable.KeyFields;
+            if (row == null || keys.Length == 0) return;
+            var t = DbHelper.Query(Server, $"SELECT * FROM `{MasterTable.TableName}` WHERE " + string.Join(" AND ", keys.Select((k, i) => $"`{k}` = @k{i}")),
+                keys.Select((k, i) => new MySqlParameter($"@k{i}", row[k])).ToArray());
+            if (t.Rows.Count == 0) return;
+            MasterTable.Loading = true;
+            try
+            {
+                foreach (DataColumn c in t.Columns)
+                    if (MasterTable.Columns.Contains(c.ColumnName))
+                        try { row[c.ColumnName] = t.Rows[0][c]; } catch (Exception) { }
+                row.AcceptChanges();
+            }
+            finally { MasterTable.Loading = false; }
+            MasterTable.SetCurRow(row, true);
+        }
+
         // ---------- schema of the database tables ----------
 
         internal class DataColumnInfo { public string Name; public string Default; public bool Nullable; }
@@ -232,7 +259,8 @@ namespace VSLibrary
                 var d = info.Default;
                 if (d.Length >= 2 && d[0] == '\'' && d[d.Length - 1] == '\'') d = d.Substring(1, d.Length - 2).Replace("''", "'");
                 else if (!decimal.TryParse(d, NumberStyles.Any, CultureInfo.InvariantCulture, out _)) continue;
-                try { c.DefaultValue = Convert.ChangeType(d, c.DataType, CultureInfo.InvariantCulture); } catch (Exception) { }
+                try { c.DefaultValue = c.DataType == typeof(bool) ? (object)(d != "0") : Convert.ChangeType(d, c.DataType, CultureInfo.InvariantCulture); }
+                catch (Exception) { }
             }
         }
 
@@ -247,6 +275,8 @@ namespace VSLibrary
         bool SaveTables(List<DataTableExt> tables)
         {
             var cmds = new List<MySqlCommand>();
+            foreach (var t in tables.Where(t => t.ParentTable != null))
+                foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Added)) TakeParentKeys(t, r);
             tables = tables.Where(t => t.TableName != "" && DbColumns(t.TableName).Count > 0).ToList();
             foreach (var t in Enumerable.Reverse(tables))
                 foreach (var r in t.Rows.Cast<DataRow>().Where(r => r.RowState == DataRowState.Deleted)) cmds.Add(DeleteCommand(t, r));

@@ -129,6 +129,7 @@ namespace VSLibrary
             if (Driver != null)
             {
                 CreateControl();
+                Grid.BindingContext = BindingContext;
                 var r = Driver(this);
                 if (r == DialogResult.OK && Result == null) Accept();
                 return Result == null ? DialogResult.Cancel : r;

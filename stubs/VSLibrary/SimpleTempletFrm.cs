@@ -310,7 +310,8 @@ namespace VSLibrary
             if (row == null) return false;
             if (XtraMessageBox.Show("确定要删除当前记录吗？", "提示", MessageBoxButtons.YesNo) != DialogResult.Yes) return false;
             foreach (var child in Entity.MasterTable.ChildTables) child.DeleteAllRecord(false);
-            row.Delete();
+            Entity.MasterTable.Loading = true;          // the children keep their deletes until the save
+            try { row.Delete(); } finally { Entity.MasterTable.Loading = false; }
             if (Entity.Save(true, false)) { Entity.MasterTable.SetCurRow(Entity.MasterTable.CurRow, true); return true; }
             foreach (var t in AllTables()) t.RejectChanges();
             return false;
@@ -330,12 +331,12 @@ namespace VSLibrary
         }
 
         /// <summary>The entity's SaveCheck, where it has one (bills do).</summary>
-        protected virtual bool EntitySaveCheck() => true;
+        protected virtual bool EntitySaveCheck() => !(Entity is BillBaseClass bill) || bill.SaveCheck();
 
         bool CheckNotNull()
         {
             var checks = new List<(DataTableExt t, string f)>();
-            foreach (var f in DataTableExt.SplitFields(NotNullField)) checks.Add((Entity.MasterTable, f));
+            foreach (var f in Entity.MasterTable.KeyFields.Concat(DataTableExt.SplitFields(NotNullField))) checks.Add((Entity.MasterTable, f));
             foreach (var t in AllTables().Where(t => t.IsSave))
                 foreach (var f in DataTableExt.SplitFields(t.NotNullField)) checks.Add((t, f));
             foreach (var (t0, f) in checks)
