@@ -112,7 +112,7 @@ namespace DevExpress.XtraBars
         public BarManager(IContainer container) { container?.Add(this); }
         public Control Form { get; set; }
         public List<BarItem> Items { get; } = new List<BarItem>();
-        public ToolStrip ToolBar { get; } = new ToolStrip { Dock = DockStyle.Top, ImageScalingSize = new Size(24, 24), GripStyle = ToolStripGripStyle.Hidden };
+        public ToolStrip ToolBar { get; } = new ToolStrip { Dock = DockStyle.Top, AutoSize = false, Height = 30, ImageScalingSize = new Size(24, 24), GripStyle = ToolStripGripStyle.Hidden };
         public void BeginInit() { }
         public void EndInit() { }
         /// <summary>Puts an item on the toolbar, after <paramref name="after"/> when it is there.</summary>

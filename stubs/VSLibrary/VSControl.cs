@@ -28,8 +28,8 @@ namespace VSControl
     /// <summary>Buttons that add and remove lines of the grid of View, while its window is adding or editing.</summary>
     public class UCGridViewFream : UserControl
     {
-        readonly Button add = new Button { Text = "新增行", Width = 80 };
-        readonly Button remove = new Button { Text = "删除行", Width = 80 };
+        readonly Button add = new Button { Text = "新增行", AutoSize = true };
+        readonly Button remove = new Button { Text = "删除行", AutoSize = true };
 
         public UCGridViewFream()
         {
