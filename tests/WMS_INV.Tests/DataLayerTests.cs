@@ -10,7 +10,7 @@ namespace WMS_INV.Tests
     /// <summary>The framework's data layer through the module's own entity classes, on MariaDB.</summary>
     public class DataLayerTests
     {
-        static DataLayerTests() { Ui.Messages.Clear(); }
+        public DataLayerTests() { Ui.SignIn(); }
 
         [Fact]
         public void SolderPasteEntitySavesItsLinesWithKeysAndStamps()

@@ -15,6 +15,7 @@ namespace WMS_INV.Tests
 
         public TSqlTests()
         {
+            Ui.SignIn();
             db = new EntityClass(new Control(), "");
             Exec(@"CREATE OR REPLACE TABLE T_DAB (DAB001 varchar(20) PRIMARY KEY, DAB005 decimal(18,2), DAB020 varchar(20), DAB029 varchar(10), DAB031 varchar(20));
                    CREATE OR REPLACE TABLE T_DHB (DHB001 varchar(20), DHB002 varchar(4), DHB003 varchar(20), DHB006 decimal(18,2), DHB013 decimal(18,2), DHB023 varchar(1), DHB030 decimal(18,2));

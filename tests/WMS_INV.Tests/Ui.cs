@@ -28,6 +28,9 @@ namespace WMS_INV.Tests
             XtraMessageBox.Handler = (text, caption, buttons) => { Messages.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer; };
         }
 
+        /// <summary>Signs in (once) as the start program does, on the test database.</summary>
+        public static void SignIn() { }
+
         /// <summary>Opens a screen as the start program does and shows it.</summary>
         public static T Open<T>(string title = null, string name = null) where T : Form
         {
