@@ -43,3 +43,21 @@ INSERT INTO BASMUA (MUA001, MUA002) VALUES ('PCS', 'PCS'), ('KG', 'KG'), ('M', '
 INSERT INTO BASMIG (MIG001, MIG002, MIG003, MIG004, MIG005) VALUES
 ('ItemStatus', 1, '1', '合格', ''), ('ItemStatus', 2, '2', '待检', ''), ('ItemStatus', 3, '3', '不合格', ''),
 ('ItemStatus', 4, '4', '冻结', ''), ('ItemStatus', 5, '5', '报废', '');
+
+-- Arrival notes.
+INSERT INTO BASMCA (MCA001, MCA011) VALUES ('F01', '一厂'), ('F02', '二厂');
+INSERT INTO BillNoRule (BillType, Prefix, DateFormat, SerialLength, Remark) VALUES ('3401', 'DH', 'yyMMdd', 4, '到货单');
+INSERT INTO BASMIG (MIG001, MIG002, MIG003, MIG004, MIG005) VALUES
+('ShouHuoType', 1, 'A', '送货', ''), ('ShouHuoType', 2, 'B', '自提', ''), ('ShouHuoType', 3, 'C', '快递', ''),
+('DaoHuoBillType', 1, 'WT', 'WT:供应商退余料', 'A'), ('DaoHuoBillType', 2, 'QT', 'QT:其他', 'A'),
+('DaoHuoBillType', 3, '01', '01:样品入库', 'B'), ('DaoHuoBillType', 4, '02', '02:赠品入库', 'B');
+USE WMS_SYS;
+INSERT INTO SystemParam (ParamID, ParamValue, Remark) VALUES ('PURDHASearch', 'DHA003 NOT IN (''PO'')', '到货单查询条件；委外画面去掉 NOT');
+INSERT INTO SearchCatalog (CatalogID, Title, SqlText, Fields, DBName) VALUES
+('PURDHA-01', '到货单查询', 'SELECT DHA001, DHA002, DHA003, DHA004, DHA007, DHA008, AUDITING FROM PURDHA', 'DHA001:到货单号;DHA002:单据日期;DHA003:单据类型;DHA004:到货日期;DHA007:供应商;DHA008:供应商简称;AUDITING:审核', ''),
+('PURMAA-02', '供应商', 'SELECT MAA001, MAA002, MAA003 FROM PURMAA', 'MAA001:供应商编号;MAA003:简称;MAA002:全称', ''),
+('BASMCA-02', '工厂', 'SELECT MCA001, MCA011 FROM BASMCA', 'MCA001:工厂编号;MCA011:工厂名称', ''),
+('COMMAA-01', '客户', 'SELECT MAA001, MAA002, MAA003 FROM COMMAA', 'MAA001:客户编号;MAA003:简称;MAA002:全称', ''),
+('HRMMAA-02', '部门', 'SELECT MAA001, MAA002, MAA003 FROM HRMMAA', 'MAA002:部门代号;MAA003:部门名称', ''),
+('INVMBA-35', '物料', 'SELECT MBA001, MBA002, MBA004, MBA005 FROM INVMBA', 'MBA001:品号;MBA002:品名;MBA004:规格;MBA005:单位', ''),
+('PURDHA-03', 'ERP采购订单未到货', 'SELECT FSupplyCode, FOrderNo, FLineID, FItemCode, FItemName, Fmodel, Balance, FUnit, Price, FAmount, FInterID, FItemID, PODate FROM ERP.POBalance WHERE Balance > 0', 'FOrderNo:采购单号;FLineID:行号;FItemCode:品号;FItemName:品名;Fmodel:规格;Balance:未到货数量;FUnit:单位;PODate:订单日期', '');

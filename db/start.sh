@@ -18,6 +18,6 @@ if ! mariadb-admin --socket="$sock" ping > /dev/null 2>&1; then
 fi
 mysql() { mariadb --socket="$sock" --default-character-set=utf8mb4 "$@"; }
 if [ "${1:-}" = "--reset" ] || ! mysql -e "USE WMS" 2> /dev/null; then
-  mysql -e "DROP DATABASE IF EXISTS WMS; DROP DATABASE IF EXISTS WMS_SYS; DROP DATABASE IF EXISTS DALDERIX_BaseMES;"
-  for f in "$here"/schema.sql "$here"/data.sql; do mysql < "$f"; done
+  mysql -e "DROP DATABASE IF EXISTS WMS; DROP DATABASE IF EXISTS WMS_SYS; DROP DATABASE IF EXISTS DALDERIX_BaseMES; DROP DATABASE IF EXISTS ERP;"
+  for f in "$here"/schema.sql "$here"/data.sql "$here"/../stubs/ERP/erp.sql; do mysql < "$f"; done
 fi

@@ -235,6 +235,9 @@ namespace WMS_INV
 
             this.txtDHA003.TextChanged += TxtDHA003_TextChanged;
             this.txtDHA007.Validated += new System.EventHandler(this.txtDHA007_Validated);
+            // gys starts as the supplier of the note shown, so validating it unchanged keeps the lines.
+            manager.MasterTable.OnRowIndexChange += (t, r) => gys = r == null ? "" : ObjectHelper.GetString(r["DHA007"]);
+            gys = manager.CurRow == null ? "" : ObjectHelper.GetString(manager.CurRow["DHA007"]);
 
             this.btnModify.Click += btnModify_Click;
         }

@@ -1,6 +1,7 @@
 // Stand-in for DevExpress (WinForms controls): panels, labels, buttons and editors, on System.Windows.Forms.
 using System;
 using System.ComponentModel;
+using System.Linq;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -147,5 +148,81 @@ namespace DevExpress.XtraEditors
             Properties.Appearance.ApplyTo(this);
             AutoSize = true;
         }
+    }
+}
+
+namespace DevExpress.XtraEditors.Mask
+{
+    public enum MaskType { None, Numeric, DateTime, RegEx, Simple, Regular, DateTimeAdvancingCaret, Custom }
+
+    public class MaskProperties
+    {
+        public MaskType MaskType { get; set; }
+        public string EditMask { get; set; }
+        public bool UseMaskAsDisplayFormat { get; set; }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    /// <summary>A list editor whose value is the picked item's Value.</summary>
+    public class ImageComboBoxEdit : ComboBox, IEditValue
+    {
+        public ImageComboBoxEdit()
+        {
+            DropDownStyle = ComboBoxStyle.DropDownList;
+            Properties.Items.Changed += (s, e) => Reload();
+        }
+        public RepositoryItemImageComboBox Properties { get; } = new RepositoryItemImageComboBox();
+        public object MenuManager { get; set; }
+        public event EventHandler EditValueChanged;
+        object pending;
+        void Reload()
+        {
+            var v = EditValue ?? pending;
+            Items.Clear();
+            Items.AddRange(Properties.Items.ToArray());
+            EditValue = v;
+        }
+        [Bindable(true)]
+        public object EditValue
+        {
+            get => (SelectedItem as ImageComboBoxItem)?.Value;
+            set
+            {
+                pending = value;
+                var item = Items.Cast<ImageComboBoxItem>().FirstOrDefault(i => Equals(Convert.ToString(i.Value), Convert.ToString(value)));
+                if (!ReferenceEquals(SelectedItem, item)) SelectedItem = item;
+                if (item == null && SelectedIndex >= 0) SelectedIndex = -1;
+            }
+        }
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (Items.Count == 0 && Properties.Items.Count > 0) Reload(); }
+    }
+
+    /// <summary>A date editor: text in the mask's format (yyyy-MM-dd unless the mask says otherwise).</summary>
+    public class DateEdit : TextEdit
+    {
+        public new RepositoryItemDateEdit Properties { get; } = new RepositoryItemDateEdit();
+        public DateTime DateTime
+        {
+            get => DateTime.TryParse(Text, out var d) ? d : DateTime.MinValue;
+            set => EditValue = value;
+        }
+        public override object EditValue
+        {
+            get => base.EditValue;
+            set => base.EditValue = value is DateTime d ? d.ToString(string.IsNullOrEmpty(Properties.Mask.EditMask) ? "yyyy-MM-dd" : Properties.Mask.EditMask) : value;
+        }
+    }
+}
+
+namespace DevExpress.XtraEditors
+{
+    public class PictureEdit : PictureBox
+    {
+        public RepositoryItem Properties { get; } = new RepositoryItem();
+        public object MenuManager { get; set; }
+        public object EditValue { get => Image; set => Image = value as Image; }
     }
 }

@@ -8,6 +8,7 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
@@ -49,7 +50,11 @@ namespace DevExpress.XtraGrid
             };
             Grid.DataError += (s, e) => e.ThrowException = false;
             Controls.Add(Grid);
+            Controls.Add(Footer);
         }
+
+        /// <summary>The footer: the column summaries, shown when the view's ShowFooter is set.</summary>
+        public Label Footer { get; } = new Label { Dock = DockStyle.Bottom, Height = 22, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
 
         /// <summary>The DataGridView that draws and edits the rows.</summary>
         public DataGridView Grid { get; }
@@ -78,7 +83,24 @@ namespace DevExpress.XtraGrid
         {
             if (initDepth > 0) return;
             (mainView as GridView)?.BuildColumns(Grid);
-            if (!ReferenceEquals(Grid.DataSource, dataSource)) Grid.DataSource = dataSource;
+            if (!ReferenceEquals(Grid.DataSource, dataSource))
+            {
+                if (Grid.DataSource is DataTable old) old.DefaultView.ListChanged -= OnRowsChanged;
+                Grid.DataSource = dataSource;
+                if (dataSource is DataTable t) t.DefaultView.ListChanged += OnRowsChanged;
+            }
+            UpdateFooter();
+        }
+
+        void OnRowsChanged(object sender, System.ComponentModel.ListChangedEventArgs e) => UpdateFooter();
+
+        /// <summary>Shows the column summaries over the rows shown.</summary>
+        public void UpdateFooter()
+        {
+            var view = mainView as GridView;
+            Footer.Visible = view != null && view.OptionsView.ShowFooter;
+            if (!Footer.Visible || !(dataSource is DataTable t)) return;
+            Footer.Text = string.Join("    ", view.Columns.Where(c => c.Visible).SelectMany(c => c.Summary.Select(s => $"{c.Caption}: {s.Text(s.Compute(t.DefaultView))}")));
         }
     }
 }
@@ -101,6 +123,7 @@ namespace DevExpress.XtraGrid.Columns
         public int Width { get; set; } = 75;
         public object Tag { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
+        public GridSummaryItemCollection Summary { get; } = new GridSummaryItemCollection();
         public GridView View { get; internal set; }
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
@@ -187,6 +210,22 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public override void Refresh() { GridControl?.Rebind(); }
 
+        /// <summary>The row handle: a row's position as the grid shows it (after sorting).</summary>
+        public int FocusedRowHandle
+        {
+            get => Dgv?.CurrentRow?.Index ?? -1;
+            set { if (Dgv != null && value >= 0 && value < Dgv.Rows.Count) Dgv.CurrentCell = Dgv.Rows[value].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible); }
+        }
+        public int RowCount => Dgv?.Rows.Count ?? 0;
+        public DataRow GetDataRow(int rowHandle) => Dgv != null && rowHandle >= 0 && rowHandle < Dgv.Rows.Count ? (Dgv.Rows[rowHandle].DataBoundItem as DataRowView)?.Row : null;
+        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
+        public object GetRowCellValue(int rowHandle, string fieldName) { var r = GetDataRow(rowHandle); return r != null && r.Table.Columns.Contains(fieldName) ? r[fieldName] : null; }
+        public object GetRowCellValue(int rowHandle, GridColumn column) => GetRowCellValue(rowHandle, column.FieldName);
+        public void SetRowCellValue(int rowHandle, string fieldName, object value) { var r = GetDataRow(rowHandle); if (r != null) r[fieldName] = value ?? DBNull.Value; }
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
+        public int[] GetSelectedRows() => Dgv == null ? new int[0] : Dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+        public void BestFitColumns() { Dgv?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
+
         /// <summary>Makes the DataGridView's columns from the visible GridColumns, in VisibleIndex order.</summary>
         internal void BuildColumns(DataGridView dgv)
         {
@@ -221,3 +260,50 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 }
+
+namespace DevExpress.XtraGrid
+{
+    public class GridSummaryItem
+    {
+        public GridSummaryItem() { }
+        public GridSummaryItem(DevExpress.Data.SummaryItemType type, string field, string format) { SummaryType = type; FieldName = field; DisplayFormat = format; }
+        public DevExpress.Data.SummaryItemType SummaryType { get; set; }
+        public string FieldName { get; set; }
+        public string DisplayFormat { get; set; }
+        public object Tag { get; set; }
+        public object SummaryValue { get; set; }
+
+        /// <summary>Computes the value over the rows of a view.</summary>
+        public object Compute(System.Data.DataView rows)
+        {
+            var values = rows.Cast<System.Data.DataRowView>().Where(r => r.Row.Table.Columns.Contains(FieldName))
+                .Select(r => r[FieldName]).Where(v => v != null && !(v is DBNull)).Select(v => Convert.ToDecimal(v)).ToList();
+            switch (SummaryType)
+            {
+                case DevExpress.Data.SummaryItemType.Sum: return values.Sum();
+                case DevExpress.Data.SummaryItemType.Count: return rows.Count;
+                case DevExpress.Data.SummaryItemType.Max: return values.Count == 0 ? (object)null : values.Max();
+                case DevExpress.Data.SummaryItemType.Min: return values.Count == 0 ? (object)null : values.Min();
+                case DevExpress.Data.SummaryItemType.Average: return values.Count == 0 ? (object)null : values.Average();
+                default: return SummaryValue;
+            }
+        }
+
+        public string Text(object value) => string.IsNullOrEmpty(DisplayFormat) ? Convert.ToString(value) : string.Format(DisplayFormat, value);
+    }
+
+    public class GridColumnSummaryItem : GridSummaryItem
+    {
+        public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type, string field, string format) : base(type, field, format) { }
+    }
+
+    public class GridSummaryItemCollection : List<GridSummaryItem>
+    {
+        public void AddRange(GridSummaryItem[] items) => base.AddRange(items);
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid.ViewInfo { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }
+namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { internal static class NamespaceMarker { } }

@@ -22,7 +22,10 @@ namespace DevExpress.XtraEditors.Repository
         public virtual string Format(object value) => value == null || value is DBNull ? "" : value.ToString();
     }
 
-    public class RepositoryItemTextEdit : RepositoryItem { }
+    public class RepositoryItemTextEdit : RepositoryItem
+    {
+        public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
+    }
 
     public class RepositoryItemCheckEdit : RepositoryItem
     {
@@ -56,5 +59,12 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItem
     {
         public List<object> Items { get; } = new List<object>();
+    }
+
+    public class RepositoryItemDateEdit : RepositoryItemTextEdit
+    {
+        public RepositoryItemDateEdit CalendarTimeProperties => this;
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
+        public FormatInfo EditFormat { get; } = new FormatInfo();
     }
 }

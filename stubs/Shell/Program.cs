@@ -22,6 +22,8 @@ namespace Shell
             ("XGBUSAFrm", "锡膏维护", "XGBUSA"),
             ("XGBUSAFrm", "胶水维护", "XGBUSA02"),
             ("PrintManagerFrm", "打印机管理", "PrintManager"),
+            ("PURDHAFrm", "到货单", "PURDHA01"),
+            ("PURDHAFrm", "委外到货单", "PURDHA01O"),
         };
 
         [STAThread]

@@ -40,13 +40,14 @@ namespace VSLibrary
         public static Control Find(Control root, string name) =>
             root == null ? null : root.Controls.Find(name, true).FirstOrDefault();
 
-        /// <summary>Replaces [ctrl.Prop] in a filter with the value the form's control holds.</summary>
+        /// <summary>Replaces [ctrl.Prop] in a filter with the value the form's control holds, as a text literal.</summary>
         public static string Resolve(string filter, Control form) =>
-            Regex.Replace(filter ?? "", @"\[(\w+)\.(\w+)\]", m =>
+            Regex.Replace(filter ?? "", @"(')?\[(\w+)\.(\w+)\]", m =>
             {
-                var c = Find(form, m.Groups[1].Value);
+                var c = Find(form, m.Groups[2].Value);
                 if (c == null) return m.Value;
-                return ObjectHelper.GetString(c.GetType().GetProperty(m.Groups[2].Value)?.GetValue(c)).Replace("'", "''");
+                var value = ObjectHelper.GetString(c.GetType().GetProperty(m.Groups[3].Value)?.GetValue(c)).Replace("'", "''");
+                return m.Groups[1].Success ? "'" + value : "'" + value + "'";
             });
     }
 

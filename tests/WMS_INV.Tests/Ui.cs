@@ -1,6 +1,7 @@
 // Test helpers: sign in through the start program against the test database, open screens, answer message boxes.
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -52,18 +53,41 @@ namespace WMS_INV.Tests
         {
             var item = Field<BarItem>(form, button);
             Assert.True(item.Enabled, button + " is disabled");
-            item.Button.PerformClick();
-            Application.DoEvents();
+            WithMessageBoxes(() => item.Button.PerformClick());
+        }
+
+        /// <summary>Runs an action; a plain MessageBox that it shows is read and answered with Answer.</summary>
+        public static void WithMessageBoxes(Action action)
+        {
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                    {
+                        Messages.Add(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+                            .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box) ?? "").OrderByDescending(t => t.Length).FirstOrDefault());
+                        box.DialogResult = Answer;
+                    }
+                };
+                timer.Start();
+                action();
+                Application.DoEvents();
+            }
         }
 
         /// <summary>Sets what the search dialog picks: the rows whose first shown column is one of <paramref name="keys"/>.</summary>
-        public static void Pick(params string[] keys)
+        public static void Pick(params string[] keys) => PickBy(null, keys);
+
+        /// <summary>Sets what the search dialog picks: the rows whose <paramref name="column"/> is one of <paramref name="keys"/>.</summary>
+        public static void PickBy(string column, params string[] keys)
         {
             SearchDialog.Driver = dlg =>
             {
                 dlg.Grid.ClearSelection();
                 foreach (DataGridViewRow r in dlg.Grid.Rows)
-                    if (keys.Contains(Convert.ToString(r.Cells[0].Value))) { r.Selected = true; dlg.Grid.CurrentCell = r.Cells[0]; }
+                    if (keys.Contains(Convert.ToString(column == null ? r.Cells[0].Value : ((DataRowView)r.DataBoundItem)[column])))
+                    { r.Selected = true; dlg.Grid.CurrentCell = r.Cells[0]; }
                 dlg.Accept();
                 return DialogResult.OK;
             };
