@@ -93,7 +93,7 @@ namespace VSControl
             base.OnCreateControl();
             add.Visible = AllowAdd;
             remove.Visible = AllowRemove;
-            if (Height > 40) Height = 34;
+            Height = Math.Max(MinimumSize.Height, 34);
         }
     }
 }
