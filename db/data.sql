@@ -61,3 +61,24 @@ INSERT INTO SearchCatalog (CatalogID, Title, SqlText, Fields, DBName) VALUES
 ('HRMMAA-02', '部门', 'SELECT MAA001, MAA002, MAA003 FROM HRMMAA', 'MAA002:部门代号;MAA003:部门名称', ''),
 ('INVMBA-35', '物料', 'SELECT MBA001, MBA002, MBA004, MBA005 FROM INVMBA', 'MBA001:品号;MBA002:品名;MBA004:规格;MBA005:单位', ''),
 ('PURDHA-03', 'ERP采购订单未到货', 'SELECT FSupplyCode, FOrderNo, FLineID, FItemCode, FItemName, Fmodel, Balance, FUnit, Price, FAmount, FInterID, FItemID, PODate FROM ERP.POBalance WHERE Balance > 0', 'FOrderNo:采购单号;FLineID:行号;FItemCode:品号;FItemName:品名;Fmodel:规格;Balance:未到货数量;FUnit:单位;PODate:订单日期', '');
+
+-- Transfers and scrap.
+USE WMS;
+INSERT INTO BillNoRule (BillType, Prefix, DateFormat, SerialLength, Remark) VALUES
+('1203', 'DB', 'yyMMdd', 4, '调拨单'), ('BF01', 'BF', 'yyMMdd', 4, '报废单');
+INSERT INTO BASMIA (MIA001, MIA002) VALUES ('1101', '清点入库'), ('1203', '仓库调拨'), ('1205', '委外调拨'), ('1210', '拆分调拨');
+INSERT INTO BASMIG (MIG001, MIG002, MIG003, MIG004, MIG005) VALUES
+('BaoFeiType', 1, '1', '来料不良', ''), ('BaoFeiType', 2, '2', '制程不良', ''), ('BaoFeiType', 3, '3', '超期报废', '');
+INSERT INTO BARDAB (DAB001, DAB002, DAB003, DAB005, DAB006, DAB008, DAB011, DAB012, DAB019, DAB020, DAB021, DAB022, DAB025, DAB028, DAB029, DAB035) VALUES
+('B202601050000101', 'YL01', 'A-01-01', 5000, 5000, '0603 1%', '1', 'PCS', 'S001', 'YL-0001', '贴片电阻 10K', 'PCS', '1', '2026-01-05', '2027-01-05', '1'),
+('B202601050000102', 'YL01', 'A-01-01', 5000, 3000, '0603 1%', '1', 'PCS', 'S001', 'YL-0001', '贴片电阻 10K', 'PCS', '1', '2026-01-05', '2027-01-05', '1'),
+('B202601050000201', 'YL01', 'A-01-02', 4000, 4000, '0603 X7R', '1', 'PCS', 'S001', 'YL-0002', '贴片电容 100nF', 'PCS', '1', '2026-01-05', '2027-01-05', '1'),
+('B202601060000101', 'YL01', 'A-01-02', 250, 250, 'STM32F103C8T6', '1', 'PCS', 'S002', 'YL-0003', 'MCU 芯片', 'PCS', '1', '2026-01-06', '2026-12-20', '1'),
+('B202601060000102', 'CP01', 'C-01-01', 50, 50, 'MB-A1 V2', '1', 'PCS', '', 'CP-1001', '主控板', 'PCS', '1', '2026-01-06', '', '1');
+USE WMS_SYS;
+INSERT INTO SearchCatalog (CatalogID, Title, SqlText, Fields, DBName) VALUES
+('INVDFA-01', '调拨单查询', 'SELECT DFA002, DFA001, DFA004, DFA008, DFA009, DFA012, AUDITING FROM INVDFA', 'DFA002:调拨单号;DFA001:单别;DFA004:日期;DFA008:调出仓;DFA009:调入仓;DFA012:状态;AUDITING:审核', ''),
+('INVDGA-01', '报废单查询', 'SELECT DGA001, DGA002, DGA003, DGA013, DGA009, AUDITING FROM INVDGA', 'DGA001:报废单号;DGA002:日期;DGA003:报废类型;DGA013:责任部门;DGA009:状态;AUDITING:审核', ''),
+('BASMIA-01', '单别', 'SELECT MIA001, MIA002 FROM BASMIA', 'MIA001:单别;MIA002:名称', ''),
+('BASMDA-01', '仓库', 'SELECT MDA001, MDA002 FROM BASMDA', 'MDA001:仓库编号;MDA002:仓库名称', ''),
+('INVMBA-03', '有库存的物料', 'SELECT MBA001, MBA002, MBA004, DAB002, DAB035, SUM(DAB006) AS QTY FROM INVMBA JOIN BARDAB ON DAB020 = MBA001 WHERE DAB025 <> ''10'' GROUP BY MBA001, MBA002, MBA004, DAB002, DAB035', 'MBA001:品号;MBA002:品名;MBA004:规格;DAB002:仓库;QTY:库存', '');

@@ -238,3 +238,167 @@ CREATE TABLE IQCTAD (
   TAD013 varchar(20) NOT NULL DEFAULT '',
   PRIMARY KEY (TAD001, TAD002)
 );
+
+-- Bill types.
+CREATE TABLE BASMIA (
+  MIA001 varchar(20) NOT NULL PRIMARY KEY,
+  MIA002 varchar(100) NOT NULL DEFAULT ''
+);
+
+-- Labels (barcodes) and their stock: DAB002 warehouse ('WDJ' until stocked), DAB003 location,
+-- DAB006 quantity, DAB020 item, DAB025 end code (10 deleted), DAB029 expiry date,
+-- DAB035 position (1 in stock).
+CREATE TABLE BARDAB (
+  DAB001 varchar(30) NOT NULL PRIMARY KEY,
+  DAB002 varchar(20) NOT NULL DEFAULT '',
+  DAB003 varchar(50) NOT NULL DEFAULT '',
+  DAB004 varchar(50) NOT NULL DEFAULT '',
+  DAB005 decimal(18,4) NOT NULL DEFAULT 0,
+  DAB006 decimal(18,4) NOT NULL DEFAULT 0,
+  DAB007 varchar(50) NOT NULL DEFAULT '',
+  DAB008 varchar(200) NOT NULL DEFAULT '',
+  DAB009 varchar(1) NOT NULL DEFAULT 'N',
+  DAB010 varchar(50) NOT NULL DEFAULT '',
+  DAB011 varchar(1) NOT NULL DEFAULT '0',
+  DAB012 varchar(20) NOT NULL DEFAULT '',
+  DAB013 varchar(20) NOT NULL DEFAULT '',
+  DAB014 varchar(50) NOT NULL DEFAULT '',
+  DAB015 varchar(50) NOT NULL DEFAULT '',
+  DAB016 varchar(1) NOT NULL DEFAULT '1',
+  DAB017 varchar(1) NOT NULL DEFAULT '1',
+  DAB018 varchar(30) NOT NULL DEFAULT '',
+  DAB019 varchar(50) NOT NULL DEFAULT '',
+  DAB020 varchar(50) NOT NULL DEFAULT '',
+  DAB021 varchar(200) NOT NULL DEFAULT '',
+  DAB022 varchar(20) NOT NULL DEFAULT '',
+  DAB023 varchar(30) NOT NULL DEFAULT '',
+  DAB024 varchar(1) NOT NULL DEFAULT '',
+  DAB025 varchar(2) NOT NULL DEFAULT '1',
+  DAB026 varchar(20) NOT NULL DEFAULT '',
+  DAB027 varchar(20) NOT NULL DEFAULT '',
+  DAB028 varchar(20) NOT NULL DEFAULT '',
+  DAB029 varchar(20) NOT NULL DEFAULT '',
+  DAB030 varchar(50) NOT NULL DEFAULT '',
+  DAB031 varchar(30) NOT NULL DEFAULT '',
+  DAB032 varchar(1) NOT NULL DEFAULT '1',
+  DAB033 varchar(200) NOT NULL DEFAULT '',
+  DAB034 varchar(50) NOT NULL DEFAULT '',
+  DAB035 varchar(1) NOT NULL DEFAULT '1',
+  DAB036 varchar(50) NOT NULL DEFAULT '',
+  DAB037 varchar(50) NOT NULL DEFAULT '',
+  DAB038 varchar(50) NOT NULL DEFAULT '',
+  DAB039 varchar(50) NOT NULL DEFAULT '',
+  DAB040 varchar(30) NOT NULL DEFAULT '',
+  DAB042 varchar(20) NOT NULL DEFAULT '',
+  DAB043 varchar(50) NOT NULL DEFAULT '',
+  DAB044 varchar(50) NOT NULL DEFAULT '',
+  CREATEUSER varchar(50) NOT NULL DEFAULT '',
+  CREATETIME varchar(20) NOT NULL DEFAULT ''
+);
+
+-- Transfers: header, barcodes (written by the PDA), material lines.
+CREATE TABLE INVDFA (
+  DFA001 varchar(20) NOT NULL DEFAULT '',
+  DFA002 varchar(20) NOT NULL PRIMARY KEY,
+  DFA003 varchar(50) NOT NULL DEFAULT '',
+  DFA004 varchar(10) NOT NULL DEFAULT '',
+  DFA005 varchar(5) NOT NULL DEFAULT '',
+  DFA006 varchar(20) NOT NULL DEFAULT '',
+  DFA007 varchar(100) NOT NULL DEFAULT '',
+  DFA008 varchar(20) NOT NULL DEFAULT '',
+  DFA009 varchar(20) NOT NULL DEFAULT '',
+  DFA010 varchar(50) NOT NULL DEFAULT '',
+  DFA011 varchar(20) NOT NULL DEFAULT '',
+  DFA012 varchar(1) NOT NULL DEFAULT '0',
+  DFA013 varchar(50) NOT NULL DEFAULT '',
+  DFA014 varchar(20) NOT NULL DEFAULT '',
+  DFA015 varchar(200) NOT NULL DEFAULT '',
+  DFA016 varchar(1) NOT NULL DEFAULT 'N',
+  DFA017 varchar(1) NOT NULL DEFAULT '1',
+  AUDITING varchar(1) NOT NULL DEFAULT 'N',
+  CREATETIME varchar(20) NOT NULL DEFAULT ''
+);
+CREATE TABLE INVDFB (
+  DFB001 varchar(20) NOT NULL DEFAULT '',
+  DFB002 varchar(20) NOT NULL,
+  DFB003 varchar(4) NOT NULL,
+  DFB004 varchar(50) NOT NULL DEFAULT '',
+  DFB005 varchar(200) NOT NULL DEFAULT '',
+  DFB006 varchar(200) NOT NULL DEFAULT '',
+  DFB007 decimal(18,4) NOT NULL DEFAULT 0,
+  DFB009 varchar(20) NOT NULL DEFAULT '',
+  DFB010 varchar(50) NOT NULL DEFAULT '',
+  DFB011 varchar(20) NOT NULL DEFAULT '',
+  DFB012 varchar(50) NOT NULL DEFAULT '',
+  DFB014 varchar(30) NOT NULL DEFAULT '',
+  AUDITING varchar(1) NOT NULL DEFAULT 'N',
+  CREATETIME varchar(20) NOT NULL DEFAULT '',
+  PRIMARY KEY (DFB002, DFB003)
+);
+CREATE TABLE INVDFC (
+  DFC001 varchar(20) NOT NULL DEFAULT '',
+  DFC002 varchar(20) NOT NULL,
+  DFC003 varchar(4) NOT NULL,
+  DFC004 varchar(50) NOT NULL DEFAULT '',
+  DFC005 decimal(18,4) NOT NULL DEFAULT 0,
+  DFC006 decimal(18,4) NOT NULL DEFAULT 0,
+  DFC007 decimal(18,4) NOT NULL DEFAULT 0,
+  DFC008 varchar(200) NOT NULL DEFAULT '',
+  DFC009 varchar(20) NOT NULL DEFAULT '',
+  DFC010 varchar(20) NOT NULL DEFAULT '',
+  DFC013 varchar(20) NOT NULL DEFAULT '',
+  DFC014 varchar(20) NOT NULL DEFAULT '',
+  PRIMARY KEY (DFC002, DFC003)
+);
+
+-- Scrap: header, material lines, barcodes.
+CREATE TABLE INVDGA (
+  DGA001 varchar(20) NOT NULL PRIMARY KEY,
+  DGA002 varchar(10) NOT NULL DEFAULT '',
+  DGA003 varchar(50) NOT NULL DEFAULT '',
+  DGA004 varchar(50) NOT NULL DEFAULT '',
+  DGA005 varchar(200) NOT NULL DEFAULT '',
+  DGA006 varchar(200) NOT NULL DEFAULT '',
+  DGA007 varchar(50) NOT NULL DEFAULT '',
+  DGA008 varchar(20) NOT NULL DEFAULT '',
+  DGA009 varchar(1) NOT NULL DEFAULT '0',
+  DGA010 varchar(50) NOT NULL DEFAULT '',
+  DGA011 varchar(20) NOT NULL DEFAULT '',
+  DGA012 varchar(200) NOT NULL DEFAULT '',
+  DGA013 varchar(100) NOT NULL DEFAULT '',
+  AUDITING varchar(1) NOT NULL DEFAULT 'N'
+);
+CREATE TABLE INVDGB (
+  DGB001 varchar(20) NOT NULL,
+  DGB002 varchar(4) NOT NULL,
+  DGB003 varchar(50) NOT NULL DEFAULT '',
+  DGB004 decimal(18,4) NOT NULL DEFAULT 0,
+  DGB005 decimal(18,4) NOT NULL DEFAULT 0,
+  DGB006 decimal(18,4) NOT NULL DEFAULT 0,
+  DGB007 varchar(200) NOT NULL DEFAULT '',
+  PRIMARY KEY (DGB001, DGB002)
+);
+CREATE TABLE INVDGC (
+  DGC001 varchar(20) NOT NULL,
+  DGC002 varchar(4) NOT NULL,
+  DGC003 varchar(30) NOT NULL DEFAULT '',
+  DGC004 varchar(50) NOT NULL DEFAULT '',
+  DGC005 varchar(200) NOT NULL DEFAULT '',
+  DGC006 varchar(200) NOT NULL DEFAULT '',
+  DGC007 decimal(18,4) NOT NULL DEFAULT 0,
+  DGC008 varchar(20) NOT NULL DEFAULT '',
+  DGC009 varchar(50) NOT NULL DEFAULT '',
+  DGC010 varchar(20) NOT NULL DEFAULT '',
+  DGC011 varchar(50) NOT NULL DEFAULT '',
+  PRIMARY KEY (DGC001, DGC002)
+);
+
+-- Attachment register: the files of a key (FormId) on the file server.
+CREATE TABLE SYSWJB (
+  ID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  FormId varchar(50) NOT NULL,
+  FileName varchar(200) NOT NULL,
+  FilePath varchar(200) NOT NULL DEFAULT '',
+  UploadUser varchar(50) NOT NULL DEFAULT '',
+  UploadTime datetime NULL
+);

@@ -108,6 +108,8 @@ namespace WMS_INV
             List<string> s = new List<string>();
             foreach (DataRow r in tbINVDFC.Rows)
             {
+                // Removed lines are not saved and their fields can't be read, so they are skipped.
+                if (r.RowState == DataRowState.Deleted) continue;
                 // The key is the item code directly followed by the source warehouse. A repeat
                 // stops the save before any other check runs on that line.
                 if (s.Contains(ObjectHelper.GetString(r["DFC004"]) + ObjectHelper.GetString(r["DFC013"])))

@@ -239,10 +239,11 @@ namespace WMS_INV
                 string wlbm = e.Value.ToString();
                 // An empty material code skips the duplicate check.
                 if (string.IsNullOrEmpty(wlbm)) return;
-                // The filter searches every row of the line table for the same material code.
+                // The filter searches every row of the line table for the same material code; the
+                // edited row already holds the code, so a second row is a duplicate.
                 DataRow[] rows = manager.tbINVDGB.Select(string.Format("DGB003='{0}'", wlbm));
 
-                if (rows.Length > 0)
+                if (rows.Length > 1)
                 {
                     // On a match the edit is not rejected. The code is cleared and a message is
                     // logged instead.
@@ -883,7 +884,7 @@ namespace WMS_INV
             // colDFB010
             // 
             this.colDFB010.Caption = "仓库";
-            this.colDFB010.FieldName = "DFB010";
+            this.colDFB010.FieldName = "DGC010";
             this.colDFB010.Name = "colDFB010";
             this.colDFB010.Visible = true;
             this.colDFB010.VisibleIndex = 3;

@@ -100,7 +100,7 @@ namespace DevExpress.XtraGrid
             var view = mainView as GridView;
             Footer.Visible = view != null && view.OptionsView.ShowFooter;
             if (!Footer.Visible || !(dataSource is DataTable t)) return;
-            Footer.Text = string.Join("    ", view.Columns.Where(c => c.Visible).SelectMany(c => c.Summary.Select(s => $"{c.Caption}: {s.Text(s.Compute(t.DefaultView))}")));
+            Footer.Text = string.Join("    ", view.Columns.Where(c => c.Visible).SelectMany(c => c.Summary.Select(s => $"{c.Caption}: {s.Text(s.Compute(t.DefaultView, c.FieldName))}")));
         }
     }
 }
@@ -150,6 +150,15 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
     public class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
@@ -207,6 +216,34 @@ namespace DevExpress.XtraGrid.Views.Grid
         public List<StyleFormatCondition> FormatConditions { get; } = new List<StyleFormatCondition>();
 
         DataGridView Dgv => GridControl?.Grid;
+        DataGridView hooked;
+
+        /// <summary>Raised when a cell's value is changed by the user or by SetRowCellValue.</summary>
+        public event CellValueChangedEventHandler CellValueChanged;
+
+        public override GridControl GridControl
+        {
+            get => base.GridControl;
+            set
+            {
+                base.GridControl = value;
+                if (value == null || ReferenceEquals(hooked, value.Grid)) return;
+                hooked = value.Grid;
+                hooked.CellValueChanged += (s, e) =>
+                {
+                    if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
+                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
+                };
+            }
+        }
+
+        /// <summary>The handle of the row that shows <paramref name="row"/>, or -1.</summary>
+        public int GetRowHandle(DataRow row)
+        {
+            if (Dgv == null) return -1;
+            foreach (DataGridViewRow r in Dgv.Rows) if (ReferenceEquals((r.DataBoundItem as DataRowView)?.Row, row)) return r.Index;
+            return -1;
+        }
 
         public override void Refresh() { GridControl?.Rebind(); }
 
@@ -221,8 +258,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
         public object GetRowCellValue(int rowHandle, string fieldName) { var r = GetDataRow(rowHandle); return r != null && r.Table.Columns.Contains(fieldName) ? r[fieldName] : null; }
         public object GetRowCellValue(int rowHandle, GridColumn column) => GetRowCellValue(rowHandle, column.FieldName);
-        public void SetRowCellValue(int rowHandle, string fieldName, object value) { var r = GetDataRow(rowHandle); if (r != null) r[fieldName] = value ?? DBNull.Value; }
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
+        public void SetRowCellValue(int rowHandle, string fieldName, object value) => SetRowCellValue(rowHandle, Columns[fieldName] ?? new GridColumn { FieldName = fieldName }, value);
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            var r = GetDataRow(rowHandle);
+            if (r == null) return;
+            r[column.FieldName] = value ?? DBNull.Value;
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, r[column.FieldName]));
+        }
         public int[] GetSelectedRows() => Dgv == null ? new int[0] : Dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
         public void BestFitColumns() { Dgv?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
 
@@ -266,6 +309,7 @@ namespace DevExpress.XtraGrid
     public class GridSummaryItem
     {
         public GridSummaryItem() { }
+        public GridSummaryItem(DevExpress.Data.SummaryItemType type) { SummaryType = type; }
         public GridSummaryItem(DevExpress.Data.SummaryItemType type, string field, string format) { SummaryType = type; FieldName = field; DisplayFormat = format; }
         public DevExpress.Data.SummaryItemType SummaryType { get; set; }
         public string FieldName { get; set; }
@@ -274,8 +318,9 @@ namespace DevExpress.XtraGrid
         public object SummaryValue { get; set; }
 
         /// <summary>Computes the value over the rows of a view.</summary>
-        public object Compute(System.Data.DataView rows)
+        public object Compute(System.Data.DataView rows, string columnField = null)
         {
+            var FieldName = this.FieldName ?? columnField;
             var values = rows.Cast<System.Data.DataRowView>().Where(r => r.Row.Table.Columns.Contains(FieldName))
                 .Select(r => r[FieldName]).Where(v => v != null && !(v is DBNull)).Select(v => Convert.ToDecimal(v)).ToList();
             switch (SummaryType)
@@ -295,6 +340,7 @@ namespace DevExpress.XtraGrid
     public class GridColumnSummaryItem : GridSummaryItem
     {
         public GridColumnSummaryItem() { }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type) : base(type) { }
         public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type, string field, string format) : base(type, field, format) { }
     }
 

@@ -29,3 +29,44 @@ namespace DevExpress.XtraTab
         public ImageOptions ImageOptions { get; } = new ImageOptions();
     }
 }
+
+namespace DevExpress.XtraBars.Navigation
+{
+    public class NavigationPageBase : TabPage
+    {
+        public string Caption { get => Text; set => Text = value; }
+    }
+
+    public class TabNavigationPage : NavigationPageBase { }
+
+    /// <summary>Pages with tabs, on a TabControl.</summary>
+    public class TabPane : TabControl, ISupportInitialize
+    {
+        public System.Drawing.Size RegularSize { get; set; }
+        public PageCollection Pages => new PageCollection(this);
+        public NavigationPageBase SelectedPage { get => SelectedTab as NavigationPageBase; set => SelectedTab = value; }
+        public event SelectedPageChangedEventHandler SelectedPageChanged;
+        protected override void OnSelectedIndexChanged(System.EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            SelectedPageChanged?.Invoke(this, new SelectedPageChangedEventArgs { Page = SelectedPage });
+        }
+        public void BeginInit() { }
+        public void EndInit() { }
+
+        public class PageCollection
+        {
+            readonly TabPane pane;
+            public PageCollection(TabPane pane) { this.pane = pane; }
+            public void AddRange(NavigationPageBase[] pages) { foreach (var p in pages) if (!pane.TabPages.Contains(p)) pane.TabPages.Add(p); }
+            public void Add(NavigationPageBase page) => AddRange(new[] { page });
+            public int Count => pane.TabPages.Count;
+        }
+    }
+
+    public class SelectedPageChangedEventArgs : System.EventArgs
+    {
+        public NavigationPageBase Page { get; set; }
+    }
+    public delegate void SelectedPageChangedEventHandler(object sender, SelectedPageChangedEventArgs e);
+}

@@ -82,3 +82,18 @@ BEGIN
 END //
 
 DELIMITER ;
+
+DELIMITER //
+
+-- Close of a transfer: its material lines are sent to the ERP as a transfer request.
+CREATE PROCEDURE WMS_CREATE_INVDF_Apply_PUSHERP(IN p_no varchar(20), IN p_user varchar(50))
+BEGIN
+  IF NOT EXISTS (SELECT 1 FROM INVDFA WHERE DFA002 = p_no) THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '调拨单不存在，无法推送ERP！';
+  END IF;
+  INSERT INTO ERP.PushLog (DocType, Action, DocNo, LineNo, ItemCode, Qty, Warehouse, Ref1, Ref2, UserID, PushTime)
+    SELECT 'INVDF', 'APPLY', DFC002, DFC003, DFC004, DFC005, DFC013, DFC014, DFC001, p_user, DATE_FORMAT(NOW(), '%Y-%m-%d %H:%i:%s')
+    FROM INVDFC WHERE DFC002 = p_no;
+END //
+
+DELIMITER ;

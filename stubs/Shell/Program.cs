@@ -24,6 +24,8 @@ namespace Shell
             ("PrintManagerFrm", "打印机管理", "PrintManager"),
             ("PURDHAFrm", "到货单", "PURDHA01"),
             ("PURDHAFrm", "委外到货单", "PURDHA01O"),
+            ("INVDFAFrm", "调拨单", "INVDFA"),
+            ("INVDGAFrm", "报废单", "INVDGA"),
         };
 
         [STAThread]

@@ -27,7 +27,9 @@ namespace VSLibrary
             pnlTitle.Controls.Add(labBillState);
         }
 
-        public BillBaseClass Bill { get; set; }
+        BillBaseClass bill;
+        /// <summary>The window's bill; it is also its entity.</summary>
+        public BillBaseClass Bill { get => bill; set { bill = value; Entity = value; } }
 
         void RunBillAction(Func<bool> action, string done)
         {

@@ -12,7 +12,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace VSLibrary
 {
-    public enum ShowStyle { Normal, SHOW, INPUT, TwoControl, EditStyle_Catalog }
+    public enum ShowStyle { Normal, SHOW, INPUT, TwoControl, EditStyle_Catalog, Remark, Text, NONE }
 
     /// <summary>Applies a mapping "target=FIELD;..." from a catalogue row.</summary>
     static class Mapping
@@ -40,13 +40,20 @@ namespace VSLibrary
         public static Control Find(Control root, string name) =>
             root == null ? null : root.Controls.Find(name, true).FirstOrDefault();
 
+        /// <summary>The grid view of that name in the form ([viewName.FIELD] reads its focused row).</summary>
+        public static DevExpress.XtraGrid.Views.Grid.GridView FindView(Control root, string name) =>
+            root == null ? null : SimpleTempletFrm.AllControls(root).OfType<GridControl>().Select(g => g.MainView as DevExpress.XtraGrid.Views.Grid.GridView)
+                .FirstOrDefault(v => v != null && v.Name == name);
+
         /// <summary>Replaces [ctrl.Prop] in a filter with the value the form's control holds, as a text literal.</summary>
         public static string Resolve(string filter, Control form) =>
             Regex.Replace(filter ?? "", @"(')?\[(\w+)\.(\w+)\]", m =>
             {
                 var c = Find(form, m.Groups[2].Value);
-                if (c == null) return m.Value;
-                var value = ObjectHelper.GetString(c.GetType().GetProperty(m.Groups[3].Value)?.GetValue(c)).Replace("'", "''");
+                var view = c == null ? FindView(form, m.Groups[2].Value) : null;
+                if (c == null && view == null) return m.Value;
+                var raw = view != null ? view.GetFocusedDataRow()?[m.Groups[3].Value] : c.GetType().GetProperty(m.Groups[3].Value)?.GetValue(c);
+                var value = ObjectHelper.GetString(raw).Replace("'", "''");
                 return m.Groups[1].Success ? "'" + value : "'" + value + "'";
             });
     }
@@ -88,6 +95,8 @@ namespace VSLibrary
         public RepositoryProperties Properties { get; } = new RepositoryProperties();
         public bool ReadOnly { get => text.ReadOnly; set { text.ReadOnly = value; button.Enabled = !value; } }
         public event EventHandler EditValueChanged;
+        /// <summary>Raised after a row of the catalogue has been taken (picked, or a typed code found).</summary>
+        public event EventHandler TextValidated;
 
         [Bindable(true)]
         public string EditValue { get => text.Text; set => text.Text = value ?? ""; }
@@ -124,7 +133,14 @@ namespace VSLibrary
             if (!string.IsNullOrEmpty(TextField) && row.Table.Columns.Contains(TextField)) EditValue = ObjectHelper.GetString(row[TextField]);
             foreach (Binding b in DataBindings) b.WriteValue();
             Mapping.Apply(OtherMapping, row, FindForm(), SearchEntity?.MasterTable.CurRow);
-            if (!string.IsNullOrEmpty(RemarkField) && row.Table.Columns.Contains(RemarkField)) Remark = ObjectHelper.GetString(row[RemarkField]);
+            if (!string.IsNullOrEmpty(RemarkField) && row.Table.Columns.Contains(RemarkField))
+            {
+                Remark = ObjectHelper.GetString(row[RemarkField]);
+                if (!string.IsNullOrEmpty(RemarkBindField) && DataBindings.Count > 0 && DataBindings[0].BindingManagerBase?.Current is DataRowView bound
+                    && bound.Row.Table.Columns.Contains(RemarkBindField))
+                    bound.Row[RemarkBindField] = Remark;
+            }
+            TextValidated?.Invoke(this, EventArgs.Empty);
         }
 
         /// <summary>A code typed by hand is looked up in the catalogue; one that is not there is refused.</summary>
@@ -170,7 +186,7 @@ namespace VSLibrary
             var form = Entity?.Owner?.FindForm() ?? Entity?.Owner;
             var picked = new SearchHelper(form).GetQueryRow(CatalogID, Mapping.Resolve(Filter, form));
             if (picked == null) return false;
-            Fill(column, row, picked);
+            Fill(column, row, picked, true);
             return true;
         }
 
@@ -182,7 +198,7 @@ namespace VSLibrary
             var form = Entity?.Owner?.FindForm() ?? Entity?.Owner;
             var filter = Mapping.Resolve(Filter, form);
             var rows = SearchCatalog.Load(CatalogID).Rows($"{KeyField} = '{value.Replace("'", "''")}'" + (string.IsNullOrWhiteSpace(filter) ? "" : $" AND ({filter})"));
-            if (rows.Rows.Count > 0) Fill(column, row, rows.Rows[0]);
+            if (rows.Rows.Count > 0) Fill(column, row, rows.Rows[0], false);
             else
             {
                 XtraMessageBox.Show($"【{column.Caption}】{value} 不存在！", "提示");
@@ -190,11 +206,15 @@ namespace VSLibrary
             }
         }
 
-        void Fill(GridColumn column, DataRow row, DataRow picked)
+        /// <summary>Writes the mapping, then the key (through the view, so that its CellValueChanged is raised, when <paramref name="raise"/>).</summary>
+        void Fill(GridColumn column, DataRow row, DataRow picked, bool raise)
         {
-            if (picked.Table.Columns.Contains(KeyField)) row[column.FieldName] = picked[KeyField];
             var form = Entity?.Owner?.FindForm() ?? Entity?.Owner;
             Mapping.Apply(OtherMapping, picked, form, row);
+            if (!picked.Table.Columns.Contains(KeyField)) return;
+            int handle = raise ? column.View?.GetRowHandle(row) ?? -1 : -1;
+            if (handle >= 0) column.View.SetRowCellValue(handle, column, picked[KeyField]);
+            else row[column.FieldName] = picked[KeyField];
         }
     }
 

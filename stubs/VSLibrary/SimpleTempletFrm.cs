@@ -43,8 +43,8 @@ namespace VSLibrary
         protected XtraTabPage tabDataCatalog, tabDataDetail;
         protected StyleController styleEdit;
         protected ToolTipController toolTipController;
+        protected ATTACHFrm frmAttach;
         readonly List<GridControl> grids = new List<GridControl>();
-        readonly List<(Control container, DataTableExt table)> boundPanels = new List<(Control, DataTableExt)>();
         string lastFilter = "1=2";
 
         public SimpleTempletFrm()
@@ -159,7 +159,7 @@ namespace VSLibrary
         {
             if (!IsHandleCreated && !Visible && Entity == null) return;
             SetToolButtonState(false);
-            SetControlState();
+            SetControlState(Controls);
         }
 
         /// <summary>Enables the toolbar as the window state allows.</summary>
@@ -176,30 +176,46 @@ namespace VSLibrary
             btnImport.Enabled = true;
         }
 
-        /// <summary>Editors and grids are editable only while adding or editing, and ReadOnlyField never.</summary>
-        public virtual void SetControlState()
+        /// <summary>
+        /// Editors and grids in <paramref name="ControlList"/> and the containers inside it are
+        /// editable only while adding or editing, and ReadOnlyField never.
+        /// </summary>
+        public virtual void SetControlState(Control.ControlCollection ControlList)
         {
             bool edit = WinState != OptionState.Browse;
             var readOnly = new HashSet<string>(DataTableExt.SplitFields(ReadOnlyField), StringComparer.OrdinalIgnoreCase);
-            foreach (var (container, table) in boundPanels)
-                foreach (var c in Descendants(container))
+            foreach (Control c in ControlList)
+            {
+                if (c is GridControl g)
                 {
-                    var field = FieldOf(c, table);
-                    if (field == null) continue;
-                    bool ro = !edit || readOnly.Contains(field);
+                    if (!grids.Contains(g)) continue;
+                    g.Grid.ReadOnly = !edit;
+                    foreach (DataGridViewColumn col in g.Grid.Columns)
+                        if (readOnly.Contains(col.DataPropertyName ?? "")) col.ReadOnly = true;
+                    continue;
+                }
+                if (c.DataBindings.Count > 0)
+                {
+                    bool ro = !edit || readOnly.Contains(c.DataBindings[0].BindingMemberInfo.BindingField);
                     if (c is TextBoxBase tb) tb.ReadOnly = ro;
                     else if (c is AdvButtonText adv) adv.ReadOnly = ro;
                     else c.Enabled = !ro;
                 }
-            foreach (var g in grids)
-            {
-                g.Grid.ReadOnly = !edit;
-                foreach (DataGridViewColumn col in g.Grid.Columns)
-                    if (readOnly.Contains(col.DataPropertyName ?? "")) col.ReadOnly = true;
+                if (!(c is AdvButtonText)) SetControlState(c.Controls);
             }
         }
 
         // ---------- binding ----------
+
+        /// <summary>Every control inside <paramref name="root"/>.</summary>
+        public static IEnumerable<Control> AllControls(Control root)
+        {
+            foreach (Control c in root.Controls)
+            {
+                yield return c;
+                foreach (var d in AllControls(c)) yield return d;
+            }
+        }
 
         public static IEnumerable<Control> Descendants(Control root)
         {
@@ -226,7 +242,6 @@ namespace VSLibrary
         /// <summary>Binds the editors inside <paramref name="container"/> to the fields they are named after.</summary>
         public void SetChildControlDataSource(Control container, DataTableExt table)
         {
-            boundPanels.Add((container, table));
             foreach (var c in Descendants(container))
             {
                 var field = FieldOf(c, table);
