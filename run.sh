@@ -21,7 +21,8 @@ install() {
 case "${1:-}" in
   test)
     install
-    WMS_DB_DIR=/var/lib/wms_inv_test WMS_RUN_DIR=/run/wms_inv_test bash db/start.sh --reset
+    export WMS_TEST_RUN=${WMS_TEST_RUN:-/run/wms_inv_test}
+    WMS_DB_DIR=/var/lib/$(basename "$WMS_TEST_RUN") WMS_RUN_DIR=$WMS_TEST_RUN bash db/start.sh --reset
     dotnet build WMS_INV.sln -nologo -v q
     xvfb-run -a -s "-screen 0 1280x1024x24" dotnet test tests/WMS_INV.Tests/WMS_INV.Tests.csproj --no-build -nologo
     ;;

@@ -24,7 +24,8 @@ namespace WMS_INV.Tests
         static Ui()
         {
             var settings = Shell.Program.ReadSettings();
-            settings["ConnectionString"] = settings["ConnectionString"].Replace("/run/wms_inv/", "/run/wms_inv_test/");
+            settings["ConnectionString"] = settings["ConnectionString"].Replace("/run/wms_inv/",
+                (Environment.GetEnvironmentVariable("WMS_TEST_RUN") ?? "/run/wms_inv_test") + "/");
             Shell.Program.SignIn(settings);
             XtraMessageBox.Handler = (text, caption, buttons) => { Messages.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer; };
         }
