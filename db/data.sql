@@ -82,3 +82,31 @@ INSERT INTO SearchCatalog (CatalogID, Title, SqlText, Fields, DBName) VALUES
 ('BASMIA-01', '单别', 'SELECT MIA001, MIA002 FROM BASMIA', 'MIA001:单别;MIA002:名称', ''),
 ('BASMDA-01', '仓库', 'SELECT MDA001, MDA002 FROM BASMDA', 'MDA001:仓库编号;MDA002:仓库名称', ''),
 ('INVMBA-03', '有库存的物料', 'SELECT MBA001, MBA002, MBA004, DAB002, DAB035, SUM(DAB006) AS QTY FROM INVMBA JOIN BARDAB ON DAB020 = MBA001 WHERE DAB025 <> ''10'' GROUP BY MBA001, MBA002, MBA004, DAB002, DAB035', 'MBA001:品号;MBA002:品名;MBA004:规格;DAB002:仓库;QTY:库存', '');
+
+-- Incoming count and labels.
+USE WMS;
+INSERT INTO BillNoRule (BillType, Prefix, DateFormat, SerialLength, Remark) VALUES
+('MID', 'MID', 'yyMMdd', 5, '物料条码（14 位）'), ('BID', 'BID', 'yyMMdd', 5, '成品条码（14 位）'), ('MainID', 'ZID', 'yyMMdd', 5, '主条码（箱码，14 位）');
+INSERT INTO INVMBD (MBD001, MBD024) VALUES ('YL-0001', 'N'), ('YL-0002', 'N'), ('YL-0003', 'Y'), ('CP-1001', 'N'), ('CP-1002', 'N'), ('CP-1003', 'N'), ('XG-001', 'Y'), ('XG-002', 'Y'), ('JS-001', 'Y'), ('JS-002', 'Y');
+INSERT INTO BASBAB (BAB001, BAB003) VALUES ('YL1', '被动元件'), ('YL2', '主动元件'), ('CP', '成品'), ('XG', '辅料'), ('JS', '辅料');
+INSERT INTO PURDHA (DHA001, DHA002, DHA003, DHA004, DHA005, DHA006, DHA007, DHA008, DHA011, DHA016, DHA018, DHA019, AUDITING) VALUES
+('DH2601050001', '2026-01-05', 'WT', '2026-01-05', 'F01', '一厂', 'S001', '华强电子', 'SH-0105', 'B', 'admin', '2026-01-05 09:00', 'Y');
+INSERT INTO PURDHB (DHB001, DHB002, DHB003, DHB004, DHB005, DHB006, DHB007, DHB008, DHB009, DHB014, DHB015, DHB023, DHB030) VALUES
+('DH2601050001', '0001', 'YL-0001', '贴片电阻 10K', '0603 1%', 12000, 'PCS', 'WDJ', '待检仓', '2026-01-05', 12000, 'N', 12000),
+('DH2601050001', '0002', 'YL-0002', '贴片电容 100nF', '0603 X7R', 6000, 'PCS', 'WDJ', '待检仓', '2026-01-05', 6000, 'N', 6000);
+USE WMS_SYS;
+INSERT INTO SystemParam (ParamID, ParamValue, Remark) VALUES
+('IsPhoto', 'Y', '清点拍照'), ('QingDianType', 'BoxNum', '清点方式：BoxNum 按每箱数量，BarcodeNum 按条码个数'),
+('BarcodeServerPath', 'QingDian\\Photos\\', '清点照片在文件服务器上的目录'), ('FileServerURL', 'fileserver', '文件服务器（本机目录，设置 FileServerRoot）'),
+('QingDianIsBeforeIQC', 'N', '清点在 IQC 之前');
+INSERT INTO SearchCatalog (CatalogID, Title, SqlText, Fields, DBName) VALUES
+('PURMAA-01', '供应商', 'SELECT MAA001, MAA002, MAA003 FROM PURMAA', 'MAA001:供应商编号;MAA003:简称;MAA002:全称', ''),
+('PURDHA-02', '待清点到货单', 'SELECT DISTINCT DHA001, DHA002, DHA003, DHA004, DHA007, DHA008, DHA011 FROM PURDHA JOIN PURDHB ON DHB001 = DHA001 WHERE AUDITING = ''Y'' AND DHB023 <> ''Y''', 'DHA001:到货单号;DHA002:单据日期;DHA003:单据类型;DHA004:到货日期;DHA007:供应商;DHA008:简称;DHA011:送货单号', ''),
+('INVMBA-20', '原材料', 'SELECT MBA001, MBA002, MBA004, MBA005, MBA007, MBA029, IFNULL(MBD024, ''Y'') AS MBD024 FROM INVMBA LEFT JOIN INVMBD ON MBD001 = MBA001 WHERE MBA003 NOT IN (''CP'')', 'MBA001:品号;MBA002:品名;MBA004:规格;MBA005:单位;MBA029:有效天数', ''),
+('INVMBA-21', '成品', 'SELECT MBA001, MBA002, MBA004, MBA005, MBA007, MBA029, IFNULL(MBD024, ''N'') AS MBD024 FROM INVMBA LEFT JOIN INVMBD ON MBD001 = MBA001 WHERE MBA003 = ''CP''', 'MBA001:品号;MBA002:品名;MBA004:规格;MBA005:单位;MBA029:有效天数', ''),
+('BARDAA-93', '条码看板', 'SELECT DAB001, DAB020, DAB021, DAB002, DAB003, DAB006, DAB019, DAB028, DAB029, DAB031, DAB025 FROM BARDAB', 'DAB001:条码;DAB020:品号;DAB021:品名;DAB002:仓库;DAB003:库位;DAB006:数量;DAB019:供应商;DAB028:来料日期;DAB029:有效日期;DAB031:来源单号;DAB025:结案码', '');
+
+-- Report templates of the report-engine stand-in.
+INSERT INTO ReportTemplate (ProgramID, ReportName, Title, DataTables) VALUES
+('JALVIRO_BARDAA', 'BARDAA01', '物料标签', 'MainPrintData'), ('JALVIRO_BARDAA', 'BARDAA02', '主条码（箱码）标签', 'MainCodePrintData'),
+('SLM_BARDAA', 'BARDAA01', '物料标签', 'MainPrintData');

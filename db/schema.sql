@@ -265,7 +265,7 @@ CREATE TABLE BARDAB (
   DAB014 varchar(50) NOT NULL DEFAULT '',
   DAB015 varchar(50) NOT NULL DEFAULT '',
   DAB016 varchar(1) NOT NULL DEFAULT '1',
-  DAB017 varchar(1) NOT NULL DEFAULT '1',
+  DAB017 varchar(20) NOT NULL DEFAULT '1',
   DAB018 varchar(30) NOT NULL DEFAULT '',
   DAB019 varchar(50) NOT NULL DEFAULT '',
   DAB020 varchar(50) NOT NULL DEFAULT '',
@@ -292,6 +292,10 @@ CREATE TABLE BARDAB (
   DAB042 varchar(20) NOT NULL DEFAULT '',
   DAB043 varchar(50) NOT NULL DEFAULT '',
   DAB044 varchar(50) NOT NULL DEFAULT '',
+  DAB045 varchar(100) NOT NULL DEFAULT '',
+  DAB047 varchar(50) NOT NULL DEFAULT '',
+  DAB050 varchar(20) NOT NULL DEFAULT '',
+  DAB051 varchar(50) NOT NULL DEFAULT '',
   CREATEUSER varchar(50) NOT NULL DEFAULT '',
   CREATETIME varchar(20) NOT NULL DEFAULT ''
 );
@@ -402,3 +406,115 @@ CREATE TABLE SYSWJB (
   UploadUser varchar(50) NOT NULL DEFAULT '',
   UploadTime datetime NULL
 );
+
+-- Incoming count lines (one per arrival-note line counted).
+CREATE TABLE BARDAA (
+  DAA001 varchar(20) NOT NULL,
+  DAA002 varchar(4) NOT NULL,
+  DAA003 varchar(50) NOT NULL DEFAULT '',
+  DAA004 varchar(20) NOT NULL DEFAULT '',
+  DAA005 varchar(50) NOT NULL DEFAULT '',
+  DAA006 varchar(200) NOT NULL DEFAULT '',
+  DAA007 varchar(200) NOT NULL DEFAULT '',
+  DAA008 varchar(20) NOT NULL DEFAULT '',
+  DAA009 varchar(10) NOT NULL DEFAULT '',
+  DAA010 varchar(50) NOT NULL DEFAULT '',
+  DAA011 decimal(18,4) NOT NULL DEFAULT 0,
+  DAA012 decimal(18,4) NOT NULL DEFAULT 0,
+  DAA013 decimal(18,4) NOT NULL DEFAULT 0,
+  DAA014 varchar(10) NOT NULL DEFAULT '',
+  DAA015 varchar(10) NOT NULL DEFAULT '',
+  DAA016 varchar(50) NOT NULL DEFAULT '',
+  DAA017 varchar(100) NOT NULL DEFAULT '',
+  DAA018 decimal(18,6) NOT NULL DEFAULT 0,
+  DAA019 varchar(10) NOT NULL DEFAULT '',
+  DAA020 varchar(50) NOT NULL DEFAULT '',
+  DAA021 varchar(50) NOT NULL DEFAULT '',
+  DAA022 varchar(50) NOT NULL DEFAULT '',
+  DAA023 varchar(50) NOT NULL DEFAULT '',
+  DAA024 varchar(200) NOT NULL DEFAULT '',
+  DAA025 varchar(50) NOT NULL DEFAULT '',
+  DAA026 varchar(50) NOT NULL DEFAULT '',
+  DAA027 varchar(50) NOT NULL DEFAULT '',
+  DAA028 varchar(20) NOT NULL DEFAULT '',
+  DAA029 varchar(4) NOT NULL DEFAULT '',
+  PRIMARY KEY (DAA001, DAA002)
+);
+
+-- Label splits (history), split locks, the stock ledger, item inspection settings,
+-- material categories, count photos, returns and IQC inspections of labels.
+CREATE TABLE BARDAF (
+  DAF001 varchar(30) NOT NULL,
+  DAF002 varchar(30) NOT NULL,
+  DAF003 decimal(18,4) NOT NULL DEFAULT 0,
+  DAF004 decimal(18,4) NOT NULL DEFAULT 0,
+  DAF005 varchar(30) NOT NULL DEFAULT '',
+  DAF006 varchar(20) NOT NULL DEFAULT '',
+  DAF007 varchar(50) NOT NULL DEFAULT '',
+  DAF008 varchar(20) NOT NULL,
+  DAF009 varchar(10) NOT NULL DEFAULT '',
+  DAF010 varchar(20) NOT NULL DEFAULT '',
+  DAF011 varchar(50) NOT NULL DEFAULT '',
+  DAF012 varchar(50) NOT NULL DEFAULT '',
+  PRIMARY KEY (DAF001, DAF002, DAF008)
+);
+CREATE TABLE BARDAG (
+  DAG001 varchar(30) NOT NULL PRIMARY KEY,
+  DAG002 varchar(20) NOT NULL DEFAULT '',
+  DAG003 varchar(50) NOT NULL DEFAULT ''
+);
+CREATE TABLE INVLAA (
+  ID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  LAA001 varchar(50) NOT NULL DEFAULT '',
+  LAA002 varchar(50) NOT NULL DEFAULT '',
+  LAA003 varchar(20) NOT NULL DEFAULT '',
+  LAA004 int NOT NULL DEFAULT 1,
+  LAA005 varchar(20) NOT NULL DEFAULT '',
+  LAA006 varchar(30) NOT NULL DEFAULT '',
+  LAA007 varchar(4) NOT NULL DEFAULT '',
+  LAA008 varchar(20) NOT NULL DEFAULT '',
+  LAA009 varchar(200) NOT NULL DEFAULT '',
+  LAA010 decimal(18,4) NOT NULL DEFAULT 0,
+  LAA011 varchar(5) NOT NULL DEFAULT '',
+  LAA012 varchar(30) NOT NULL DEFAULT '',
+  LAA013 varchar(50) NOT NULL DEFAULT '',
+  LAA014 varchar(50) NOT NULL DEFAULT '',
+  LAA015 varchar(20) NOT NULL DEFAULT '',
+  LAA016 varchar(20) NOT NULL DEFAULT '',
+  LAA017 varchar(20) NOT NULL DEFAULT '',
+  LAA018 varchar(1) NOT NULL DEFAULT 'N',
+  LAA019 varchar(20) NOT NULL DEFAULT ''
+);
+CREATE TABLE INVMBD (
+  MBD001 varchar(50) NOT NULL PRIMARY KEY,
+  MBD024 varchar(1) NOT NULL DEFAULT 'Y'
+);
+CREATE TABLE BASBAB (
+  BAB001 varchar(3) NOT NULL PRIMARY KEY,
+  BAB003 varchar(50) NOT NULL DEFAULT ''
+);
+CREATE TABLE QinDianPhoto (
+  ID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  DaoHuoNo varchar(20) NOT NULL,
+  BarcodePhotoPath varchar(300) NOT NULL
+);
+CREATE TABLE WOMDRB (
+  DRB002 varchar(20) NOT NULL,
+  DRB021 varchar(30) NOT NULL DEFAULT ''
+);
+CREATE TABLE IQCTAH (
+  TAH001 varchar(20) NOT NULL DEFAULT '',
+  TAH002 varchar(20) NOT NULL DEFAULT '',
+  TAH004 varchar(30) NOT NULL DEFAULT ''
+);
+
+USE WMS_SYS;
+-- Report templates of the report-engine stand-in: the tables each report prints.
+CREATE TABLE ReportTemplate (
+  ProgramID varchar(50) NOT NULL,
+  ReportName varchar(50) NOT NULL,
+  Title varchar(100) NOT NULL DEFAULT '',
+  DataTables varchar(200) NOT NULL DEFAULT '',
+  PRIMARY KEY (ProgramID, ReportName)
+);
+USE WMS;

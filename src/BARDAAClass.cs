@@ -328,8 +328,8 @@ namespace WMS_INV
         /// <param name="row"></param>
         public void CreatePrintData(DataRow row, bool isYL)
         {
-            // Rows are appended, so box label data accumulates until ClearData runs. Sub-code data
-            // is cleared first and holds one row.
+            // Rows are appended, so box label data accumulates until ClearData runs. Master-code
+            // data is cleared by the caller before a round of master codes, one row each.
             CopyDataRow(row, MainPrintData, true);
         }
         /*
@@ -337,7 +337,6 @@ namespace WMS_INV
          * */
         public void CreateZPrintData(DataRow row)
         {
-            MainCodePrintData.Clear();
             CopyDataRow(row, MainCodePrintData, true);
         }
 

@@ -266,7 +266,6 @@ namespace WMS_INV
             this.btnBarcode.Click += new EventHandler(btnBarcode_Click);
             this.btnDyMBarCode.Click += new EventHandler(btnDyMBarCode_Click);
             this.checkPhotos.CheckedChanged += new EventHandler(checkPhotos_CheckedChanged);
-            this.btnPlayPhotos.Click += new EventHandler(btnPlayPhotos_Click);
             this.btnPrintSave.Click += new EventHandler(btnPrintSave_Click);
         }
         #endregion 窗体加载事件
@@ -305,6 +304,7 @@ namespace WMS_INV
             DataView dv = dt.DefaultView;
             DataTable dt2 = dv.ToTable("tbBARDAB_tmp2", true, "DAB019", "DAB020", "DAB028");
             List<string> lstBarCodeMain = new List<string>();//用于打印的明细条码
+            this.manager.MainCodePrintData.Clear();
             foreach (DataRow drv in dt2.Rows)
             {
                 // Each distinct supplier, material and DAB028 combination among the ticked
@@ -682,13 +682,13 @@ namespace WMS_INV
             // The path drops the last 11 characters of the assembly path, so it depends on the
             // assembly file name having exactly that length. Photos are expected under a folder
             // named after the date.
-            LocateFileName = this.GetType().Assembly.Location.Substring(0, this.GetType().Assembly.Location.Length - 11) + sysTime.ToString("yyyyMMdd") + "\\";
+            LocateFileName = this.GetType().Assembly.Location.Substring(0, this.GetType().Assembly.Location.Length - 11) + sysTime.ToString("yyyyMMdd") + System.IO.Path.DirectorySeparatorChar;
             LocatePhotoName = DAA001 + "_" + sysTime.ToString("HHmmss") + ".JPG";
             ServerFileName = string.Format(@"{0}{1}\{2}", manager.ServerFilePath, DAA001, LocatePhotoName);
 
             PhotosPath = LocateFileName + LocatePhotoName;
-            // The photo file is only looked for here, not written, so success depends on the
-            // camera having written a file with this exact name in the same second.
+            // The camera writes the still under this name; the check below finds it when it did.
+            if (mycam != null) mycam.GrabImage(PhotosPath);
             if (System.IO.File.Exists(PhotosPath) == false)
             {
                 WriteLog("未拍照成功、请检查是否有摄像头！",false);
@@ -696,6 +696,7 @@ namespace WMS_INV
             else
             {
                 //保存照片到服务器
+                VSPublic.UpFileToServer(PhotosPath, ServerFileName, manager.FileServerURL);
                 manager.SavePhotoPath(DAA001, ServerFileName);
 
                 pictureBox1.BackgroundImage = System.Drawing.Image.FromFile(PhotosPath);

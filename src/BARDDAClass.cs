@@ -130,7 +130,7 @@ namespace WMS_INV
         /// <returns></returns>
         public DataTable GetPhotoPathByBarcode()
         {
-            string strSQL1 = string.Format(@"select * from ValvoNiaPhoto inner join BARDAB on DAB031=DaoHuoNo where DAB001='{0}'", CurRow["DAB001"].ToString().Replace("'", "''"));
+            string strSQL1 = string.Format(@"select * from QinDianPhoto inner join BARDAB on DAB031=DaoHuoNo where DAB001='{0}'", CurRow["DAB001"].ToString().Replace("'", "''"));
             return GetDataTable(strSQL1, "tmpPhotoPath");
         }
     }

@@ -93,8 +93,23 @@ namespace DevExpress.XtraBars
         }
     }
 
+    public class LinkPersistInfo
+    {
+        public LinkPersistInfo(BarItem item) { Item = item; }
+        public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
+        public BarItem Item { get; }
+        public bool BeginGroup { get; }
+    }
+
     public class PopupMenu : Component, ISupportInitialize
     {
+        public LinksInfo LinksPersistInfo => new LinksInfo(this);
+        public class LinksInfo
+        {
+            readonly PopupMenu menu;
+            public LinksInfo(PopupMenu menu) { this.menu = menu; }
+            public void AddRange(LinkPersistInfo[] links) { foreach (var l in links) menu.AddItem(l.Item); }
+        }
         public PopupMenu() { }
         public PopupMenu(IContainer container) { container?.Add(this); }
         public string Name { get; set; }

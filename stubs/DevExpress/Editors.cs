@@ -140,7 +140,13 @@ namespace DevExpress.XtraEditors
             get => Checked ? Properties.ValueChecked : Properties.ValueUnchecked;
             set => Checked = value != null && !(value is DBNull) && Equals(value.ToString(), Convert.ToString(Properties.ValueChecked));
         }
-        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnCheckedChanged(EventArgs e)
+        {
+            base.OnCheckedChanged(e);
+            if (Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
+                foreach (var other in Parent.Controls.OfType<CheckEdit>().Where(c => c != this && c.Properties.RadioGroupIndex == Properties.RadioGroupIndex)) other.Checked = false;
+            EditValueChanged?.Invoke(this, EventArgs.Empty);
+        }
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);

@@ -100,7 +100,12 @@ namespace DevExpress.XtraGrid
             var view = mainView as GridView;
             Footer.Visible = view != null && view.OptionsView.ShowFooter;
             if (!Footer.Visible || !(dataSource is DataTable t)) return;
-            Footer.Text = string.Join("    ", view.Columns.Where(c => c.Visible).SelectMany(c => c.Summary.Select(s => $"{c.Caption}: {s.Text(s.Compute(t.DefaultView, c.FieldName))}")));
+            Footer.Text = string.Join("    ", view.Columns.Where(c => c.Visible).SelectMany(c => c.Summary.Select(s =>
+            {
+                view.DrawFooterCell(c);
+                var value = s.SummaryType == DevExpress.Data.SummaryItemType.Custom ? view.CustomSummary(s, c) : s.Compute(t.DefaultView, c.FieldName);
+                return $"{c.Caption}: {s.Text(value)}";
+            })));
         }
     }
 }
@@ -183,6 +188,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public DevExpress.Utils.DefaultBoolean AllowDeleteRows { get; set; }
         public bool Editable { get; set; } = true;
+        public DevExpress.Utils.DefaultBoolean AllowAddRows { get; set; }
+        public bool ReadOnly { get; set; }
     }
 
     public class GridOptionsSelection
@@ -204,7 +211,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     /// <summary>The grid's table view: its columns and options, and the rows of its control's data source.</summary>
-    public class GridView : BaseView
+    public partial class GridView : BaseView
     {
         public GridView() { Columns = new GridColumnCollection(this); }
         public GridView(GridControl grid) : this() { GridControl = grid; }
@@ -229,6 +236,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 base.GridControl = value;
                 if (value == null || ReferenceEquals(hooked, value.Grid)) return;
                 hooked = value.Grid;
+                HookEvents(hooked);
                 hooked.CellValueChanged += (s, e) =>
                 {
                     if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
@@ -236,6 +244,8 @@ namespace DevExpress.XtraGrid.Views.Grid
                 };
             }
         }
+
+        partial void HookEvents(DataGridView dgv);
 
         /// <summary>The handle of the row that shows <paramref name="row"/>, or -1.</summary>
         public int GetRowHandle(DataRow row)
@@ -342,6 +352,7 @@ namespace DevExpress.XtraGrid
         public GridColumnSummaryItem() { }
         public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type) : base(type) { }
         public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type, string field, string format) : base(type, field, format) { }
+        public GridColumnSummaryItem(DevExpress.Data.SummaryItemType type, string field, string format, object tag) : base(type, field, format) { Tag = tag; }
     }
 
     public class GridSummaryItemCollection : List<GridSummaryItem>

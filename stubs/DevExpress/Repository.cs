@@ -24,6 +24,9 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemTextEdit : RepositoryItem
     {
+        public ExportMode ExportMode { get; set; }
+        public int MaxLength { get; set; }
+        public string NullText { get; set; }
         public DevExpress.XtraEditors.Mask.MaskProperties Mask { get; } = new DevExpress.XtraEditors.Mask.MaskProperties();
     }
 
@@ -34,6 +37,8 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
+        public CheckStyles CheckStyle { get; set; }
+        public int RadioGroupIndex { get; set; } = -1;
     }
 
     public class ImageComboBoxItemCollection : List<ImageComboBoxItem>

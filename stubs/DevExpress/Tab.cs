@@ -1,4 +1,5 @@
 // Stand-in for DevExpress (WinForms controls): tab control and tab pages, on TabControl.
+using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.LookAndFeel;
@@ -25,6 +26,19 @@ namespace DevExpress.XtraTab
 
     public class XtraTabPage : TabPage
     {
+        TabControl owner;
+        int index;
+        /// <summary>Whether the page is shown among its control's tabs.</summary>
+        public bool PageVisible
+        {
+            get => Parent != null;
+            set
+            {
+                if (value == PageVisible) return;
+                if (!value) { owner = (TabControl)Parent; index = owner.TabPages.IndexOf(this); owner.TabPages.Remove(this); }
+                else if (owner != null) owner.TabPages.Insert(Math.Min(index, owner.TabPages.Count), this);
+            }
+        }
         public PageAppearance Appearance { get; } = new PageAppearance();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
     }

@@ -26,6 +26,12 @@ namespace Shell
             ("PURDHAFrm", "委外到货单", "PURDHA01O"),
             ("INVDFAFrm", "调拨单", "INVDFA"),
             ("INVDGAFrm", "报废单", "INVDGA"),
+            ("BARDAAFrm", "来料清点", "BARDAA"),
+            ("BARDAAFrm", "委外来料清点", "BARDAAO"),
+            ("BARDBADlg", "发行新条码", "BARDBA"),
+            ("BARDBADlg", "成品条码发行", "BARDBACP"),
+            ("BARDBADlg", "发行新条码（箱）", "BARDBAX"),
+            ("BARDDAFrm", "条码看板", "BARDDA"),
         };
 
         [STAThread]

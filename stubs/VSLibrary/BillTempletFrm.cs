@@ -68,6 +68,12 @@ namespace VSLibrary.UITemplet
         protected SimpleButton btnConfirm, btnCancel;
         protected ToolTipController toolTipController = new ToolTipController();
         protected StyleController styleEdit = new StyleController();
+        protected ReportManage reportManage;
+        /// <summary>The print mode last asked for (doPrintReport, doPreviewReport, doDesignReport).</summary>
+        public PrintType PrintMode { get; private set; } = PrintType.Print;
+        public void doPrintReport() => PrintMode = PrintType.Print;
+        public void doPreviewReport() => PrintMode = PrintType.Preview;
+        public void doDesignReport() => PrintMode = PrintType.Design;
 
         public DialogTemplate()
         {

@@ -371,11 +371,11 @@ namespace VSLibrary
             catch (Exception ex) { WriteLog(ex.Message); return false; }
         }
 
-        /// <summary>The first column of the first row, or default(T) when there is none.</summary>
-        public T GetFirstRCValue<T>(string sql)
+        /// <summary>The first column of the first row, or default(T) when there is none; @names take the parameters' values.</summary>
+        public T GetFirstRCValue<T>(string sql, params SqlParameter[] parameters)
         {
             var t = new DataTable();
-            DbHelper.Fill(Server, sql, t);
+            DbHelper.Fill(Server, sql, t, parameters.Select(p => new MySqlParameter(p.ParameterName, p.Value ?? DBNull.Value)).ToArray());
             if (t.Rows.Count == 0 || t.Columns.Count == 0 || t.Rows[0][0] is DBNull) return default(T);
             var v = t.Rows[0][0];
             if (v is T tv) return tv;
@@ -432,6 +432,8 @@ namespace VSLibrary
         public DateTime ObjectToDateTime(object o) => ObjectHelper.GetDateTime(o);
 
         /// <summary>Shows a message to the user (through the owner form when it has a log).</summary>
+        public void WriteLog(string message, bool isError) => WriteLog(message);
+
         public virtual void WriteLog(string message)
         {
             if (Owner is ILogWriter w) w.WriteLog(message);

@@ -44,6 +44,7 @@ namespace VSLibrary
         protected StyleController styleEdit;
         protected ToolTipController toolTipController;
         protected ATTACHFrm frmAttach;
+        protected ReportManage reportManage;
         readonly List<GridControl> grids = new List<GridControl>();
         string lastFilter = "1=2";
 

@@ -15,6 +15,22 @@ namespace VSLibrary
 {
     public static class VSPublic
     {
+        /// <summary>Puts a file on the file server (the folder that stands in for <paramref name="serverUrl"/>).</summary>
+        public static void UpFileToServer(string localFile, string serverPath, string serverUrl)
+        {
+            var target = FileServer.LocalPath(serverPath);
+            Directory.CreateDirectory(Path.GetDirectoryName(target));
+            File.Copy(localFile, target, true);
+        }
+
+        /// <summary>Reads an image from the file server (the folder that stands in for <paramref name="serverUrl"/>).</summary>
+        public static void DownImageFileFromServer(string serverPath, string serverUrl, ref Image image)
+        {
+            var file = FileServer.LocalPath(serverPath);
+            if (!File.Exists(file)) return;
+            using (var stream = File.OpenRead(file)) image = new Bitmap(Image.FromStream(stream));
+        }
+
         static ImageComboBoxItem[] Items(DataTable table, string valueField, string textField) =>
             table.Rows.Cast<DataRow>().Select(r => new ImageComboBoxItem(ObjectHelper.GetString(r[textField]), ObjectHelper.GetString(r[valueField]), -1)).ToArray();
 

@@ -27,6 +27,7 @@ namespace WMS_INV.Tests
             settings["ConnectionString"] = settings["ConnectionString"].Replace("/run/wms_inv/",
                 (Environment.GetEnvironmentVariable("WMS_TEST_RUN") ?? "/run/wms_inv_test") + "/");
             Shell.Program.SignIn(settings);
+            Application.ThreadException += (s, e) => Messages.Add("EXCEPTION: " + e.Exception);
             XtraMessageBox.Handler = (text, caption, buttons) => { Messages.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer; };
         }
 
@@ -68,7 +69,11 @@ namespace WMS_INV.Tests
                     {
                         Messages.Add(box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
                             .Where(f => f.FieldType == typeof(string)).Select(f => (string)f.GetValue(box) ?? "").OrderByDescending(t => t.Length).FirstOrDefault());
-                        box.DialogResult = Answer;
+                        bool yes = Answer == DialogResult.Yes || Answer == DialogResult.OK;
+                        var kind = box.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).FirstOrDefault(f => f.FieldType == typeof(MessageBoxButtons))?.GetValue(box);
+                        bool okKind = kind is MessageBoxButtons k && (k == MessageBoxButtons.OK || k == MessageBoxButtons.OKCancel);
+                        var click = yes ? (okKind ? "OkClick" : "YesClick") : (okKind ? "CancelClick" : "NoClick");
+                        box.GetType().GetMethod(click, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(box, new object[] { box, EventArgs.Empty });
                     }
                 };
                 timer.Start();
