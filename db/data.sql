@@ -61,3 +61,21 @@ INSERT INTO SearchCatalog (CatalogID, Title, SqlText, Fields, DBName) VALUES
 ('HRMMAA-02', '部门', 'SELECT MAA001, MAA002, MAA003 FROM HRMMAA', 'MAA002:部门代号;MAA003:部门名称', ''),
 ('INVMBA-35', '物料', 'SELECT MBA001, MBA002, MBA004, MBA005 FROM INVMBA', 'MBA001:品号;MBA002:品名;MBA004:规格;MBA005:单位', ''),
 ('PURDHA-03', 'ERP采购订单未到货', 'SELECT FSupplyCode, FOrderNo, FLineID, FItemCode, FItemName, Fmodel, Balance, FUnit, Price, FAmount, FInterID, FItemID, PODate FROM ERP.POBalance WHERE Balance > 0', 'FOrderNo:采购单号;FLineID:行号;FItemCode:品号;FItemName:品名;Fmodel:规格;Balance:未到货数量;FUnit:单位;PODate:订单日期', '');
+
+-- Work orders and their schedule for the material kit board; planned starts are relative to the
+-- day the data is loaded (WO-2404 is closed and WO-2405 was due yesterday: neither shows).
+USE WMS;
+INSERT INTO WOMDAA (DAA001, DAA003, DAA014, DAA015, DAA016, DAA017, DAA018, DAA027, DAA039, DAA059) VALUES
+('WO-2401', 'C001', 'CP-1001', '主控板', 'MB-A1 V2', 'PCS', 'N', 500, 'PO-C001-01', 'SO-1001'),
+('WO-2402', 'C002', 'CP-1002', '电源板', 'PW-B2 V1', 'PCS', 'N', 300, 'PO-C002-07', 'SO-1002'),
+('WO-2403', 'C001', 'CP-1003', '显示板', 'DP-C3 V3', 'PCS', 'N', 800, 'PO-C001-02', 'SO-1003'),
+('WO-2404', 'C002', 'CP-1001', '主控板', 'MB-A1 V2', 'PCS', 'Y', 200, 'PO-C002-05', 'SO-0998'),
+('WO-2405', 'C001', 'CP-1002', '电源板', 'PW-B2 V1', 'PCS', 'N', 150, 'PO-C001-00', 'SO-0997'),
+('WO-2406', 'C002', 'CP-1003', '显示板', 'DP-C3 V3', 'PCS', 'N', 1000, 'PO-C002-08', 'SO-1004');
+INSERT INTO WOMDAF (DAF001, DAF002, DAF003, DAF015, DAF016, DAF020, DAF021, DAF023, DAF031) VALUES
+('PC-001', '0001', 'C001', 'WO-2401', CURDATE() + INTERVAL 8 HOUR, 'SMT-1', '', 'CP-1001', '2'),
+('PC-001', '0002', 'C002', 'WO-2402', CURDATE() + INTERVAL 14 HOUR, 'SMT-2', '缺电容 YL-0002', 'CP-1002', '1'),
+('PC-001', '0003', 'C001', 'WO-2403', CURDATE() + INTERVAL 32 HOUR, 'SMT-1', '', 'CP-1003', '0'),
+('PC-001', '0004', 'C002', 'WO-2404', CURDATE() + INTERVAL 10 HOUR, 'SMT-3', '已结案', 'CP-1001', '2'),
+('PC-001', '0005', 'C001', 'WO-2405', CURDATE() - INTERVAL 16 HOUR, 'SMT-2', '', 'CP-1002', '2'),
+('PC-001', '0006', 'C002', 'WO-2406', CURDATE() + INTERVAL 56 HOUR, 'DIP-1', '急单', 'CP-1003', '0');

@@ -238,3 +238,37 @@ CREATE TABLE IQCTAD (
   TAD013 varchar(20) NOT NULL DEFAULT '',
   PRIMARY KEY (TAD001, TAD002)
 );
+
+-- Work orders: DAA001 number, DAA003 customer, DAA014 product (DAA015 name, DAA016 spec, DAA017
+-- unit), DAA018 closed (Y/N), DAA027 quantity, DAA038 flow card, DAA039 customer PO, DAA043
+-- stamp number, DAA059 customer order.
+CREATE TABLE WOMDAA (
+  DAA001 varchar(30) NOT NULL PRIMARY KEY,
+  DAA003 varchar(20) NOT NULL DEFAULT '',
+  DAA014 varchar(50) NOT NULL DEFAULT '',
+  DAA015 varchar(200) NOT NULL DEFAULT '',
+  DAA016 varchar(200) NOT NULL DEFAULT '',
+  DAA017 varchar(20) NOT NULL DEFAULT '',
+  DAA018 varchar(1) NOT NULL DEFAULT 'N',
+  DAA027 decimal(18,3) NOT NULL DEFAULT 0,
+  DAA038 varchar(50) NOT NULL DEFAULT '',
+  DAA039 varchar(50) NOT NULL DEFAULT '',
+  DAA043 varchar(50) NOT NULL DEFAULT '',
+  DAA059 varchar(50) NOT NULL DEFAULT ''
+);
+
+-- Production schedule with the material preparation of each work order: DAF003 customer,
+-- DAF015 work order, DAF016 planned start, DAF020 line, DAF021 remark, DAF023 product,
+-- DAF031 preparation status (0 not prepared, 1 preparing, 2 prepared).
+CREATE TABLE WOMDAF (
+  DAF001 varchar(20) NOT NULL,
+  DAF002 varchar(4) NOT NULL,
+  DAF003 varchar(20) NOT NULL DEFAULT '',
+  DAF015 varchar(30) NOT NULL DEFAULT '',
+  DAF016 datetime NULL,
+  DAF020 varchar(20) NOT NULL DEFAULT '',
+  DAF021 varchar(200) NOT NULL DEFAULT '',
+  DAF023 varchar(50) NOT NULL DEFAULT '',
+  DAF031 varchar(1) NOT NULL DEFAULT '0',
+  PRIMARY KEY (DAF001, DAF002)
+);

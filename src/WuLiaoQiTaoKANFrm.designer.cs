@@ -612,6 +612,7 @@ namespace WMS_INV
             // doRefreshtimer
             // 
             this.doRefreshtimer.Enabled = true;
+            this.doRefreshtimer.Interval = 300000;
             this.doRefreshtimer.Tick += new System.EventHandler(this.doRefreshtimer_Tick);
             // 
             // timerToDay

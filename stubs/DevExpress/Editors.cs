@@ -219,6 +219,28 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors
 {
+    /// <summary>A number editor with up and down buttons; its value stays within the Properties' limits.</summary>
+    public class SpinEdit : NumericUpDown, IEditValue
+    {
+        public SpinEdit() { Minimum = decimal.MinValue; Maximum = decimal.MaxValue; DecimalPlaces = 0; }
+        public RepositoryItemSpinEdit Properties { get; } = new RepositoryItemSpinEdit();
+        public event EventHandler EditValueChanged;
+        public new decimal Value { get => base.Value; set => base.Value = Properties.Clamp(value); }
+        [Bindable(true)]
+        public object EditValue
+        {
+            get => Value;
+            set => Value = decimal.TryParse(Convert.ToString(value), out var d) ? d : Properties.MinValue;
+        }
+        protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        protected override void OnHandleCreated(EventArgs e)
+        {
+            base.OnHandleCreated(e);
+            Properties.Appearance.ApplyTo(this);
+            if (Properties.MaxValue > Properties.MinValue) { Minimum = Properties.MinValue; Maximum = Properties.MaxValue; }
+        }
+    }
+
     public class PictureEdit : PictureBox
     {
         public RepositoryItem Properties { get; } = new RepositoryItem();

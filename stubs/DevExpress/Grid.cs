@@ -28,6 +28,13 @@ namespace DevExpress.XtraGrid
         public object Value1 { get; set; }
     }
 
+    /// <summary>A level of the grid's detail tree (the stand-in shows the top level only).</summary>
+    public class GridLevelNode
+    {
+        public string RelationName { get; set; }
+        public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
+    }
+
     public class GridEmbeddedNavigator
     {
         public Padding Margin { get; set; }
@@ -49,6 +56,7 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window, EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
             };
             Grid.DataError += (s, e) => e.ThrowException = false;
+            Grid.CellFormatting += (s, e) => (mainView as GridView)?.FormatCell(e);
             Controls.Add(Grid);
             Controls.Add(Footer);
         }
@@ -62,6 +70,8 @@ namespace DevExpress.XtraGrid
         public GridEmbeddedNavigator EmbeddedNavigator { get; } = new GridEmbeddedNavigator();
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
+        public GridLevelNode LevelTree { get; } = new GridLevelNode();
+        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
 
         public BaseView MainView
         {
@@ -117,6 +127,9 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumn : Component
     {
         int visibleIndex = -1;
+        public GridColumn() { AppearanceCell.Changed += (s, e) => View?.ApplyAppearance(); }
+        public int MinWidth { get; set; }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public string Name { get; set; }
         public string Caption { get; set; }
         public string FieldName { get; set; }
@@ -150,6 +163,17 @@ namespace DevExpress.XtraGrid.Columns
 
 namespace DevExpress.XtraGrid.Views.Base
 {
+    /// <summary>A cell about to be drawn: a handler may change its Appearance.</summary>
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+        public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object cellValue) { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
+
     public class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
@@ -162,12 +186,22 @@ namespace DevExpress.XtraGrid.Views.Base
 
 namespace DevExpress.XtraGrid.Views.Grid
 {
+    /// <summary>A row about to be drawn: a handler may change its Appearance.</summary>
+    public class RowStyleEventArgs : EventArgs
+    {
+        public RowStyleEventArgs(int rowHandle) { RowHandle = rowHandle; }
+        public int RowHandle { get; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+    public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
+
     public class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
         public bool ColumnAutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool ShowFooter { get; set; }
+        public bool ShowIndicator { get; set; } = true;
     }
 
     public class GridOptionsBehavior
@@ -192,19 +226,32 @@ namespace DevExpress.XtraGrid.Views.Grid
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject Empty { get; } = new AppearanceObject();
         public AppearanceObject SelectedRow { get; } = new AppearanceObject();
+        public AppearanceObject GroupFooter { get; } = new AppearanceObject();
+        public AppearanceObject Preview { get; } = new AppearanceObject();
     }
 
     /// <summary>The grid's table view: its columns and options, and the rows of its control's data source.</summary>
     public class GridView : BaseView
     {
-        public GridView() { Columns = new GridColumnCollection(this); }
+        public GridView()
+        {
+            Columns = new GridColumnCollection(this);
+            foreach (var a in new[] { Appearance.Row, Appearance.HeaderPanel, Appearance.Empty, Appearance.SelectedRow }) a.Changed += (s, e) => ApplyAppearance();
+        }
         public GridView(GridControl grid) : this() { GridControl = grid; }
         public GridColumnCollection Columns { get; }
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
+        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public List<StyleFormatCondition> FormatConditions { get; } = new List<StyleFormatCondition>();
+        /// <summary>Height of the rows and of the column headers; -1 leaves the DataGridView's own.</summary>
+        public int RowHeight { get; set; } = -1;
+        public int ColumnPanelRowHeight { get; set; } = -1;
+        /// <summary>Raised for each row and cell about to be drawn; the colours set in their Appearance are drawn.</summary>
+        public event RowStyleEventHandler RowStyle;
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
 
         DataGridView Dgv => GridControl?.Grid;
 
@@ -225,6 +272,56 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void SetRowCellValue(int rowHandle, GridColumn column, object value) => SetRowCellValue(rowHandle, column.FieldName, value);
         public int[] GetSelectedRows() => Dgv == null ? new int[0] : Dgv.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
         public void BestFitColumns() { Dgv?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells); }
+        public void ClearSelection() { Dgv?.ClearSelection(); }
+        public void SelectRow(int rowHandle) { if (Dgv != null && rowHandle >= 0 && rowHandle < Dgv.Rows.Count) Dgv.Rows[rowHandle].Selected = true; }
+
+        /// <summary>Raises RowStyle and CustomDrawCell for a cell the DataGridView formats and applies their colours, also when selected.</summary>
+        internal void FormatCell(DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.RowIndex < 0) return;
+            var col = Dgv.Columns[e.ColumnIndex].Tag as GridColumn;
+            if (col?.ColumnEdit is RepositoryItemImageComboBox icb && e.Value != null) { e.Value = icb.Format(e.Value); e.FormattingApplied = true; }
+            if (RowStyle == null && CustomDrawCell == null) return;
+            var row = new RowStyleEventArgs(e.RowIndex);
+            RowStyle?.Invoke(this, row);
+            var cell = new RowCellCustomDrawEventArgs(e.RowIndex, col, col == null ? e.Value : GetRowCellValue(e.RowIndex, col));
+            CustomDrawCell?.Invoke(this, cell);
+            foreach (var a in new[] { row.Appearance, cell.Appearance })
+            {
+                a.ApplyTo(e.CellStyle);
+                if (a.Options.UseBackColor && !a.BackColor.IsEmpty && a.BackColor != Color.Transparent) e.CellStyle.SelectionBackColor = a.BackColor;
+            }
+        }
+
+        /// <summary>Shows the view's appearances in the DataGridView (rows, selection, empty area, headers, fonts, heights); again when one changes.</summary>
+        public void ApplyAppearance()
+        {
+            var dgv = Dgv;
+            if (dgv == null) return;
+            Appearance.Row.ApplyTo(dgv.DefaultCellStyle);
+            var sel = Appearance.SelectedRow;
+            if (sel.Options.UseBackColor && !sel.BackColor.IsEmpty) dgv.DefaultCellStyle.SelectionBackColor = sel.BackColor;
+            if (sel.Options.UseForeColor && !sel.ForeColor.IsEmpty) dgv.DefaultCellStyle.SelectionForeColor = sel.ForeColor;
+            if (Appearance.Empty.Options.UseBackColor && !Appearance.Empty.BackColor.IsEmpty) dgv.BackgroundColor = Appearance.Empty.BackColor;
+            if (Appearance.HeaderPanel.Options.UseBackColor) dgv.EnableHeadersVisualStyles = false;
+            Appearance.HeaderPanel.ApplyTo(dgv.ColumnHeadersDefaultCellStyle);
+            dgv.RowHeadersVisible = OptionsView.ShowIndicator;
+            int cellFont = 0, headerFont = 0;
+            foreach (DataGridViewColumn dc in dgv.Columns)
+            {
+                if (!(dc.Tag is GridColumn col)) continue;
+                col.AppearanceCell.ApplyTo(dc.DefaultCellStyle);
+                col.AppearanceHeader.ApplyTo(dc.HeaderCell.Style);
+                cellFont = Math.Max(cellFont, (dc.DefaultCellStyle.Font ?? dgv.Font).Height);
+                headerFont = Math.Max(headerFont, (dc.HeaderCell.Style.Font ?? dgv.ColumnHeadersDefaultCellStyle.Font ?? dgv.Font).Height);
+            }
+            if (RowHeight > 0)
+            {
+                dgv.RowTemplate.Height = Math.Max(RowHeight, cellFont * 3 / 2);
+                foreach (DataGridViewRow r in dgv.Rows) r.Height = dgv.RowTemplate.Height;
+            }
+            if (ColumnPanelRowHeight > 0) dgv.ColumnHeadersHeight = Math.Max(ColumnPanelRowHeight, headerFont + 8);
+        }
 
         /// <summary>Makes the DataGridView's columns from the visible GridColumns, in VisibleIndex order.</summary>
         internal void BuildColumns(DataGridView dgv)
@@ -251,12 +348,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 dc.DataPropertyName = col.FieldName;
                 dc.HeaderText = col.Caption ?? col.FieldName;
                 dc.Width = col.Width;
-                dc.MinimumWidth = 20;
+                dc.MinimumWidth = Math.Max(20, col.MinWidth);
                 dc.Tag = col;
                 dc.ReadOnly = col.OptionsColumn.ReadOnly || !col.OptionsColumn.AllowEdit || !OptionsBehavior.Editable || (col.ColumnEdit?.ReadOnly ?? false);
-                col.AppearanceCell.ApplyTo(dc.DefaultCellStyle);
+                if (col.DisplayFormat.FormatType != FormatType.None) dc.DefaultCellStyle.Format = col.DisplayFormat.FormatString;
                 dgv.Columns.Add(dc);
             }
+            ApplyAppearance();
         }
     }
 }

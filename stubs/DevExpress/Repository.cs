@@ -61,6 +61,15 @@ namespace DevExpress.XtraEditors.Repository
         public List<object> Items { get; } = new List<object>();
     }
 
+    /// <summary>A number within MinValue..MaxValue (no limit while both are equal).</summary>
+    public class RepositoryItemSpinEdit : RepositoryItem
+    {
+        public decimal MinValue { get; set; }
+        public decimal MaxValue { get; set; }
+        public int MaxLength { get; set; }
+        public decimal Clamp(decimal v) => MaxValue > MinValue ? Math.Max(MinValue, Math.Min(MaxValue, v)) : v;
+    }
+
     public class RepositoryItemDateEdit : RepositoryItemTextEdit
     {
         public RepositoryItemDateEdit CalendarTimeProperties => this;

@@ -39,11 +39,13 @@ namespace DevExpress.Utils
     {
         Color backColor = Color.Empty, foreColor = Color.Empty;
         Font font;
-        public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = true; } }
+        /// <summary>Raised when a colour or the font is set, so that what shows it can follow.</summary>
+        public event EventHandler Changed;
+        public Color BackColor { get => backColor; set { backColor = value; Options.UseBackColor = true; Changed?.Invoke(this, EventArgs.Empty); } }
         public Color BackColor2 { get; set; }
-        public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = true; } }
+        public Color ForeColor { get => foreColor; set { foreColor = value; Options.UseForeColor = true; Changed?.Invoke(this, EventArgs.Empty); } }
         public Color BorderColor { get; set; }
-        public Font Font { get => font; set { font = value; Options.UseFont = true; } }
+        public Font Font { get => font; set { font = value; Options.UseFont = true; Changed?.Invoke(this, EventArgs.Empty); } }
         public LinearGradientMode GradientMode { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();

@@ -24,6 +24,7 @@ namespace Shell
             ("PrintManagerFrm", "打印机管理", "PrintManager"),
             ("PURDHAFrm", "到货单", "PURDHA01"),
             ("PURDHAFrm", "委外到货单", "PURDHA01O"),
+            ("WuLiaoQiTaoKANFrm", "物料齐套看板", "WuLiaoQiTaoKAN"),
         };
 
         [STAThread]

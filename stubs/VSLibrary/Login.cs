@@ -42,14 +42,15 @@ namespace VSLibrary
         public static SystemParamList SystemParam = new SystemParamList();
     }
 
-    /// <summary>Reads and writes the program's settings file (appSettings of its .config).</summary>
+    /// <summary>
+    /// Reads and writes the program's settings file (appSettings of its .config). Reads go to the
+    /// file each time: under Mono RefreshSection does not drop the cached appSettings, so a value
+    /// written earlier in the same run would otherwise read as before.
+    /// </summary>
     public static class ConfigHelper
     {
-        public static string ReadConfig(string key, string defaultValue)
-        {
-            ConfigurationManager.RefreshSection("appSettings");
-            return ConfigurationManager.AppSettings[key] ?? defaultValue;
-        }
+        public static string ReadConfig(string key, string defaultValue) =>
+            ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key]?.Value ?? defaultValue;
 
         public static void WriteConfig(string key, string value)
         {
