@@ -32,6 +32,7 @@ namespace Shell
             ("BARDBADlg", "成品条码发行", "BARDBACP"),
             ("BARDBADlg", "发行新条码（箱）", "BARDBAX"),
             ("BARDDAFrm", "条码看板", "BARDDA"),
+            ("WuLiaoQiTaoKANFrm", "物料齐套看板", "WuLiaoQiTaoKAN"),
         };
 
         [STAThread]
