@@ -30,7 +30,6 @@ namespace WMS_INV.Tests
             using (var f = Ui.Open<BARDAAFrm>("来料清点"))
             {
                 var m = (BARDAAClass)f.Entity;
-                Assert.True(m != null, string.Join("|", Ui.Messages));
                 Ui.Pick("S001", "DH2601050001");
                 Ui.Field<ButtonEdit>(f, "txtGongYingShang").PerformClick();
                 Assert.Equal(2, m.MasterTable.Rows.Count);
@@ -66,5 +65,68 @@ namespace WMS_INV.Tests
                 Assert.Equal(0, m.tbBARDAB.Rows.Count);
             }
         }
-    }
+    
+        static void Validate(Control c) =>
+            typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+
+        [Fact]
+        public void NewLabelsAreIssuedByQuantitySavedWithTheirLedgerAndPrinted()
+        {
+            var since = DateTime.Now.AddSeconds(-1);
+            using (var f = Ui.Open<BARDBADlg>("发行新条码"))
+            {
+                var item = Ui.Field<AdvButtonText>(f, "txtDAB020");
+                Ui.Pick("YL-0003");
+                item.ShowLookup();
+                Validate(item);
+                Assert.Equal("MCU 芯片", Ui.Field<TextEdit>(f, "txtDAB021").Text);
+                var m = (BARDBAClass)item.SearchEntity;
+                Assert.Equal(m.GetKuCunShu("YL-0003"), ObjectHelper.GetDecimal(Ui.Field<TextEdit>(f, "txtKCS").EditValue));
+                Assert.Equal("S002", Ui.Field<AdvButtonText>(f, "txtDAB019").EditValue);     // the item's last supplier
+                Ui.Field<TextEdit>(f, "txtBoxQty").Text = "300";
+                Ui.Field<Button>(f, "btnCreateBarcode").PerformClick();                  // the mistake: no total quantity
+                Assert.Contains("数量必须大于0！", Ui.Messages);
+                Ui.Field<TextEdit>(f, "txtTotalQty").Text = "1000";
+                Ui.Field<Button>(f, "btnCreateBarcode").PerformClick();
+                var labels = m.tbBARDAB.Rows.Cast<DataRow>().ToList();
+                Assert.Equal(new[] { 300m, 300m, 300m, 100m }, labels.Select(r => (decimal)r["DAB006"]));
+                Assert.Equal(4, labels.Select(r => (string)r["DAB001"]).Distinct().Count());
+                var first = (string)labels[0]["DAB001"];
+                Ui.WithMessageBoxes(() => Ui.Field<Button>(f, "btnSaveAndPrint").PerformClick());
+                Assert.Equal(300m, m.GetFirstRCValue<decimal>($"SELECT DAB006 FROM BARDAB WHERE DAB001='{first}'"));
+                Assert.Equal("发行新条码产生", m.GetFirstRCValue<string>($"SELECT LAA009 FROM INVLAA WHERE LAA012='{first}'"));
+                Assert.Contains(first, Printed("BARDAA01", since));
+            }
+        }
+
+        [Fact]
+        public void BoardPrintsTickedLabelsAndSoftDeletesOnlyUnstockedOnes()
+        {
+            var since = DateTime.Now.AddSeconds(-1);
+            using (var f = Ui.Open<BARDDAFrm>("条码看板"))
+            {
+                var m = (BARDDAClass)f.Entity;
+                m.ExecuteSQL("INSERT INTO BARDAB (DAB001, DAB002, DAB005, DAB006, DAB020, DAB025) VALUES ('MIDT0000000001', 'WDJ', 40, 40, 'YL-0002', '1')");
+                Ui.Pick("B202601050000101", "MIDT0000000001");
+                Ui.Click(f, "btnSearch");
+                Assert.Equal(2, m.MasterTable.Rows.Count);
+                var stocked = m.MasterTable.Rows.Cast<DataRow>().First(r => (string)r["DAB001"] == "B202601050000101");
+                var fresh = m.MasterTable.Rows.Cast<DataRow>().First(r => (string)r["DAB001"] == "MIDT0000000001");
+                fresh["_Check"] = "Y";
+                Ui.Click(f, "btnPrint");
+                var printed = Printed("BARDAA01", since);
+                Assert.Contains("MIDT0000000001", printed);
+                Assert.DoesNotContain("B202601050000101", printed);
+
+                m.MasterTable.SetCurRow(stocked);
+                Ui.Click(f, "btnDelete");                                                // the mistake: a stocked label
+                Assert.Contains("此条码已入库，无法删除", Ui.Messages);
+                m.MasterTable.SetCurRow(fresh);
+                Ui.Click(f, "btnDelete");
+                Assert.Equal("10", m.GetFirstRCValue<string>("SELECT DAB025 FROM BARDAB WHERE DAB001='MIDT0000000001'"));
+                Ui.Click(f, "btnDelete");
+                Assert.Contains("此条码已删除，无法删除", Ui.Messages);
+            }
+        }
+}
 }

@@ -90,10 +90,11 @@ namespace WMS_INV.Tests
         {
             SearchDialog.Driver = dlg =>
             {
+                var rows = dlg.Grid.Rows.Cast<DataGridViewRow>()
+                    .Where(r => keys.Contains(Convert.ToString(column == null ? r.Cells[0].Value : ((DataRowView)r.DataBoundItem)[column]))).ToList();
+                if (rows.Count > 0) dlg.Grid.CurrentCell = rows[0].Cells[0];
                 dlg.Grid.ClearSelection();
-                foreach (DataGridViewRow r in dlg.Grid.Rows)
-                    if (keys.Contains(Convert.ToString(column == null ? r.Cells[0].Value : ((DataRowView)r.DataBoundItem)[column])))
-                    { r.Selected = true; dlg.Grid.CurrentCell = r.Cells[0]; }
+                foreach (var r in rows) r.Selected = true;
                 dlg.Accept();
                 return DialogResult.OK;
             };

@@ -272,6 +272,7 @@ namespace VSLibrary.DBUtility
                 if (a <= e && t[a].Up != "FROM" && t[Next(t, a)].Up != "FROM") t[first].Post = " FROM" + t[first].Post;
             }
             Tops(t, first, e);
+            StarAfterColumns(t, first, e);
             SelectAssign(t, first, e);
             Concat(t, first, e);
             Functions(t, first, e);
@@ -319,6 +320,28 @@ namespace VSLibrary.DBUtility
                 while (end + 1 <= e && !(t[end + 1].Is(")") && t[end + 1].Depth < t[i].Depth)) end++;
                 if (end + 1 <= e) t[end + 1].Pre = $" LIMIT {count}" + t[end + 1].Pre;
                 else t[e].Post += $" LIMIT {count}";
+            }
+        }
+
+        static readonly HashSet<string> NotAlias = new HashSet<string> { "WHERE", "JOIN", "INNER", "LEFT", "RIGHT", "FULL", "CROSS", "ON", "GROUP", "ORDER", "UNION", "HAVING", "WITH", "LIMIT" };
+
+        /// <summary>SELECT a, * FROM T x: MariaDB takes the bare * only first, so it becomes x.* (or T.*).</summary>
+        static void StarAfterColumns(List<Tok> t, int s, int e)
+        {
+            for (int i = s; i <= e; i++)
+            {
+                if (!t[i].Is("*") || t[i].Text != "*" || !At(t, Prev(t, i), ",")) continue;
+                int from = i + 1;
+                while (from <= e && !(t[from].Up == "FROM" && t[from].Depth == t[i].Depth)) from++;
+                int table = Next(t, from);
+                if (table > e) continue;
+                int last = table;
+                while (At(t, last + 1, ".") && last + 2 <= e) last += 2;
+                int alias = Next(t, last);
+                if (alias <= e && t[alias].Up == "AS") alias = Next(t, alias);
+                var name = alias <= e && (t[alias].Kind == K.Word || t[alias].Kind == K.Quoted) && !NotAlias.Contains(t[alias].Up ?? "")
+                    ? t[alias].Text : Body(t, table, last, true).Trim();
+                t[i].Text = name + ".*";
             }
         }
 
