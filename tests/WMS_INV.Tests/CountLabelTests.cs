@@ -12,6 +12,8 @@ namespace WMS_INV.Tests
     /// <summary>Jobs C1-C9, C12, C13: incoming count, labels, the barcode board and splits.</summary>
     public class CountLabelTests
     {
+        public CountLabelTests() { Ui.SignIn(); }
+
         /// <summary>The text of the newest print of a report, or "" when there is none since <paramref name="since"/>.</summary>
         static string Printed(string report, DateTime since)
         {
@@ -107,16 +109,16 @@ namespace WMS_INV.Tests
             {
                 var m = (BARDDAClass)f.Entity;
                 m.ExecuteSQL("INSERT INTO BARDAB (DAB001, DAB002, DAB005, DAB006, DAB020, DAB025) VALUES ('MIDT0000000001', 'WDJ', 40, 40, 'YL-0002', '1')");
-                Ui.Pick("B202601050000101", "MIDT0000000001");
+                Ui.Pick("MID26010500001", "MIDT0000000001");
                 Ui.Click(f, "btnSearch");
                 Assert.Equal(2, m.MasterTable.Rows.Count);
-                var stocked = m.MasterTable.Rows.Cast<DataRow>().First(r => (string)r["DAB001"] == "B202601050000101");
+                var stocked = m.MasterTable.Rows.Cast<DataRow>().First(r => (string)r["DAB001"] == "MID26010500001");
                 var fresh = m.MasterTable.Rows.Cast<DataRow>().First(r => (string)r["DAB001"] == "MIDT0000000001");
                 fresh["_Check"] = "Y";
                 Ui.Click(f, "btnPrint");
                 var printed = Printed("BARDAA01", since);
                 Assert.Contains("MIDT0000000001", printed);
-                Assert.DoesNotContain("B202601050000101", printed);
+                Assert.DoesNotContain("MID26010500001", printed);
 
                 m.MasterTable.SetCurRow(stocked);
                 Ui.Click(f, "btnDelete");                                                // the mistake: a stocked label
@@ -127,6 +129,76 @@ namespace WMS_INV.Tests
                 Ui.Click(f, "btnDelete");
                 Assert.Contains("此条码已删除，无法删除", Ui.Messages);
             }
+        }
+
+        /// <summary>A split of <paramref name="mother"/> into itself and one child of <paramref name="child"/>.</summary>
+        static BARDAFClass Split(string mother, decimal child, out DataRow childRow)
+        {
+            var m = new BARDAFClass(new Control());
+            Assert.Equal("", m.CheckBarCode(mother));
+            m.GetBarCodeDetailedData(mother);
+            m.Qty = (decimal)m.DetailedRow["DAB006"];
+            for (int i = 0; i < 2; i++)
+            {
+                var r = m.PrintData.NewRow();
+                r["DAB001"] = m.GetMaxNo(i);
+                r["DAB006"] = 0m;
+                m.PrintData.Rows.Add(r);
+                foreach (DataColumn c in m.DetailedRow.Table.Columns)
+                    if (m.PrintData.Columns.Contains(c.ColumnName) && c.ColumnName != "DAB001" && c.ColumnName != "DAB006") r[c.ColumnName] = m.DetailedRow[c];
+            }
+            childRow = m.PrintData.Rows[1];
+            childRow["DAB006"] = child;                                              // the mother takes the rest
+            return m;
+        }
+
+        [Fact]
+        public void LabelSplitLocksBalancesChecksAndKeepsItsHistory()
+        {
+            const string mother = "MID26010500003";
+            var m = Split(mother, 1000m, out var child);
+            Assert.Equal("MID26010500003-001", child["DAB001"]);
+            Assert.Equal(3000m, m.PrintData.Rows[0]["DAB006"]);
+            Assert.Contains("正在由", new BARDAFClass(new Control()).CheckBarCode(mother));    // locked while split
+            Assert.True(m.CheckBarCodeStore("YL01"));
+            Assert.True(m.SaveSplitData("20260105101010", "R"));
+            m.CancelFrozenBarCode(mother);
+            Assert.Equal(1000m, m.GetFirstRCValue<decimal>("SELECT DAB006 FROM BARDAB WHERE DAB001='MID26010500003-001'"));
+            Assert.Equal(3000m, m.GetFirstRCValue<decimal>($"SELECT DAB006 FROM BARDAB WHERE DAB001='{mother}'"));
+            Assert.Equal(2, m.doLookSolitResume(mother).Rows.Count);
+            Assert.Equal("MID26010500003-002", Split(mother, 10m, out _).GetMaxNo(1));          // numbering goes on
+
+            var bad = Split("MID26010600001", 100m, out var badChild);                       // 250: mother 150, child 100
+            Ui.Messages.Clear();
+            badChild["DAB006"] = 0m;                                                          // a zero is not balanced
+            Assert.False(bad.SaveSplitData("20260106101010", "R"));
+            Assert.Contains("拆分数量与原条码数量不符，请重新拆分！", Ui.Messages);
+            Assert.True(bad.doCheckLotNo("MID26010600001", "AB1-[2]"));
+            bool lotOk = true;
+            Ui.WithMessageBoxes(() => lotOk = bad.doCheckLotNo("MID26010600001", "AB1_2"));
+            Assert.False(lotOk);
+        }
+
+        [Fact]
+        public void PalletSplitMovesTheQuantityToNewNumbersAndPrintsThem()
+        {
+            var m = new SplitBarCodePriintClass(new Control());
+            const string pallet = "MID26010500002";
+            m.GetBarCodeDetailedData(pallet);
+            Assert.Equal(3000, m.GetBarCodeNum(pallet));
+            var first = m.GetMaxNo("MID26010500002", 0);
+            var second = m.GetMaxNo("MID26010500002", 1);
+            Assert.Equal("MID26010500002-001", first);
+            Assert.Equal("MID26010500002-002", second);
+            m.doSaveBarCode(pallet, first, 1200m, "admin", "2026-01-05 10:00:00");
+            m.doSaveBarCode(pallet, second, 800m, "admin", "2026-01-05 10:00:00");
+            Assert.Equal(1000, m.GetBarCodeNum(pallet));
+            Assert.Equal(1200, m.GetBarCodeNum(first));
+            Assert.Throws<MySqlConnector.MySqlException>(() => m.doSaveBarCode(pallet, "MID26010500002-009", 5000m, "admin", "x"));
+            var rows = m.GetDataTable($"SELECT 'N' _Check, DAB001, DAB006 FROM BARDAB WHERE DAB001 IN ('{first}','{second}')", "t");
+            rows.Rows[0]["_Check"] = "Y";
+            m.CreatePrintData(rows, false);
+            Assert.Single(m.PrintData.Rows);
         }
 }
 }
