@@ -63,8 +63,31 @@ namespace WMS_INV.Tests
                 Assert.StartsWith("ZID", master);
                 Assert.Contains(master, Printed("BARDAA02", since));
 
+                Ui.Field<CheckEdit>(f, "checkPhotos").Checked = true;                   // the photo of the count
+                Press(f, "btnPlayPhotos");
+                Assert.Contains("拍照成功！", Ui.Messages);
+                var photo = m.GetFirstRCValue<string>($"SELECT BarcodePhotoPath FROM QinDianPhoto WHERE DaoHuoNo='{no}'");
+                Assert.True(File.Exists(FileServer.LocalPath(photo)));
+                var label = (string)m.tbBARDAB.Rows[0]["DAB001"];
                 Press(f, "btnClear");
                 Assert.Equal(0, m.tbBARDAB.Rows.Count);
+
+                using (var board = Ui.Open<BARDDAFrm>("条码看板"))                      // the board shows its photo and transactions
+                {
+                    Ui.Pick(label);
+                    Ui.Click(board, "btnSearch");
+                    var show = Ui.Field<Button>(board, "btnShowPhoto");
+                    var pane = Ui.Field<DevExpress.XtraBars.Navigation.TabPane>(board, "tabPane1");
+                    Control page = show;
+                    while (!(page is DevExpress.XtraBars.Navigation.TabNavigationPage)) page = page.Parent;
+                    pane.SelectedPage = (DevExpress.XtraBars.Navigation.TabNavigationPage)page;
+                    Application.DoEvents();
+                    show.PerformClick();
+                    var photos = Ui.Field<FlowLayoutPanel>(board, "flowLayoutPanel1");
+                    Assert.NotNull(((PictureBox)photos.Controls[0].Controls[0]).Image);
+                    pane.SelectedPage = Ui.Field<DevExpress.XtraBars.Navigation.TabNavigationPage>(board, "tabNavigationPage3");
+                    Assert.Equal(label, ((BARDDAClass)board.Entity).tbINVLAA.Rows[0]["LAA012"]);
+                }
             }
         }
     
