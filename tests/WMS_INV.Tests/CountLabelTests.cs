@@ -121,6 +121,17 @@ namespace WMS_INV.Tests
                 Assert.Equal(300m, m.GetFirstRCValue<decimal>($"SELECT DAB006 FROM BARDAB WHERE DAB001='{first}'"));
                 Assert.Equal("发行新条码产生", m.GetFirstRCValue<string>($"SELECT LAA009 FROM INVLAA WHERE LAA012='{first}'"));
                 Assert.Contains(first, Printed("BARDAA01", since));
+
+                Ui.Field<TextEdit>(f, "txtTotalQty").Text = "1000";                       // Ctrl+D: saved, then the design window
+                Ui.Field<TextEdit>(f, "txtBoxQty").Text = "50";
+                Ui.Field<Button>(f, "btnCreateBarcode").PerformClick();
+                string shown = null;
+                ReportManage.Driver = w => { shown = w.Text; return DialogResult.OK; };
+                f.GetType().GetMethod("OnKeyDown", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Invoke(f, new object[] { new KeyEventArgs(Keys.Control | Keys.D) });
+                ReportManage.Driver = null;
+                Assert.StartsWith("设计", shown);
+                Assert.Equal(20, m.GetFirstRCValue<int>("SELECT COUNT(*) FROM BARDAB WHERE DAB006=50 AND DAB031='Initialization'"));
             }
         }
 
@@ -151,6 +162,12 @@ namespace WMS_INV.Tests
                 Assert.Equal("10", m.GetFirstRCValue<string>("SELECT DAB025 FROM BARDAB WHERE DAB001='MIDT0000000001'"));
                 Ui.Click(f, "btnDelete");
                 Assert.Contains("此条码已删除，无法删除", Ui.Messages);
+
+                m.MasterTable.SetCurRow(stocked);                                       // label fields are edited and saved
+                Ui.Click(f, "btnEdit");
+                stocked["DAB033"] = "复检合格";
+                Ui.Click(f, "btnSave");
+                Assert.Equal("复检合格", m.GetFirstRCValue<string>("SELECT DAB033 FROM BARDAB WHERE DAB001='MID26010500001'"));
             }
         }
 
