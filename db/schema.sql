@@ -402,3 +402,77 @@ CREATE TABLE SYSWJB (
   UploadUser varchar(50) NOT NULL DEFAULT '',
   UploadTime datetime NULL
 );
+
+-- Stock count: plans, their scope, count sheets and their barcode lines.
+-- Base locations (the import of a plan's scope checks location BAB001 in warehouse BAB002;
+-- BAB003 zone); the item's ABC class for a scope by class.
+CREATE TABLE BASBAB (
+  BAB001 varchar(50) NOT NULL,
+  BAB002 varchar(20) NOT NULL,
+  BAB003 varchar(100) NOT NULL DEFAULT '',
+  PRIMARY KEY (BAB001, BAB002)
+);
+ALTER TABLE INVMBA ADD MBA036 varchar(1) NOT NULL DEFAULT '';
+-- Plan (TAA006 N not started, Y started, S ended) and its scope: any of ABC class, item,
+-- warehouse, zone, location, customer; an empty one means all.
+CREATE TABLE INVTAA (
+  TAA001 varchar(20) NOT NULL PRIMARY KEY,
+  TAA002 varchar(100) NOT NULL DEFAULT '',
+  TAA003 varchar(20) NOT NULL DEFAULT '',
+  TAA004 varchar(1) NOT NULL DEFAULT 'N',
+  TAA005 varchar(200) NOT NULL DEFAULT '',
+  TAA006 varchar(1) NOT NULL DEFAULT 'N'
+);
+CREATE TABLE INVTAB (
+  TAB001 varchar(20) NOT NULL,
+  TAB002 varchar(4) NOT NULL,
+  TAB003 varchar(1) NOT NULL DEFAULT '',
+  TAB004 varchar(50) NOT NULL DEFAULT '',
+  TAB005 varchar(20) NOT NULL DEFAULT '',
+  TAB006 varchar(100) NOT NULL DEFAULT '',
+  TAB007 varchar(50) NOT NULL DEFAULT '',
+  TAB008 varchar(50) NOT NULL DEFAULT '',
+  TAB009 varchar(200) NOT NULL DEFAULT '',
+  PRIMARY KEY (TAB001, TAB002)
+);
+-- Count sheet, one per warehouse of a plan (TAC005 1 not started, 2 started, 3 first count
+-- ended, 4 reconciled; TAC012 uncounted barcodes: 1 with difference, 2 without).
+CREATE TABLE INVTAC (
+  TAC001 varchar(30) NOT NULL PRIMARY KEY,
+  TAC002 varchar(200) NOT NULL DEFAULT '',
+  TAC003 varchar(20) NOT NULL DEFAULT '',
+  TAC004 varchar(1) NOT NULL DEFAULT '2',
+  TAC005 varchar(1) NOT NULL DEFAULT '1',
+  TAC006 varchar(50) NOT NULL DEFAULT '',
+  TAC007 varchar(20) NOT NULL DEFAULT '',
+  TAC008 varchar(50) NOT NULL DEFAULT '',
+  TAC009 varchar(20) NOT NULL DEFAULT '',
+  TAC010 varchar(50) NOT NULL DEFAULT '',
+  TAC011 varchar(20) NOT NULL DEFAULT '',
+  TAC012 varchar(1) NOT NULL DEFAULT '',
+  TAC013 varchar(200) NOT NULL DEFAULT ''
+);
+-- Barcode lines: book quantity TAD009, first count TAD010 (by TAD011 at TAD012), recount
+-- TAD013 (by TAD014 at TAD015), difference TAD016, TAD018 N not counted / Y counted / X new,
+-- TAD023 Y = ticked for posting.
+CREATE TABLE INVTAD (
+  TAD001 varchar(30) NOT NULL,
+  TAD002 varchar(10) NOT NULL,
+  TAD003 varchar(30) NOT NULL DEFAULT '',
+  TAD004 varchar(50) NOT NULL DEFAULT '',
+  TAD005 varchar(20) NOT NULL DEFAULT '',
+  TAD006 varchar(100) NOT NULL DEFAULT '',
+  TAD007 varchar(50) NOT NULL DEFAULT '',
+  TAD008 varchar(50) NOT NULL DEFAULT '',
+  TAD009 decimal(18,4) NOT NULL DEFAULT 0,
+  TAD010 decimal(18,4) NOT NULL DEFAULT 0,
+  TAD011 varchar(50) NOT NULL DEFAULT '',
+  TAD012 varchar(20) NOT NULL DEFAULT '',
+  TAD013 decimal(18,4) NOT NULL DEFAULT 0,
+  TAD014 varchar(50) NOT NULL DEFAULT '',
+  TAD015 varchar(20) NOT NULL DEFAULT '',
+  TAD016 decimal(18,4) NOT NULL DEFAULT 0,
+  TAD018 varchar(1) NOT NULL DEFAULT 'N',
+  TAD023 varchar(1) NOT NULL DEFAULT 'N',
+  PRIMARY KEY (TAD001, TAD002)
+);

@@ -19,5 +19,5 @@ fi
 mysql() { mariadb --socket="$sock" --default-character-set=utf8mb4 "$@"; }
 if [ "${1:-}" = "--reset" ] || ! mysql -e "USE WMS" 2> /dev/null; then
   mysql -e "DROP DATABASE IF EXISTS WMS; DROP DATABASE IF EXISTS WMS_SYS; DROP DATABASE IF EXISTS DALDERIX_BaseMES; DROP DATABASE IF EXISTS ERP;"
-  for f in "$here"/schema.sql "$here"/data.sql "$here"/../stubs/ERP/erp.sql; do mysql < "$f"; done
+  for f in "$here"/schema.sql "$here"/data.sql "$here"/procs.sql "$here"/../stubs/ERP/erp.sql; do mysql < "$f"; done
 fi

@@ -98,7 +98,7 @@ namespace WMS_INV
                 this.btnEdit.Enabled = false;
                 // Updates the header fields on screen to show the posted state, who posted and
                 // when, without reloading the bill from the database.
-                this.txtTAC005.EditValue = '4';
+                this.txtTAC005.EditValue = "4";
                 this.txtTAC010.EditValue = VSLoginInfo.LoginID;
                 this.txtTAC011.EditValue = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
             }
@@ -142,23 +142,24 @@ namespace WMS_INV
 
                     // The difference is recount minus book quantity. For example, book 10 and
                     // recount 7 give -3, and recount 12 gives +2.
-                    double zmqty = ObjectHelper.GetDouble(Manager.tbINVTAD.Rows[e.RowHandle]["TAD009"].ToString());//帐面
-                    double fpqty = ObjectHelper.GetDouble(Manager.tbINVTAD.Rows[e.RowHandle]["TAD013"].ToString());//复盘
-                    Manager.tbINVTAD.Rows[e.RowHandle]["TAD016"] = fpqty - zmqty;//差异数量
+                    DataRow dr = viewINVTAD.GetDataRow(e.RowHandle);
+                    double zmqty = ObjectHelper.GetDouble(dr["TAD009"].ToString());//帐面
+                    double fpqty = ObjectHelper.GetDouble(dr["TAD013"].ToString());//复盘
+                    dr["TAD016"] = fpqty - zmqty;//差异数量
                     // Only a recount greater than zero marks the line as counted ("Y") and stamps
                     // the recounter and the server time. A recount of zero or less, or an empty
                     // value, resets the line to "N" and clears who and when.
                     if (fpqty > 0)
                     {
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD018"] = "Y";//盘点状态
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD014"] = VSLoginInfo.LoginID;//复盘人
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD015"] = Manager.GetSysDateTime().ToString("yyyy-MM-dd HH:mm:ss");//复盘时间;
+                        dr["TAD018"] = "Y";//盘点状态
+                        dr["TAD014"] = VSLoginInfo.LoginID;//复盘人
+                        dr["TAD015"] = Manager.GetSysDateTime().ToString("yyyy-MM-dd HH:mm:ss");//复盘时间;
                     }
                     else
                     {
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD018"] = "N";//盘点状态
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD014"] = "";//复盘人
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD015"] = "";//复盘时间;
+                        dr["TAD018"] = "N";//盘点状态
+                        dr["TAD014"] = "";//复盘人
+                        dr["TAD015"] = "";//复盘时间;
                     }
                 }
                 catch (Exception)

@@ -60,13 +60,14 @@ namespace WMS_INV
         }
 
         /// <summary>
-        /// This always returns false; a stock difference or a failed fetch is only written to the
-        /// log.
+        /// True when the ERP and MES stock of the warehouse agree; a stock difference or a failed
+        /// fetch is written to the log and gives false.
         /// </summary>
         public bool CheckWarehouseIsHaveDIff(string CangKu,string WLBM)
         {
             try
             {
+                tbErpMesKC.Clear();
                 // If either fetch finds no rows it throws, so the comparison is skipped and only
                 // that message is logged.
                 GetK3ICInventory(CangKu, WLBM);
@@ -137,6 +138,7 @@ namespace WMS_INV
                 {
                     throw new Exception("仓库"+CangKu+"存在库存差异请检查");
                 }
+                return true;
             }catch(Exception ex)
             {
                 WriteLog(ex.Message );

@@ -133,8 +133,18 @@ namespace WMS_INV
 
         }
         public void doMoBan()
-        { 
-        
+        {
+            // The template is one sheet with the five headers that bmiExcel_ItemClick reads.
+            XtraSaveFileDialog dlg = new XtraSaveFileDialog();
+            dlg.Filter = "Excel (*.xlsx)|*.xlsx";
+            dlg.FileName = "盘点方案导入模板.xlsx";
+            if (dlg.ShowDialog() != DialogResult.OK) return;
+            NPOI.XSSF.UserModel.XSSFWorkbook book = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.IRow head = book.CreateSheet("盘点范围").CreateRow(0);
+            string[] names = { "仓库编码", "库位编码", "物料编码", "客户编码", "物料ABC" };
+            for (int i = 0; i < names.Length; i++) head.CreateCell(i).SetCellValue(names[i]);
+            using (System.IO.FileStream fs = System.IO.File.Create(dlg.FileName)) book.Write(fs);
+            this.WriteLog("模板已保存：" + dlg.FileName);
         }
 
 
@@ -220,12 +230,8 @@ namespace WMS_INV
 
         public void OpenPDBill()
         {
-            // The sheet window is created once and reused, so it keeps the plan code of the row
-            // current when it was first opened.
-            if (win == null)
-            {
-                win = new INVTACFrm(ObjectHelper.GetString(Manager.MasterTable.CurRow["TAA001"]));
-            }
+            // A new sheet window each time, for the plan of the current row.
+            win = new INVTACFrm(ObjectHelper.GetString(Manager.MasterTable.CurRow["TAA001"]));
             win.Show();
         }
 

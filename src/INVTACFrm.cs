@@ -167,7 +167,7 @@ namespace WMS_INV
                 // The local row is updated by hand after the procedure runs so the button states
                 // and the status column show "3" without a reload. If ExecuteSQL throws, these
                 // lines are never reached.
-                Manager.MasterTable.CurRow["TAC005"] = '3';
+                Manager.MasterTable.CurRow["TAC005"] = "3";
                 Manager.MasterTable.CurRow["TAC009"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
 
                 WriteLog("初盘结束，可以进行盘点复盘或平帐了！");
@@ -220,26 +220,27 @@ namespace WMS_INV
             {
                 try
                 {
-                    double vBeforeValue = ObjectHelper.GetDouble(Manager.tbINVTAD.Rows[e.RowHandle]["TAD009"].ToString());
-                    double vAfterValue = ObjectHelper.GetDouble(Manager.tbINVTAD.Rows[e.RowHandle]["TAD010"].ToString());
+                    DataRow dr = viewINVTAD.GetDataRow(e.RowHandle);
+                    double vBeforeValue = ObjectHelper.GetDouble(dr["TAD009"].ToString());
+                    double vAfterValue = ObjectHelper.GetDouble(dr["TAD010"].ToString());
                     
                     // Difference is counted minus book, e.g. book 10 and counted 7 give -3. An
                     // empty cell reads through GetDouble, so the difference is computed from
                     // whatever it returns.
-                    Manager.tbINVTAD.Rows[e.RowHandle]["TAD016"] = vAfterValue - vBeforeValue;
+                    dr["TAD016"] = vAfterValue - vBeforeValue;
 
                     //如果是“首次盘点不等于0”，修改盘点状态为“已盘”
                     if (vAfterValue > 0)
                     {
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD018"] = "Y";
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD011"] = VSLoginInfo.LoginID;
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD012"] = Manager.GetSysDateTime().ToString("yyyy-MM-dd HH:mm:ss");
+                        dr["TAD018"] = "Y";
+                        dr["TAD011"] = VSLoginInfo.LoginID;
+                        dr["TAD012"] = Manager.GetSysDateTime().ToString("yyyy-MM-dd HH:mm:ss");
                     }
                     else
                     {
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD018"] = "N";
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD011"] = "";
-                        Manager.tbINVTAD.Rows[e.RowHandle]["TAD012"] = "";
+                        dr["TAD018"] = "N";
+                        dr["TAD011"] = "";
+                        dr["TAD012"] = "";
                     }
                 }
                 catch (Exception)
@@ -267,9 +268,7 @@ namespace WMS_INV
             }
             else if (ObjectHelper.GetInt(dr["NoPanShu"]) > 0)
             {
-                // This sets the column's own appearance, not the cell being drawn, so it affects
-                // every row in that column.
-                this.colNoPanShu.AppearanceCell.BackColor = Color.Orange;
+                e.Appearance.BackColor = Color.Orange;
             }
         }
     }

@@ -219,6 +219,38 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors
 {
+    public class MemoEdit : TextEdit
+    {
+        public MemoEdit() { Multiline = true; ScrollBars = ScrollBars.Vertical; }
+    }
+
+    /// <summary>A captioned frame around editors.</summary>
+    public class GroupControl : GroupBox, ISupportInitialize
+    {
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public void BeginInit() { }
+        public void EndInit() { }
+    }
+
+    /// <summary>The save-file dialog; a test may set Driver to choose the file in the user's place.</summary>
+    public class XtraSaveFileDialog : Component
+    {
+        public static Func<XtraSaveFileDialog, DialogResult> Driver;
+        public string FileName { get; set; } = "";
+        public string Filter { get; set; } = "";
+        public string Title { get; set; } = "";
+        public DialogResult ShowDialog()
+        {
+            if (Driver != null) return Driver(this);
+            using (var dlg = new SaveFileDialog { FileName = FileName, Filter = Filter, Title = Title })
+            {
+                var r = dlg.ShowDialog();
+                FileName = dlg.FileName;
+                return r;
+            }
+        }
+    }
+
     public class PictureEdit : PictureBox
     {
         public RepositoryItem Properties { get; } = new RepositoryItem();

@@ -159,6 +159,17 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
 
+    /// <summary>A cell about to be drawn: its colours may be set through Appearance.</summary>
+    public class RowCellCustomDrawEventArgs : EventArgs
+    {
+        public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column, object cellValue) { RowHandle = rowHandle; Column = column; CellValue = cellValue; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object CellValue { get; }
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
+    }
+    public delegate void RowCellCustomDrawEventHandler(object sender, RowCellCustomDrawEventArgs e);
+
     public class BaseView : Component, ISupportInitialize
     {
         public string Name { get; set; }
@@ -220,6 +231,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>Raised when a cell's value is changed by the user or by SetRowCellValue.</summary>
         public event CellValueChangedEventHandler CellValueChanged;
+        /// <summary>Raised as a cell is formatted for drawing; the colour set lands on that cell.</summary>
+        public event RowCellCustomDrawEventHandler CustomDrawCell;
 
         public override GridControl GridControl
         {
@@ -233,6 +246,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
                     CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
+                };
+                hooked.CellFormatting += (s, e) =>
+                {
+                    if (CustomDrawCell == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
+                    var args = new RowCellCustomDrawEventArgs(e.RowIndex, col, e.Value);
+                    CustomDrawCell(this, args);
+                    args.Appearance.ApplyTo(e.CellStyle);
                 };
             }
         }
@@ -350,6 +370,7 @@ namespace DevExpress.XtraGrid
     }
 }
 
+namespace DevExpress.XtraGrid.Menu { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.Layout { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraGrid.Views.Layout.ViewInfo { internal static class NamespaceMarker { } }

@@ -61,8 +61,12 @@ namespace DevExpress.XtraEditors.Repository
         public List<object> Items { get; } = new List<object>();
     }
 
+    public enum CalendarView { Default, Classic, Vista, TouchUI }
+
     public class RepositoryItemDateEdit : RepositoryItemTextEdit
     {
+        public CalendarView CalendarView { get; set; }
+        public DefaultBoolean VistaDisplayMode { get; set; }
         public RepositoryItemDateEdit CalendarTimeProperties => this;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();

@@ -1,5 +1,6 @@
 -- Stand-in for the outside ERP, which can't be had here. Database ERP holds what the ERP would:
--- purchase-order balances (read by catalogue PURDHA-03) and PushLog, where every document the
+-- purchase-order balances (read by catalogue PURDHA-03), stock per warehouse and item
+-- (ICInventory, read by MES_GET_ERP_GetK3ICInventory) and PushLog, where every document the
 -- module sends (its procedures below) is recorded, so that a run can see what was pushed.
 CREATE DATABASE IF NOT EXISTS ERP CHARACTER SET utf8mb4 COLLATE utf8mb4_general_ci;
 USE ERP;
@@ -94,6 +95,41 @@ BEGIN
   INSERT INTO ERP.PushLog (DocType, Action, DocNo, LineNo, ItemCode, Qty, Warehouse, Ref1, Ref2, UserID, PushTime)
     SELECT 'INVDF', 'APPLY', DFC002, DFC003, DFC004, DFC005, DFC013, DFC014, DFC001, p_user, DATE_FORMAT(NOW(), '%Y-%m-%d %H:%i:%s')
     FROM INVDFC WHERE DFC002 = p_no;
+END //
+
+DELIMITER ;
+
+-- The ERP's stock per warehouse and item (K3's ICInventory), which a count compares with the
+-- labels' stock before it starts.
+USE ERP;
+CREATE TABLE ICInventory (
+  FStockNumber varchar(20) NOT NULL,
+  FStockFName varchar(100) NOT NULL DEFAULT '',
+  FNumber varchar(50) NOT NULL,
+  FName varchar(200) NOT NULL DEFAULT '',
+  FModel varchar(200) NOT NULL DEFAULT '',
+  FUnitName varchar(20) NOT NULL DEFAULT 'PCS',
+  FQty decimal(18,4) NOT NULL DEFAULT 0,
+  PRIMARY KEY (FStockNumber, FNumber)
+);
+INSERT INTO ICInventory (FStockNumber, FStockFName, FNumber, FName, FModel, FUnitName, FQty) VALUES
+('YL01', '原料仓', 'YL-0001', '贴片电阻 10K', '0603 1%', 'PCS', 8000),
+('YL01', '原料仓', 'YL-0002', '贴片电容 100nF', '0603 X7R', 'PCS', 4000),
+('YL01', '原料仓', 'YL-0003', 'MCU 芯片', 'STM32F103C8T6', 'PCS', 250),
+('CP01', '成品仓', 'CP-1001', '主控板', 'MB-A1 V2', 'PCS', 100),
+('CP01', '成品仓', 'CP-1002', '电源板', 'PW-B2 V1', 'PCS', 40),
+('BF01', '报废仓', 'YL-0001', '贴片电阻 10K', '0603 1%', 'PCS', 120);
+
+USE WMS;
+DELIMITER //
+
+-- The ERP's stock of an item ('' = all) in a warehouse ('' = all), with K3's column names.
+CREATE PROCEDURE MES_GET_ERP_GetK3ICInventory(IN p_item varchar(50), IN p_stock varchar(20))
+BEGIN
+  SELECT FStockNumber, FStockFName, FNumber, FName, FModel, FUnitName, FQty
+  FROM ERP.ICInventory
+  WHERE (IFNULL(p_item, '') = '' OR FNumber = p_item) AND (IFNULL(p_stock, '') = '' OR FStockNumber = p_stock)
+  ORDER BY FStockNumber, FNumber;
 END //
 
 DELIMITER ;

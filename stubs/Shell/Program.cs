@@ -26,6 +26,10 @@ namespace Shell
             ("PURDHAFrm", "委外到货单", "PURDHA01O"),
             ("INVDFAFrm", "调拨单", "INVDFA"),
             ("INVDGAFrm", "报废单", "INVDGA"),
+            ("INVTAAFrm", "盘点方案", "INVTAA"),
+            ("INVTACFrm", "盘点单", "INVTAC"),
+            ("INVPinZhangFrm", "盘点平帐", "INVPinZhang"),
+            ("INVPinZhangRpt", "盘点单平账", "INVPinZhangRpt"),
         };
 
         [STAThread]
