@@ -247,6 +247,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
                     CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
                 };
+                hooked.CellPainting += (s, e) =>
+                {
+                    if (e.RowIndex < 0 || !(ValueCheck(e.ColumnIndex) is RepositoryItemCheckEdit chk)) return;
+                    e.PaintBackground(e.ClipBounds, true);
+                    var box = new Rectangle(e.CellBounds.X + (e.CellBounds.Width - 13) / 2, e.CellBounds.Y + (e.CellBounds.Height - 13) / 2, 13, 13);
+                    bool on = Equals(Convert.ToString(e.Value), Convert.ToString(chk.ValueChecked));
+                    ControlPaint.DrawCheckBox(e.Graphics, box, ButtonState.Flat | (on ? ButtonState.Checked : ButtonState.Normal));
+                    e.Handled = true;
+                };
+                hooked.CellBeginEdit += (s, e) => { if (ValueCheck(e.ColumnIndex) != null) e.Cancel = true; };
+                hooked.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Left) Toggle(e.RowIndex, e.ColumnIndex); };
+                hooked.KeyDown += (s, e) => { if (e.KeyCode == Keys.Space && hooked.CurrentCell != null) Toggle(hooked.CurrentCell.RowIndex, hooked.CurrentCell.ColumnIndex); };
                 hooked.CellFormatting += (s, e) =>
                 {
                     if (CustomDrawCell == null || e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
@@ -255,6 +267,22 @@ namespace DevExpress.XtraGrid.Views.Grid
                     args.Appearance.ApplyTo(e.CellStyle);
                 };
             }
+        }
+
+        /// <summary>
+        /// The check editor of a column whose values are not true/false (such as Y/N): the grid
+        /// shows it as a text column on which a check box is drawn, and a click toggles the value.
+        /// </summary>
+        RepositoryItemCheckEdit ValueCheck(int columnIndex) =>
+            columnIndex >= 0 && Dgv.Columns[columnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemCheckEdit chk && !(chk.ValueChecked is bool) ? chk : null;
+
+        void Toggle(int rowHandle, int columnIndex)
+        {
+            if (rowHandle < 0 || Dgv.ReadOnly || !(ValueCheck(columnIndex) is RepositoryItemCheckEdit chk) || Dgv.Columns[columnIndex].ReadOnly) return;
+            var col = (GridColumn)Dgv.Columns[columnIndex].Tag;
+            bool on = Equals(Convert.ToString(GetRowCellValue(rowHandle, col)), Convert.ToString(chk.ValueChecked));
+            SetRowCellValue(rowHandle, col, on ? chk.ValueUnchecked : chk.ValueChecked);
+            Dgv.InvalidateCell(columnIndex, rowHandle);
         }
 
         /// <summary>The handle of the row that shows <paramref name="row"/>, or -1.</summary>
@@ -299,7 +327,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (var col in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
                 DataGridViewColumn dc;
-                if (col.ColumnEdit is RepositoryItemCheckEdit chk)
+                if (col.ColumnEdit is RepositoryItemCheckEdit chk && chk.ValueChecked is bool)
                     dc = new DataGridViewCheckBoxColumn { TrueValue = chk.ValueChecked, FalseValue = chk.ValueUnchecked, IndeterminateValue = chk.ValueGrayed };
                 else if (col.ColumnEdit is RepositoryItemImageComboBox icb)
                     dc = new DataGridViewComboBoxColumn { DataSource = icb.Items.ToList(), ValueMember = "Value", DisplayMember = "Description", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };

@@ -42,6 +42,16 @@ namespace WMS_INV.Tests
             v.SetRowCellValue(v.GetRowHandle(row), field, value);
         }
 
+        /// <summary>Ticks a row's check box with a click.</summary>
+        static void Tick(Form f, string grid, DataRow row, string field)
+        {
+            var dgv = Ui.Field<GridControl>(f, grid).Grid;
+            var r = dgv.Rows.Cast<DataGridViewRow>().First(x => ((DataRowView)x.DataBoundItem).Row == row);
+            var c = dgv.Columns.Cast<DataGridViewColumn>().First(x => x.DataPropertyName == field);
+            typeof(DataGridView).GetMethod("OnCellMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(dgv, new object[] { new DataGridViewCellMouseEventArgs(c.Index, r.Index, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)) });
+        }
+
         static bool Lookup(Form f, string column, DataRow row, string key)
         {
             var col = Ui.Field<GridColumn>(f, column);
@@ -164,7 +174,8 @@ namespace WMS_INV.Tests
                 Assert.Equal(-1m, recounted["TAD016"]);
                 Assert.Equal("admin", recounted["TAD014"]);
                 Assert.Equal(2, m.tbINVTAD.RowCount);            // not the uncounted CP-1002, kept as it is
-                Set(f, "viewINVTAD", recounted, "TAD023", "Y");
+                Tick(f, "gridINVTAD", recounted, "TAD023");
+                Assert.Equal("Y", recounted["TAD023"]);
                 Ui.Click(f, "btnSave");
                 Ui.Click(f, "btnPDPinZhang");
                 Assert.Contains("平帐成功！", Ui.Messages);
