@@ -274,6 +274,12 @@ namespace VSLibrary
                 try { table.SetCurRow(cm.Position >= 0 && cm.Position < cm.Count ? ((DataRowView)cm.Current).Row : null); RefreshStates(); }
                 finally { busy = false; }
             };
+            table.ColumnChanged += (s, e) =>          // a value set in code shows in the editors bound to it
+            {
+                if (busy || table.Loading || !ReferenceEquals(e.Row, table.CurRow)) return;
+                foreach (Binding b in cm.Bindings)
+                    if (b.BindingMemberInfo.BindingField == e.Column.ColumnName) b.ReadValue();
+            };
             table.CurRowMoved += (s, e) =>
             {
                 if (busy) return;

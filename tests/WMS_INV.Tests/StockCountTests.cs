@@ -146,6 +146,7 @@ namespace WMS_INV.Tests
                 Ui.Click(f, "btnSave");
                 Ui.Click(f, "btnEnd");
                 Assert.Contains("初盘结束，可以进行盘点复盘或平帐了！", Ui.Messages);
+                Assert.Equal("3", Ui.Field<ImageComboBoxEdit>(f, "txtTAC005").EditValue);
                 Assert.Equal("3", m.GetFirstRCValue<string>($"SELECT TAC005 FROM INVTAC WHERE TAC001 = '{sheet}' AND TAC012 = '1'"));
                 Assert.Equal(-50m, m.GetFirstRCValue<decimal>($"SELECT TAD016 FROM INVTAD WHERE TAD001 = '{sheet}' AND TAD003 = 'B202601060000103'"));
 
