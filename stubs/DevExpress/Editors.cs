@@ -247,6 +247,25 @@ namespace DevExpress.XtraEditors
         }
     }
 
+    /// <summary>The save-file dialog; a test may set Driver to choose the file in the user's place.</summary>
+    public class XtraSaveFileDialog : Component
+    {
+        public static Func<XtraSaveFileDialog, DialogResult> Driver;
+        public string FileName { get; set; } = "";
+        public string Filter { get; set; } = "";
+        public string Title { get; set; } = "";
+        public DialogResult ShowDialog()
+        {
+            if (Driver != null) return Driver(this);
+            using (var dlg = new SaveFileDialog { FileName = FileName, Filter = Filter, Title = Title })
+            {
+                var r = dlg.ShowDialog();
+                FileName = dlg.FileName;
+                return r;
+            }
+        }
+    }
+
     public class PictureEdit : PictureBox
     {
         public RepositoryItem Properties { get; } = new RepositoryItem();

@@ -74,9 +74,12 @@ namespace DevExpress.XtraEditors.Repository
         public int MaxLength { get; set; }
         public decimal Clamp(decimal v) => MaxValue > MinValue ? Math.Max(MinValue, Math.Min(MaxValue, v)) : v;
     }
+    public enum CalendarView { Default, Classic, Vista, TouchUI }
 
     public class RepositoryItemDateEdit : RepositoryItemTextEdit
     {
+        public CalendarView CalendarView { get; set; }
+        public DefaultBoolean VistaDisplayMode { get; set; }
         public RepositoryItemDateEdit CalendarTimeProperties => this;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();

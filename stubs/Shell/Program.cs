@@ -33,6 +33,10 @@ namespace Shell
             ("BARDBADlg", "发行新条码（箱）", "BARDBAX"),
             ("BARDDAFrm", "条码看板", "BARDDA"),
             ("WuLiaoQiTaoKANFrm", "物料齐套看板", "WuLiaoQiTaoKAN"),
+            ("INVTAAFrm", "盘点方案", "INVTAA"),
+            ("INVTACFrm", "盘点单", "INVTAC"),
+            ("INVPinZhangFrm", "盘点平帐", "INVPinZhang"),
+            ("INVPinZhangRpt", "盘点单平账", "INVPinZhangRpt"),
         };
 
         [STAThread]

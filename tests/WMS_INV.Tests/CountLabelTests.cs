@@ -195,27 +195,30 @@ namespace WMS_INV.Tests
         [Fact]
         public void LabelSplitLocksBalancesChecksAndKeepsItsHistory()
         {
-            const string mother = "MID26010500003";
+            const string mother = "MIDT0000000004";
+            Ui.SignIn();
+            new BARDAFClass(new Control()).ExecuteSQL("INSERT INTO BARDAB (DAB001, DAB002, DAB005, DAB006, DAB020) VALUES ('MIDT0000000004', 'WDJ', 4000, 4000, 'YL-0002')");
             var m = Split(mother, 1000m, out var child);
-            Assert.Equal("MID26010500003-001", child["DAB001"]);
+            Assert.Equal("MIDT0000000004-001", child["DAB001"]);
             Assert.Equal(3000m, m.PrintData.Rows[0]["DAB006"]);
             Assert.Contains("正在由", new BARDAFClass(new Control()).CheckBarCode(mother));    // locked while split
-            Assert.True(m.CheckBarCodeStore("YL01"));
+            Assert.True(m.CheckBarCodeStore("WDJ"));
             Assert.True(m.SaveSplitData("20260105101010", "R"));
             m.CancelFrozenBarCode(mother);
-            Assert.Equal(1000m, m.GetFirstRCValue<decimal>("SELECT DAB006 FROM BARDAB WHERE DAB001='MID26010500003-001'"));
+            Assert.Equal(1000m, m.GetFirstRCValue<decimal>("SELECT DAB006 FROM BARDAB WHERE DAB001='MIDT0000000004-001'"));
             Assert.Equal(3000m, m.GetFirstRCValue<decimal>($"SELECT DAB006 FROM BARDAB WHERE DAB001='{mother}'"));
             Assert.Equal(2, m.doLookSolitResume(mother).Rows.Count);
-            Assert.Equal("MID26010500003-002", Split(mother, 10m, out _).GetMaxNo(1));          // numbering goes on
+            Assert.Equal("MIDT0000000004-002", Split(mother, 10m, out _).GetMaxNo(1));          // numbering goes on
 
-            var bad = Split("MID26010600001", 100m, out var badChild);                       // 250: mother 150, child 100
+            m.ExecuteSQL("INSERT INTO BARDAB (DAB001, DAB002, DAB005, DAB006, DAB020) VALUES ('MIDT0000000002', 'WDJ', 250, 250, 'YL-0003')");
+            var bad = Split("MIDT0000000002", 100m, out var badChild);                         // 250: mother 150, child 100
             Ui.Messages.Clear();
             badChild["DAB006"] = 0m;                                                          // a zero is not balanced
             Assert.False(bad.SaveSplitData("20260106101010", "R"));
             Assert.Contains("拆分数量与原条码数量不符，请重新拆分！", Ui.Messages);
-            Assert.True(bad.doCheckLotNo("MID26010600001", "AB1-[2]"));
+            Assert.True(bad.doCheckLotNo("MIDT0000000002", "AB1-[2]"));
             bool lotOk = true;
-            Ui.WithMessageBoxes(() => lotOk = bad.doCheckLotNo("MID26010600001", "AB1_2"));
+            Ui.WithMessageBoxes(() => lotOk = bad.doCheckLotNo("MIDT0000000002", "AB1_2"));
             Assert.False(lotOk);
         }
 
@@ -223,18 +226,19 @@ namespace WMS_INV.Tests
         public void PalletSplitMovesTheQuantityToNewNumbersAndPrintsThem()
         {
             var m = new SplitBarCodePriintClass(new Control());
-            const string pallet = "MID26010500002";
+            const string pallet = "MIDT0000000003";
+            m.ExecuteSQL("INSERT INTO BARDAB (DAB001, DAB002, DAB005, DAB006, DAB020) VALUES ('MIDT0000000003', 'WDJ', 3000, 3000, 'YL-0001')");
             m.GetBarCodeDetailedData(pallet);
             Assert.Equal(3000, m.GetBarCodeNum(pallet));
-            var first = m.GetMaxNo("MID26010500002", 0);
-            var second = m.GetMaxNo("MID26010500002", 1);
-            Assert.Equal("MID26010500002-001", first);
-            Assert.Equal("MID26010500002-002", second);
+            var first = m.GetMaxNo("MIDT0000000003", 0);
+            var second = m.GetMaxNo("MIDT0000000003", 1);
+            Assert.Equal("MIDT0000000003-001", first);
+            Assert.Equal("MIDT0000000003-002", second);
             m.doSaveBarCode(pallet, first, 1200m, "admin", "2026-01-05 10:00:00");
             m.doSaveBarCode(pallet, second, 800m, "admin", "2026-01-05 10:00:00");
             Assert.Equal(1000, m.GetBarCodeNum(pallet));
             Assert.Equal(1200, m.GetBarCodeNum(first));
-            Assert.Throws<MySqlConnector.MySqlException>(() => m.doSaveBarCode(pallet, "MID26010500002-009", 5000m, "admin", "x"));
+            Assert.Throws<MySqlConnector.MySqlException>(() => m.doSaveBarCode(pallet, "MIDT0000000003-009", 5000m, "admin", "x"));
             var rows = m.GetDataTable($"SELECT 'N' _Check, DAB001, DAB006 FROM BARDAB WHERE DAB001 IN ('{first}','{second}')", "t");
             rows.Rows[0]["_Check"] = "Y";
             m.CreatePrintData(rows, false);
