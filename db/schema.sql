@@ -551,3 +551,34 @@ CREATE TABLE WOMDAF (
   DAF031 varchar(1) NOT NULL DEFAULT '0',
   PRIMARY KEY (DAF001, DAF002)
 );
+
+-- Material issues of work orders: DAH001 issue number, DAH002 line, DAH003 item, DAH010 quantity
+-- issued, DAH020 work order. A work order with no issue gets no product labels.
+CREATE TABLE WOMDAH (
+  DAH001 varchar(20) NOT NULL,
+  DAH002 varchar(4) NOT NULL,
+  DAH003 varchar(50) NOT NULL DEFAULT '',
+  DAH010 decimal(18,4) NOT NULL DEFAULT 0,
+  DAH020 varchar(30) NOT NULL DEFAULT '',
+  PRIMARY KEY (DAH001, DAH002)
+);
+
+-- Bundle (lot) labels printed by COMMAJFrm, one row a label (its barcode in BARDAB too): MAJ001
+-- label number, MAJ002 work order, MAJ003 product, MAJ004 spec, MAJ005 customer material code,
+-- MAJ006 customer, MAJ007 customer order, MAJ008 date, MAJ009 material name, MAJ010 quantity,
+-- MAJ011 remark, MAJ012 BOM version, MAJ013 pack number within the print.
+CREATE TABLE COMMAJ (
+  MAJ001 varchar(30) NOT NULL PRIMARY KEY,
+  MAJ002 varchar(30) NOT NULL DEFAULT '',
+  MAJ003 varchar(50) NOT NULL DEFAULT '',
+  MAJ004 varchar(200) NOT NULL DEFAULT '',
+  MAJ005 varchar(50) NOT NULL DEFAULT '',
+  MAJ006 varchar(50) NOT NULL DEFAULT '',
+  MAJ007 varchar(50) NOT NULL DEFAULT '',
+  MAJ008 varchar(20) NOT NULL DEFAULT '',
+  MAJ009 varchar(200) NOT NULL DEFAULT '',
+  MAJ010 decimal(18,4) NOT NULL DEFAULT 0,
+  MAJ011 varchar(200) NOT NULL DEFAULT '',
+  MAJ012 varchar(20) NOT NULL DEFAULT '',
+  MAJ013 int NOT NULL DEFAULT 0
+);

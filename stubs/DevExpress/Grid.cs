@@ -134,6 +134,7 @@ namespace DevExpress.XtraGrid.Columns
         int visibleIndex = -1;
         public GridColumn() { AppearanceCell.Changed += (s, e) => View?.ApplyAppearance(); }
         public int MinWidth { get; set; }
+        public int MaxWidth { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public string Name { get; set; }
         public string Caption { get; set; }
@@ -287,6 +288,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
                     CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
+                    col.ColumnEdit?.RaiseEditValueChanged(hooked[e.ColumnIndex, e.RowIndex].Value);
                 };
             }
         }
@@ -388,7 +390,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (col.ColumnEdit is RepositoryItemCheckEdit chk)
                     dc = new DataGridViewCheckBoxColumn { TrueValue = chk.ValueChecked, FalseValue = chk.ValueUnchecked, IndeterminateValue = chk.ValueGrayed };
                 else if (col.ColumnEdit is RepositoryItemImageComboBox icb)
-                    dc = new DataGridViewComboBoxColumn { DataSource = icb.Items.ToList(), ValueMember = "Value", DisplayMember = "Description", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                {
+                    var c = new DataGridViewComboBoxColumn { DataSource = icb.Items.ToList(), ValueMember = "Value", DisplayMember = "Description", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                    icb.Items.Changed += (s, e) => c.DataSource = icb.Items.ToList();      // items loaded after binding
+                    dc = c;
+                }
                 else if (col.ColumnEdit is RepositoryItemComboBox cb)
                 {
                     var c = new DataGridViewComboBoxColumn { DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };

@@ -93,7 +93,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (!dgv.IsCurrentCellDirty || !(dgv.Columns[dgv.CurrentCell.ColumnIndex].Tag is GridColumn col)) return;
                 CellValueChanging?.Invoke(this, new DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs(dgv.CurrentCell.RowIndex, col, dgv.CurrentCell.EditedFormattedValue));
-                if (dgv.CurrentCell is DataGridViewCheckBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (dgv.CurrentCell is DataGridViewCheckBoxCell || dgv.CurrentCell is DataGridViewComboBoxCell) dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             dgv.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
         }

@@ -38,6 +38,7 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemRadioGroup : RepositoryItem
     {
         public List<RadioGroupItem> Items { get; } = new List<RadioGroupItem>();
+        public BorderStyles BorderStyle { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit

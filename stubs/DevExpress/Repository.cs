@@ -20,6 +20,15 @@ namespace DevExpress.XtraEditors.Repository
         public void EndInit() { }
         /// <summary>The text shown for a value.</summary>
         public virtual string Format(object value) => value == null || value is DBNull ? "" : value.ToString();
+        /// <summary>Raised when the value of a grid cell edited with this item changes; the sender is an editor holding the new value.</summary>
+        public event EventHandler EditValueChanged;
+        internal void RaiseEditValueChanged(object value)
+        {
+            if (EditValueChanged == null) return;
+            EditValueChanged(CreateEditor(value), EventArgs.Empty);
+        }
+        /// <summary>An editor of this kind holding <paramref name="value"/>.</summary>
+        protected virtual object CreateEditor(object value) => new TextEdit { EditValue = value };
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -53,6 +62,14 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemImageComboBox : RepositoryItem
     {
         public ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
+        public RepositoryItemImageComboBox Properties => this;
+        protected override object CreateEditor(object value)
+        {
+            var editor = new ImageComboBoxEdit();
+            editor.Properties.Items.AddRange(Items);
+            editor.EditValue = value;
+            return editor;
+        }
         public override string Format(object value)
         {
             var item = Items.FirstOrDefault(i => Equals(Convert.ToString(i.Value), Convert.ToString(value)));
@@ -62,6 +79,12 @@ namespace DevExpress.XtraEditors.Repository
 
     /// <summary>A list of plain values to pick from.</summary>
     public class RepositoryItemComboBox : RepositoryItem
+    {
+        public List<object> Items { get; } = new List<object>();
+    }
+
+    /// <summary>A drop-down of items each with a check box (no column uses it yet).</summary>
+    public class RepositoryItemCheckedComboBoxEdit : RepositoryItem
     {
         public List<object> Items { get; } = new List<object>();
     }

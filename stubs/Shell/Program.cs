@@ -33,6 +33,10 @@ namespace Shell
             ("BARDBADlg", "发行新条码（箱）", "BARDBAX"),
             ("BARDDAFrm", "条码看板", "BARDDA"),
             ("WuLiaoQiTaoKANFrm", "物料齐套看板", "WuLiaoQiTaoKAN"),
+            ("ProductLabelFrm", "产品标签", "ProductLabel"),
+            ("ProductLabelFrm", "箱标签", "ProductLabelBox"),
+            ("COMMAJFrm", "捆包条码打印", "COMMAJ"),
+            ("ImportDlg", "来料清点订单导入", "ImportDlg"),
         };
 
         [STAThread]

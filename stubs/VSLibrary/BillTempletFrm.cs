@@ -74,9 +74,11 @@ namespace VSLibrary.UITemplet
         public void doPrintReport() => PrintMode = PrintType.Print;
         public void doPreviewReport() => PrintMode = PrintType.Preview;
         public void doDesignReport() => PrintMode = PrintType.Design;
+        public SearchHelper Search { get; }
 
         public DialogTemplate()
         {
+            Search = new SearchHelper(this);
             KeyPreview = true;
             StartPosition = FormStartPosition.CenterParent;
             Size = new Size(560, 420);
