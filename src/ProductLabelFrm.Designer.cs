@@ -1332,6 +1332,7 @@ namespace WMS_INV
             txtLOTNO.EditValue = _manager.GetSysDateTime().ToString("yyyyMMdd");
             base.doAdd();
             _manager.MasterTable.Clear();
+            WinState = OptionState.Browse;//不用保存/取消，新增后仍可查询、打印
             return true;
         }
         /// <summary>

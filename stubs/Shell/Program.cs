@@ -106,7 +106,8 @@ namespace Shell
         {
             Text = $"WMS_INV — {VSLoginInfo.LoginName}（{VSLoginInfo.LoginID}）";
             Size = new Size(420, 560);
-            var screens = Program.Screens().Select(t => t.Name).ToList();
+            // screens whose constructor needs arguments (BugItemDlg) open only from the command line
+            var screens = Program.Screens().Where(t => t.GetConstructor(Type.EmptyTypes) != null).Select(t => t.Name).ToList();
             entries.AddRange(Program.Menu.Where(m => screens.Contains(m.cls)));
             entries.AddRange(screens.Where(s => Program.Menu.All(m => m.cls != s)).Select(s => (s, (string)null, (string)null)));
             foreach (var e in entries) list.Items.Add(e.title == null ? e.cls : $"{e.title}  ({e.cls} {e.name})");

@@ -98,7 +98,7 @@ namespace VSLibrary.UITemplet
 
         protected override void OnLoad(EventArgs e)
         {
-            Controls.SetChildIndex(pnlClient, 0);
+            if (pnlClient.Dock == DockStyle.Fill) Controls.SetChildIndex(pnlClient, 0);   // docked last; a window may dock it at the top instead (COMMAJFrm)
             if (string.IsNullOrEmpty(labTitle.Text)) labTitle.Text = Text;
             InitWindow();
             base.OnLoad(e);
