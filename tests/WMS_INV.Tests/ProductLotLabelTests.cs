@@ -92,5 +92,114 @@ namespace WMS_INV.Tests
                 Assert.Contains("超过工单数量", ex.Message);
             }
         }
+
+        static void Validate(Control c) =>
+            typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+
+        [Fact]
+        public void LotLabelsOfAWorkOrderArePreviewedPrintedReprintedAndDeleted()
+        {
+            var since = DateTime.Now.AddSeconds(-1);
+            using (var f = Ui.Open<COMMAJFrm>("捆包条码打印"))
+            {
+                var m = f._manager;
+                var wo = Ui.Field<AdvButtonText>(f, "cmbWorkOrder");
+                Ui.Pick("WO-2403");
+                wo.ShowLookup();
+                Validate(wo);
+                Assert.Equal("CP-1003", Ui.Field<AdvButtonText>(f, "txtDAA014").EditValue);
+                Assert.Equal("800", Ui.Field<TextEdit>(f, "txtLabelResidueNum").Text.Split('.')[0]);
+                Ui.Field<TextEdit>(f, "txtProductNum").Text = "250";
+                Press(f, "btn_Create");                                       // the mistake: no pack quantity
+                Assert.Contains("包装数量不能为空或者0", Ui.Messages);
+                Ui.Field<TextEdit>(f, "txtNum").Text = "100";
+                Assert.Equal("3", Ui.Field<TextEdit>(f, "txtPrintNum").Text);
+                Press(f, "btn_Create");
+                var rows = m.MasterTable.Rows.Cast<DataRow>().ToList();
+                Assert.Equal(new[] { 100m, 100m, 50m }, rows.Select(r => (decimal)r["MAJ010"]));
+                Assert.Equal(new[] { 1, 2, 3 }, rows.Select(r => (int)r["MAJ013"]));
+                var codes = rows.Select(r => (string)r["MAJ001"]).ToList();
+
+                var shown = new System.Collections.Generic.List<string>();
+                ReportManage.Driver = w => { shown.Add(w.Text); return DialogResult.OK; };
+                Press(f, "btn_Design");
+                Press(f, "btn_Preview");
+                ReportManage.Driver = null;
+                Assert.Equal(new[] { "设计 捆包条码打印", "预览 捆包条码打印" }, shown);
+
+                Press(f, "btn_Print");
+                Assert.Equal(3, Lines(Printed("捆包条码打印", since), "WB"));
+                Assert.Equal("550", Ui.Field<TextEdit>(f, "txtLabelResidueNum").Text.Split('.')[0]);
+                Assert.Equal("L2403", m.GetFirstRCValue<string>($"SELECT DAB007 FROM BARDAB WHERE DAB001='{codes[0]}'"));
+
+                var reprint = DateTime.Now;                                   // reprint the second label
+                Ui.Pick(codes[1]);
+                Press(f, "btn_RepeatPrint");
+                var again = Printed("捆包条码打印", reprint);
+                Assert.Contains(codes[1], again);
+                Assert.DoesNotContain(codes[0], again);
+
+                Ui.Pick(codes[2]);                                            // delete the third: its quantity is free again
+                Press(f, "simpleButton1");
+                Assert.Contains("删除成功!", Ui.Messages);
+                Assert.Equal("10", m.GetFirstRCValue<string>($"SELECT DAB025 FROM BARDAB WHERE DAB001='{codes[2]}'"));
+                Assert.Equal(600m, m.ResidueLabelNum("WO-2403"));
+            }
+        }
+
+        [Fact]
+        public void DefectItemsOfACustomerSplitTheDefectQuantity()
+        {
+            Ui.Messages.Clear();
+            using (var f = (BugItemDlg)Shell.Program.OpenScreen("BugItemDlg", "不良项目", "BugItem", "C001", "5"))
+            {
+                f.Show();
+                Application.DoEvents();
+                var grid = Ui.Field<DevExpress.XtraGrid.GridControl>(f, "gridBugItem").Grid;
+                var lines = Ui.Field<VSControl.UCGridViewFream>(f, "ucGridBadItem");
+                Assert.Equal(4, Ui.Field<DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox>(f, "BugItemComboBox").Items.Count);
+                Action<int, string, object> set = (row, col, value) =>
+                {
+                    grid.CurrentCell = grid.Rows[row].Cells[col];
+                    grid.CurrentCell.Value = value;
+                };
+                lines.AddLine();
+                lines.AddLine();
+                set(0, "colBugItem", "B01-虚焊");
+                set(1, "colBugItem", "B01-虚焊");                            // the mistake: the same item twice
+                Assert.Contains("不良项目录入重复、请核对！", Ui.Messages);
+                Assert.Equal("", grid.Rows[1].Cells["colBugItem"].Value.ToString());
+                set(1, "colBugItem", "B02-短路");
+                set(0, "colBugQty", 3m);                                      // the last line takes the rest
+                Assert.Equal("2", grid.Rows[1].Cells["colBugQty"].Value.ToString().Split('.')[0]);
+                Ui.WithMessageBoxes(() => Ui.Field<Button>(f, "btnOK").PerformClick());
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+                Assert.Equal("B01-虚焊:3/B02-短路:2", f.BugItemQtyMsg);
+            }
+            using (var f = (BugItemDlg)Shell.Program.OpenScreen("BugItemDlg", "不良项目", "BugItem", "C002", "1"))
+            {
+                f.Show();
+                Application.DoEvents();
+                Ui.Field<Button>(f, "btnClose").PerformClick();
+                Assert.False(f.Visible);
+                Assert.Equal("", f.BugItemQtyMsg);
+            }
+        }
+
+        [Fact]
+        public void ImportDialogOpensAndClosesWithOkOrCancel()
+        {
+            using (var f = Ui.Open<ImportDlg>("来料清点订单导入"))
+            {
+                Assert.Equal("PURMAA-01", Ui.Field<AdvButtonText>(f, "txtDAA016").DatacatalogID);
+                Ui.Field<SimpleButton>(f, "btnConfirm").PerformClick();
+                Assert.Equal(DialogResult.OK, f.DialogResult);
+            }
+            using (var f = Ui.Open<ImportDlg>("来料清点订单导入"))
+            {
+                Ui.Field<SimpleButton>(f, "btnCancel").PerformClick();
+                Assert.Equal(DialogResult.Cancel, f.DialogResult);
+            }
+        }
     }
 }
