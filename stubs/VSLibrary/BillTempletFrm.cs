@@ -74,9 +74,11 @@ namespace VSLibrary.UITemplet
         public void doPrintReport() => PrintMode = PrintType.Print;
         public void doPreviewReport() => PrintMode = PrintType.Preview;
         public void doDesignReport() => PrintMode = PrintType.Design;
+        public SearchHelper Search { get; }
 
         public DialogTemplate()
         {
+            Search = new SearchHelper(this);
             KeyPreview = true;
             StartPosition = FormStartPosition.CenterParent;
             Size = new Size(560, 420);
@@ -96,7 +98,7 @@ namespace VSLibrary.UITemplet
 
         protected override void OnLoad(EventArgs e)
         {
-            Controls.SetChildIndex(pnlClient, 0);
+            if (pnlClient.Dock == DockStyle.Fill) Controls.SetChildIndex(pnlClient, 0);   // docked last; a window may dock it at the top instead (COMMAJFrm)
             if (string.IsNullOrEmpty(labTitle.Text)) labTitle.Text = Text;
             InitWindow();
             base.OnLoad(e);
