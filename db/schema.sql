@@ -402,3 +402,126 @@ CREATE TABLE SYSWJB (
   UploadUser varchar(50) NOT NULL DEFAULT '',
   UploadTime datetime NULL
 );
+
+-- ---------------------------------------------------------------- shelf life and re-inspection
+USE WMS;
+
+-- Count lines of the incoming count: a label's first 14 characters are its DAA001;
+-- DAA017 supplier name, DAA019 count date.
+CREATE TABLE BARDAA (
+  DAA001 varchar(20) NOT NULL,
+  DAA002 varchar(4) NOT NULL,
+  DAA017 varchar(100) NOT NULL DEFAULT '',
+  DAA019 varchar(20) NOT NULL DEFAULT '',
+  PRIMARY KEY (DAA001, DAA002)
+);
+
+-- Overdue schemes: MEA003 shelf life (days), MEA004 re-inspection limit, MEA005 warning days,
+-- MEA007 Y = disabled; steps (MEB002 = 1, 2, 3 ..., MEB003 days each grants); materials.
+CREATE TABLE CQMEA (
+  MEA001 varchar(20) NOT NULL PRIMARY KEY,
+  MEA002 varchar(100) NOT NULL DEFAULT '',
+  MEA003 int NOT NULL DEFAULT 0,
+  MEA004 int NOT NULL DEFAULT 0,
+  MEA005 int NOT NULL DEFAULT 0,
+  MEA006 varchar(200) NOT NULL DEFAULT '',
+  MEA007 varchar(1) NOT NULL DEFAULT 'N',
+  CREATEUSER varchar(50) NOT NULL DEFAULT '',
+  MODIFYUSER varchar(50) NOT NULL DEFAULT ''
+);
+CREATE TABLE CQMEB (
+  MEB001 varchar(20) NOT NULL,
+  MEB002 int NOT NULL,
+  MEB003 int NOT NULL DEFAULT 0,
+  MEB004 varchar(200) NOT NULL DEFAULT '',
+  PRIMARY KEY (MEB001, MEB002)
+);
+CREATE TABLE CQMEC (
+  MEC001 varchar(20) NOT NULL,
+  MEC002 varchar(50) NOT NULL,
+  MEC003 varchar(200) NOT NULL DEFAULT '',
+  MEC004 varchar(50) NOT NULL DEFAULT '',
+  MEC005 varchar(50) NOT NULL DEFAULT '',
+  CREATEUSER varchar(50) NOT NULL DEFAULT '',
+  CREATETIME varchar(20) NOT NULL DEFAULT '',
+  PRIMARY KEY (MEC001, MEC002)
+);
+
+-- The materials that follow an overdue scheme.
+CREATE VIEW V_CHAOQI_ABC AS
+  SELECT MBA001, MBA002, MBA003, MEC001 FROM INVMBA JOIN CQMEC ON MEC002 = MBA001;
+
+-- Overdue re-inspection sheets: header (TFA004 bill type, TFA005/TFA006 auditor and date) and
+-- one line per barcode: TFB003 re-inspection number (= MEB002), TFB004 inspector, TFB006 date
+-- done, TFB007 Y = done, TFB008 expiry before ('0001-01-01' none), TFB009 new expiry,
+-- TFB010 scheme, TFB012 used by open work orders, TFB014 days past expiry, TFB015 material,
+-- TFB016 attachment names.
+CREATE TABLE CQTFA (
+  TFA001 varchar(20) NOT NULL PRIMARY KEY,
+  TFA002 int NOT NULL DEFAULT 0,
+  TFA003 decimal(18,4) NOT NULL DEFAULT 0,
+  TFA004 varchar(20) NOT NULL DEFAULT '',
+  TFA005 varchar(50) NOT NULL DEFAULT '',
+  TFA006 varchar(20) NOT NULL DEFAULT '',
+  AUDITING varchar(1) NOT NULL DEFAULT 'N'
+);
+CREATE TABLE CQTFB (
+  TFB001 varchar(20) NOT NULL,
+  TFB002 varchar(30) NOT NULL,
+  TFB003 int NOT NULL DEFAULT 0,
+  TFB004 varchar(50) NOT NULL DEFAULT '',
+  TFB005 varchar(20) NOT NULL DEFAULT '',
+  TFB006 varchar(20) NOT NULL DEFAULT '',
+  TFB007 varchar(1) NOT NULL DEFAULT 'N',
+  TFB008 varchar(20) NOT NULL DEFAULT '0001-01-01',
+  TFB009 varchar(20) NOT NULL DEFAULT '',
+  TFB010 varchar(20) NOT NULL DEFAULT '',
+  TFB012 varchar(10) NOT NULL DEFAULT 'N',
+  TFB014 int NOT NULL DEFAULT 0,
+  TFB015 varchar(50) NOT NULL DEFAULT '',
+  TFB016 varchar(500) NOT NULL DEFAULT '',
+  PRIMARY KEY (TFB001, TFB002)
+);
+
+-- Re-inspection schemes of the inspection notices (INVMBA.MBA015 names an item's scheme;
+-- MEA005 0 means 10 days' warning) and their steps.
+CREATE TABLE INVMEA (
+  MEA001 varchar(20) NOT NULL PRIMARY KEY,
+  MEA002 varchar(100) NOT NULL DEFAULT '',
+  MEA003 int NOT NULL DEFAULT 0,
+  MEA004 int NOT NULL DEFAULT 0,
+  MEA005 int NOT NULL DEFAULT 0,
+  MEA006 varchar(200) NOT NULL DEFAULT '',
+  MEA007 varchar(1) NOT NULL DEFAULT 'N'
+);
+CREATE TABLE INVMEB (
+  MEB001 varchar(20) NOT NULL,
+  MEB002 int NOT NULL,
+  MEB003 int NOT NULL DEFAULT 0,
+  MEB004 varchar(200) NOT NULL DEFAULT '',
+  PRIMARY KEY (MEB001, MEB002)
+);
+
+-- Re-inspection notices: header and one line per barcode (TFB005 date required, TFB008 expiry
+-- before, TFB009 expiry after a passed re-inspection).
+CREATE TABLE INVTFA (
+  TFA001 varchar(20) NOT NULL PRIMARY KEY,
+  TFA002 int NOT NULL DEFAULT 0,
+  TFA003 decimal(18,4) NOT NULL DEFAULT 0,
+  TFA004 varchar(20) NOT NULL DEFAULT '',
+  TFA005 varchar(50) NOT NULL DEFAULT '',
+  TFA006 varchar(20) NOT NULL DEFAULT '',
+  AUDITING varchar(1) NOT NULL DEFAULT 'N'
+);
+CREATE TABLE INVTFB (
+  TFB001 varchar(20) NOT NULL,
+  TFB002 varchar(30) NOT NULL,
+  TFB003 int NOT NULL DEFAULT 0,
+  TFB004 varchar(50) NOT NULL DEFAULT '',
+  TFB005 varchar(20) NOT NULL DEFAULT '',
+  TFB006 varchar(20) NOT NULL DEFAULT '',
+  TFB007 varchar(1) NOT NULL DEFAULT 'N',
+  TFB008 varchar(20) NOT NULL DEFAULT '',
+  TFB009 varchar(20) NOT NULL DEFAULT '',
+  PRIMARY KEY (TFB001, TFB002)
+);

@@ -74,7 +74,7 @@ namespace WMS_INV
 
         public void FetchWarehouseList(string sCondition)
         {
-            string szSql = @"";
+            string szSql = @"select DISTINCT MDA001 AS 仓库编号,MDA002 AS 仓库名称 from BASMDA where {0}";
             szSql = string.Format(szSql, sCondition);
 
             try

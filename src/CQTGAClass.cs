@@ -72,7 +72,7 @@ namespace WMS_INV
         public void UpdateExpirationDate2(string sBarcode, string sRenewCode)
         {
             //修改外箱复验管控时效
-            string sSQL = "update BARDAB set DAB027= (select TFB009 from CQTFB where TFB002 = '{0}' AND TFB001='{1}') where DAB001 = '{0}'";
+            string sSQL = "update BARDAB set DAB029= (select TFB009 from CQTFB where TFB002 = '{0}' AND TFB001='{1}') where DAB001 = '{0}'";
             sSQL = string.Format(sSQL, SqlText(sBarcode), SqlText(sRenewCode));
 
             try

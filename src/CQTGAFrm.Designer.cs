@@ -463,6 +463,7 @@ namespace WMS_INV
             this.repositoryItemCheckEdit2.ValueChecked = "Y";
             this.repositoryItemCheckEdit2.ValueGrayed = "N";
             this.repositoryItemCheckEdit2.ValueUnchecked = "N";
+            this.repositoryItemCheckEdit2.EditValueChanged += new System.EventHandler(this.MMHisFinish_EditValueChanged);
             // 
             // colTFB006D
             // 
@@ -470,7 +471,7 @@ namespace WMS_INV
             this.colTFB006D.AppearanceHeader.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.colTFB006D.Caption = "完成时间";
             this.colTFB006D.ColumnEdit = this.repositoryItemDateEdit1;
-            this.colTFB006D.FieldName = "AAA";
+            this.colTFB006D.FieldName = "TFB006";
             this.colTFB006D.Name = "colTFB006D";
             this.colTFB006D.Visible = true;
             this.colTFB006D.VisibleIndex = 9;

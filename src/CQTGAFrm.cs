@@ -70,9 +70,9 @@ namespace WMS_INV
                     EXPIRATIONDATE = DateTime.Parse(Manager.dtRenewInspectionDetail.Rows[i]["TFB006"].ToString()).ToString("yyyy-MM-dd");
                     for (int j = 0; j < dtBarcodeOfRenewInspection.Rows.Count; j++)
                     {
-                        string RenewInspectionModel = Manager.dtBarcodeOfRenewInspection.Rows[j]["TFB002"].ToString();
+                        string RenewInspectionModel = dtBarcodeOfRenewInspection.Rows[j]["TFB002"].ToString();
                         string InvSupplier = Manager.GetDATE(BOMNO, RenewInspectionModel);
-                        string RenewInspectionModel2 = Manager.dtBarcodeOfRenewInspection.Rows[j]["TFB002"].ToString();
+                        string RenewInspectionModel2 = dtBarcodeOfRenewInspection.Rows[j]["TFB002"].ToString();
                         Manager.UpdateExpirationDate(ExpirationDateEnable, EXPIRATIONDATE, InvSupplier, EXPIRATIONdate, RenewInspectionModel2, BOMNO);
                         Manager.UpdateExpirationDate2(RenewInspectionModel2, BOMNO);
                     }
@@ -144,7 +144,7 @@ namespace WMS_INV
         private void MMHisFinish_EditValueChanged(object sender, EventArgs e)
         {
             CheckEdit MMHisFinish = (sender as CheckEdit);
-            if (MMHisFinish.Checked)
+            if (!MMHisFinish.Checked)
             {
                 Manager.dtRenewInspectionDetail.CurRow["TFB006"] = "";
                 grdRenewInspection.RefreshDataSource();

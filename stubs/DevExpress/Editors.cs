@@ -13,6 +13,7 @@ namespace DevExpress.XtraEditors.Controls
 {
     public enum StyleIndeterminate { Unchecked, Checked, Grayed, Inactive }
     public enum ButtonPredefines { Ellipsis, Combo, DropDown, Glyph, OK, Close, Delete, Search, Clear }
+    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
 
     public class EditorButton
     {

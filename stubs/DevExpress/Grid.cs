@@ -28,9 +28,26 @@ namespace DevExpress.XtraGrid
         public object Value1 { get; set; }
     }
 
+    public class NavigatorButton
+    {
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+    }
+
+    public class NavigatorButtons
+    {
+        public NavigatorButton First { get; } = new NavigatorButton();
+        public NavigatorButton Last { get; } = new NavigatorButton();
+        public NavigatorButton NextPage { get; } = new NavigatorButton();
+        public NavigatorButton PrevPage { get; } = new NavigatorButton();
+    }
+
     public class GridEmbeddedNavigator
     {
         public Padding Margin { get; set; }
+        public NavigatorButtons Buttons { get; } = new NavigatorButtons();
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
+        public string TextStringFormat { get; set; }
     }
 
     /// <summary>The grid control: shows its MainView's columns over DataSource in a DataGridView.</summary>
@@ -51,7 +68,14 @@ namespace DevExpress.XtraGrid
             Grid.DataError += (s, e) => e.ThrowException = false;
             Controls.Add(Grid);
             Controls.Add(Footer);
+            Controls.Add(Header);
         }
+
+        /// <summary>The group panel: shows the view's GroupPanelText above the rows, when it has one.</summary>
+        public Label Header { get; } = new Label { Dock = DockStyle.Top, Height = 22, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
+
+        /// <summary>Redraws the rows from the data source.</summary>
+        public void RefreshDataSource() { Grid.Refresh(); UpdateFooter(); }
 
         /// <summary>The footer: the column summaries, shown when the view's ShowFooter is set.</summary>
         public Label Footer { get; } = new Label { Dock = DockStyle.Bottom, Height = 22, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
@@ -83,6 +107,7 @@ namespace DevExpress.XtraGrid
         {
             if (initDepth > 0) return;
             (mainView as GridView)?.BuildColumns(Grid);
+            UpdateHeader();
             if (!ReferenceEquals(Grid.DataSource, dataSource))
             {
                 if (Grid.DataSource is DataTable old) old.DefaultView.ListChanged -= OnRowsChanged;
@@ -90,6 +115,14 @@ namespace DevExpress.XtraGrid
                 if (dataSource is DataTable t) t.DefaultView.ListChanged += OnRowsChanged;
             }
             UpdateFooter();
+        }
+
+        /// <summary>Shows the group panel text of the view.</summary>
+        public void UpdateHeader()
+        {
+            var view = mainView as GridView;
+            Header.Text = view?.GroupPanelText ?? "";
+            Header.Visible = view != null && view.OptionsView.ShowGroupPanel && !string.IsNullOrEmpty(view.GroupPanelText);
         }
 
         void OnRowsChanged(object sender, System.ComponentModel.ListChangedEventArgs e) => UpdateFooter();
@@ -121,6 +154,8 @@ namespace DevExpress.XtraGrid.Columns
         public string Caption { get; set; }
         public string FieldName { get; set; }
         public int Width { get; set; } = 75;
+        public int MinWidth { get; set; }
+        public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public object Tag { get; set; }
         public RepositoryItem ColumnEdit { get; set; }
         public GridSummaryItemCollection Summary { get; } = new GridSummaryItemCollection();
@@ -177,7 +212,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ColumnAutoWidth { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool ShowFooter { get; set; }
+        public bool ShowColumnHeaders { get; set; } = true;
+        public bool AutoCalcPreviewLineCount { get; set; }
     }
+
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
 
     public class GridOptionsBehavior
     {
@@ -188,6 +227,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
     }
 
     public class GridViewAppearances
@@ -214,6 +254,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public List<StyleFormatCondition> FormatConditions { get; } = new List<StyleFormatCondition>();
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        string groupPanelText;
+        /// <summary>The caption shown above the rows.</summary>
+        public string GroupPanelText { get => groupPanelText; set { groupPanelText = value; GridControl?.UpdateHeader(); } }
+        /// <summary>The filter the user set on the rows (this grid has no filter row, so none).</summary>
+        public string ActiveFilterString => "";
+
+        /// <summary>Raised when the user double-clicks a row.</summary>
+        public event EventHandler DoubleClick;
+        /// <summary>Double-clicks the focused row, as the user does.</summary>
+        public void PerformDoubleClick() => DoubleClick?.Invoke(this, EventArgs.Empty);
 
         DataGridView Dgv => GridControl?.Grid;
         DataGridView hooked;
@@ -232,8 +283,27 @@ namespace DevExpress.XtraGrid.Views.Grid
                 hooked.CellValueChanged += (s, e) =>
                 {
                     if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
-                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
+                    var value = GetRowCellValue(e.RowIndex, col);
+                    if (col.ColumnEdit is RepositoryItemCheckEdit chk)
+                        using (var editor = new DevExpress.XtraEditors.CheckEdit())
+                        {
+                            editor.Properties.ValueChecked = chk.ValueChecked;
+                            editor.Properties.ValueUnchecked = chk.ValueUnchecked;
+                            editor.EditValue = value;
+                            chk.RaiseEditValueChanged(editor);
+                        }
+                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, value));
                 };
+                // a tick is a change at once, as in a check box
+                hooked.CurrentCellDirtyStateChanged += (s, e) =>
+                {
+                    if (hooked.IsCurrentCellDirty && hooked.CurrentCell is DataGridViewCheckBoxCell) hooked.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                };
+                hooked.CellContentClick += (s, e) =>
+                {
+                    if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && (hooked.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemButtonEdit b) b.PerformClick(null);
+                };
+                hooked.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoubleClick?.Invoke(this, EventArgs.Empty); };
             }
         }
 
@@ -289,6 +359,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                     c.Items.AddRange(cb.Items.ToArray());
                     dc = c;
                 }
+                else if (col.ColumnEdit is RepositoryItemButtonEdit)
+                    dc = new DataGridViewButtonColumn { FlatStyle = FlatStyle.Flat };
+                else if (col.ColumnEdit is RepositoryItemSearchLookUpEdit look && look.DataSource != null)
+                    dc = new DataGridViewComboBoxColumn { DataSource = look.DataSource, ValueMember = look.ValueMember, DisplayMember = look.DisplayMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
                 else dc = new DataGridViewTextBoxColumn();
                 dc.Name = col.Name ?? col.FieldName;
                 dc.DataPropertyName = col.FieldName;

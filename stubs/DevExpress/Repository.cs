@@ -34,6 +34,9 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
+        /// <summary>Raised by the grid when the user ticks or unticks a cell; the sender is a CheckEdit holding the new value.</summary>
+        public event EventHandler EditValueChanged;
+        public void RaiseEditValueChanged(object editor) => EditValueChanged?.Invoke(editor, EventArgs.Empty);
     }
 
     public class ImageComboBoxItemCollection : List<ImageComboBoxItem>
@@ -66,5 +69,24 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemDateEdit CalendarTimeProperties => this;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>A text cell with a button; the grid raises Click when the button is pressed.</summary>
+    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        public event EventHandler Click;
+        public void PerformClick(object editor) => Click?.Invoke(editor ?? this, EventArgs.Empty);
+    }
+
+    /// <summary>A cell that picks one row of DataSource: it stores ValueMember and shows DisplayMember.</summary>
+    public class RepositoryItemSearchLookUpEdit : RepositoryItem
+    {
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public string ValueMember { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get; set; }
     }
 }

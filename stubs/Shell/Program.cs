@@ -26,6 +26,9 @@ namespace Shell
             ("PURDHAFrm", "委外到货单", "PURDHA01O"),
             ("INVDFAFrm", "调拨单", "INVDFA"),
             ("INVDGAFrm", "报废单", "INVDGA"),
+            ("CQMEAFrm", "超期复检方案", "CQMEA"),
+            ("CQTGAFrm", "超期复检单", "CQTGA"),
+            ("INVTGAFrm", "检验复检通知单", "INVTGA"),
         };
 
         [STAThread]

@@ -1,9 +1,6 @@
 // Stand-in for the maker's framework (VSLibrary): bills, entities with an audit flag, their save check and their audit.
 using System;
-using System.Linq;
 using System.Windows.Forms;
-using MySqlConnector;
-using VSLibrary.DBUtility;
 
 namespace VSLibrary
 {
@@ -11,7 +8,7 @@ namespace VSLibrary
 
     /// <summary>
     /// A bill: an entity whose master has an audit field ('Y' audited). Audit runs
-    /// AuditBeforeCheck, then doAudit (AuditSQL, or the flag set by key), then reloads the row.
+    /// AuditBeforeCheck, then doAudit (AuditSQL, or the flag set on the row and the row saved), then reloads the row.
     /// </summary>
     public class BillBaseClass : EntityClass
     {
@@ -62,17 +59,13 @@ namespace VSLibrary
         public virtual bool doAudit() => AuditSQL != "" ? ExecuteSQL(AuditSQL) : SetFlag("Y");
         public virtual bool doUnAudit() => UnAuditSQL != "" ? ExecuteSQL(UnAuditSQL) : SetFlag("N");
 
+        /// <summary>Sets the audit flag on the current row and saves the row (with what doAudit set on it).</summary>
         bool SetFlag(string value)
         {
-            var keys = MasterTable.KeyFields;
-            var cmd = string.Join(" AND ", keys.Select((k, i) => $"`{k}` = @k{i}"));
-            try
-            {
-                DbHelper.Query(Server, $"UPDATE `{MasterTable.TableName}` SET `{AuditField}` = @v WHERE {cmd}",
-                    keys.Select((k, i) => new MySqlParameter($"@k{i}", CurRow[k])).Append(new MySqlParameter("@v", value)).ToArray());
-                return true;
-            }
-            catch (Exception ex) { WriteLog(ex.Message); return false; }
+            CurRow[AuditField] = value;
+            if (Save(MasterTable, true, false)) return true;
+            CurRow.RejectChanges();
+            return false;
         }
     }
 
@@ -81,5 +74,6 @@ namespace VSLibrary
     {
         public BillClass(Control owner, string masterTable, string auditField, DBServer server) : base(owner, masterTable, auditField, server) { }
         public BillClass(Control owner, string masterTable, DBServer server) : base(owner, masterTable, server) { }
+        public BillClass(Control owner, string masterTable, string auditField) : base(owner, masterTable, auditField, VSLoginInfo.DBServer) { }
     }
 }

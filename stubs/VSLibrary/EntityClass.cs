@@ -94,6 +94,9 @@ namespace VSLibrary
 
         public EntityClass(Control owner, string masterTable) : this(owner, masterTable, VSLoginInfo.DBServer) { }
 
+        /// <summary>An entity named by its program (the name only labels it; the data is the business database's).</summary>
+        public EntityClass(Control owner, string masterTable, string programId) : this(owner, masterTable, VSLoginInfo.DBServer) { }
+
         public EntityClass(Control owner, string masterTable, DBServer server)
         {
             Owner = owner;
