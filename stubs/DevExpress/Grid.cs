@@ -72,7 +72,7 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>The group panel: shows the view's GroupPanelText above the rows, when it has one.</summary>
-        public Label Header { get; } = new Label { Dock = DockStyle.Top, Height = 22, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
+        public Label Header { get; } = new Label { Dock = DockStyle.Top, Height = 40, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
 
         /// <summary>Redraws the rows from the data source.</summary>
         public void RefreshDataSource() { Grid.Refresh(); UpdateFooter(); }
@@ -110,9 +110,9 @@ namespace DevExpress.XtraGrid
             UpdateHeader();
             if (!ReferenceEquals(Grid.DataSource, dataSource))
             {
-                if (Grid.DataSource is DataTable old) old.DefaultView.ListChanged -= OnRowsChanged;
+                if (Grid.DataSource is DataTable old) { old.DefaultView.ListChanged -= OnRowsChanged; old.Columns.CollectionChanged -= OnColumnsChanged; }
                 Grid.DataSource = dataSource;
-                if (dataSource is DataTable t) t.DefaultView.ListChanged += OnRowsChanged;
+                if (dataSource is DataTable t) { t.DefaultView.ListChanged += OnRowsChanged; t.Columns.CollectionChanged += OnColumnsChanged; }
             }
             UpdateFooter();
         }
@@ -123,6 +123,13 @@ namespace DevExpress.XtraGrid
             var view = mainView as GridView;
             Header.Text = view?.GroupPanelText ?? "";
             Header.Visible = view != null && view.OptionsView.ShowGroupPanel && !string.IsNullOrEmpty(view.GroupPanelText);
+        }
+
+        /// <summary>A table that gets its columns after it was bound (its first load) is bound again.</summary>
+        void OnColumnsChanged(object sender, System.ComponentModel.CollectionChangeEventArgs e)
+        {
+            Grid.DataSource = null;
+            Grid.DataSource = dataSource;
         }
 
         void OnRowsChanged(object sender, System.ComponentModel.ListChangedEventArgs e) => UpdateFooter();
@@ -284,6 +291,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 {
                     if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
                     var value = GetRowCellValue(e.RowIndex, col);
+                    if (col.ColumnEdit is RepositoryItemSearchLookUpEdit look && look.DataSource is DataTable list && value != null && !(value is DBNull))
+                    {   // the list cell hands back the text it shows; the field keeps the value it stands for
+                        var text = Convert.ToString(value);
+                        var hit = list.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[look.DisplayMember]) == text);
+                        if (hit != null && !list.Rows.Cast<DataRow>().Any(r => Convert.ToString(r[look.ValueMember]) == text))
+                            GetDataRow(e.RowIndex)[col.FieldName] = value = hit[look.ValueMember];
+                    }
                     if (col.ColumnEdit is RepositoryItemCheckEdit chk)
                         using (var editor = new DevExpress.XtraEditors.CheckEdit())
                         {
@@ -294,13 +308,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                         }
                     CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, value));
                 };
-                // a tick is a change at once, as in a check box
-                hooked.CurrentCellDirtyStateChanged += (s, e) =>
+                hooked.CellFormatting += (s, e) =>
                 {
-                    if (hooked.IsCurrentCellDirty && hooked.CurrentCell is DataGridViewCheckBoxCell) hooked.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                    if (e.RowIndex < 0 || e.ColumnIndex < 0 || !((hooked.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemSearchLookUpEdit look) || !(look.DataSource is DataTable list)) return;
+                    var hit = list.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[look.ValueMember]) == Convert.ToString(e.Value));
+                    if (hit != null) { e.Value = Convert.ToString(hit[look.DisplayMember]); e.FormattingApplied = true; }
                 };
                 hooked.CellContentClick += (s, e) =>
                 {
+                    if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && hooked.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) hooked.EndEdit();   // a tick counts at once
                     if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && (hooked.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemButtonEdit b) b.PerformClick(null);
                 };
                 hooked.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoubleClick?.Invoke(this, EventArgs.Empty); };
@@ -350,7 +366,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 DataGridViewColumn dc;
                 if (col.ColumnEdit is RepositoryItemCheckEdit chk)
-                    dc = new DataGridViewCheckBoxColumn { TrueValue = chk.ValueChecked, FalseValue = chk.ValueUnchecked, IndeterminateValue = chk.ValueGrayed };
+                    dc = new DataGridViewCheckBoxColumn { CellTemplate = new CheckEditCell(), TrueValue = chk.ValueChecked, FalseValue = chk.ValueUnchecked, IndeterminateValue = chk.ValueGrayed };
                 else if (col.ColumnEdit is RepositoryItemImageComboBox icb)
                     dc = new DataGridViewComboBoxColumn { DataSource = icb.Items.ToList(), ValueMember = "Value", DisplayMember = "Description", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
                 else if (col.ColumnEdit is RepositoryItemComboBox cb)
@@ -375,6 +391,22 @@ namespace DevExpress.XtraGrid.Views.Grid
                 dgv.Columns.Add(dc);
             }
         }
+    }
+}
+
+namespace DevExpress.XtraGrid.Views.Grid
+{
+    /// <summary>A check box cell over a field that holds the check edit's values (such as Y and N), not only booleans.</summary>
+    class CheckEditCell : DataGridViewCheckBoxCell
+    {
+        protected override object GetValue(int rowIndex)
+        {
+            var v = base.GetValue(rowIndex);
+            return v is bool ? v : (object)Equals(Convert.ToString(v), Convert.ToString(TrueValue));
+        }
+
+        protected override bool SetValue(int rowIndex, object value) =>
+            base.SetValue(rowIndex, value is bool b && !(TrueValue is bool) ? (b ? TrueValue : FalseValue) : value);
     }
 }
 
