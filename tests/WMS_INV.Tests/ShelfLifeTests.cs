@@ -200,5 +200,188 @@ namespace WMS_INV.Tests
             m.RollbackInspection(no);
             m.RollbackInspection(none);
         }
+
+        [Fact]
+        public void OverdueSheetIsDoneWithItsReportAndTheLabelsGetTheNewExpiry()
+        {
+            var expiry = Day(5);
+            var codes = Labels("YL-0006", "BCQF2000000001", expiry, 2);
+            var no = MakeSheet(new CQTEAClass(new Control()), "YL-0006", "BZ01", expiry, (codes[0], 1), (codes[1], 1));
+            var report = Path.Combine(Path.GetTempPath(), "复检报告.txt");
+            File.WriteAllText(report, "re-inspection passed");
+            using (var f = Ui.Open<CQTGAFrm>("超期复检单"))
+            {
+                var m = (CQTGAClass)f.Entity;
+                Ui.Pick(no);
+                Ui.Click(f, "btnSearch");
+                Ui.Field<GridView>(f, "gvwCQTFA").PerformDoubleClick();
+                var line = m.dtRenewInspectionDetail.LiveRows.Single();
+                Assert.Equal("YL-0006", line["MBA001"]);
+                Assert.Equal(2, Convert.ToInt32(line["BarcodeCount"]));
+
+                ATTACHFrm.Driver = dlg => { dlg.AddFile(report); return DialogResult.OK; };
+                Ui.Field<RepositoryItemButtonEdit>(f, "repositoryItemButtonEdit1").PerformClick(null);
+                ATTACHFrm.Driver = null;
+                Assert.Equal("复检报告.txt;", line["TFB016"]);
+                Assert.True(File.Exists(Path.Combine(FileServer.LocalPath(f.severPath), "复检报告.txt")));
+
+                Ui.Click(f, "btnEdit");
+                Tick(Ui.Field<GridControl>(f, "grdRenewInspection"), line, "TFB007");
+                Assert.Equal("Y", line["TFB007"]);
+                Assert.Equal(Day(0), line["TFB006"]);                    // ticking done dates it today
+                var view = Ui.Field<GridView>(f, "gvwRenewInspection");
+                view.SetRowCellValue(view.GetRowHandle(line), "TFB006", "");
+                Ui.Click(f, "btnSave");                                  // the mistake: done without a date
+                Assert.NotEmpty(Ui.Messages);
+                Assert.NotEqual(OptionState.Browse, f.WinState);
+                Assert.Equal(expiry, Str(m, $"SELECT DAB029 FROM BARDAB WHERE DAB001='{codes[0]}'"));
+                view.SetRowCellValue(view.GetRowHandle(line), "TFB006", Day(1));
+                Ui.Click(f, "btnSave");
+                Assert.Equal(OptionState.Browse, f.WinState);
+                var renewed = DateTime.Parse(expiry).AddDays(90).ToString("yyyy-MM-dd");
+                Assert.Equal(2, Count(m, $"SELECT COUNT(*) FROM BARDAB WHERE DAB020='YL-0006' AND DAB029='{renewed}'"));
+                Assert.Equal(2, Count(m, $"SELECT COUNT(*) FROM CQTFB WHERE TFB001='{no}' AND TFB007='Y' AND TFB006='{Day(1)}' AND TFB009='{renewed}' AND TFB016='复检报告.txt;'"));
+            }
+        }
+
+        [Fact]
+        public void OverdueQueriesMakeAnAuditedSheetThatCanBeTrimmedAndRolledBack()
+        {
+            var expiry = Day(5);
+            var codes = Labels("YL-0005", "BCQF3000000001", expiry, 2);
+            var list = string.Join("','", codes);
+            var m = new CQTEAClass(new Control());
+            Assert.Contains(m.dtWarehouseList.Rows.Cast<DataRow>(), r => (string)r["仓库编号"] == "YL01");
+            m.FetchWarehouseList("MDA001 LIKE 'YL%'");
+            Assert.Equal("原料仓", m.dtWarehouseList.Rows.Cast<DataRow>().Single()["仓库名称"]);
+            m.FetchExpiredMaterialsSum("YL01", "YL01", "YL-0005", "YL-0005", "0001-01-01", Day(10), false);
+            var sum = m.dtExpiredMaterialSum.Rows.Cast<DataRow>().Single();
+            Assert.Equal(200m, Convert.ToDecimal(sum["DAB006"]));
+            Assert.Equal(2, Convert.ToInt32(sum["BarcodeCount"]));
+            var detail = m.TempBiao("YL-0005");
+            Assert.Equal(codes, detail.Rows.Cast<DataRow>().Select(r => (string)r["DAB001"]).Where(codes.Contains).OrderBy(x => x).ToArray());
+            Assert.All(detail.Rows.Cast<DataRow>(), r => Assert.Equal(2, Convert.ToInt32(r["MEA004"])));
+            m.FetchCheckBarcodeInProcess(list);
+            Assert.Empty(m.dtBarcodeInProcess.Rows);
+
+            var no = MakeSheet(m, "YL-0005", "BZ01", expiry, (codes[0], 1), (codes[1], 1));
+            Assert.StartsWith("CQ" + DateTime.Today.ToString("yyMMdd"), no);
+            m.FetchCheckBarcodeInProcess(list);
+            Assert.Equal(2, m.dtBarcodeInProcess.Rows.Count);
+            m.FetchCheckTimesOfRenewInspection(list);
+            Assert.All(m.dtTimesOfRenewInspection.Rows.Cast<DataRow>(), r => Assert.Equal(1, Convert.ToInt32(r["DIFF"])));   // one re-inspection left
+
+            var b = new CQTFAClass(new Control());
+            b.Open($"TFA001='{no}'", "", false);
+            Assert.True(b.Audit());
+            Assert.Equal("admin", Str(b, $"SELECT TFA005 FROM CQTFA WHERE TFA001='{no}' AND AUDITING='Y' AND TFA006='{Day(0)}'"));
+            b.FetchRenewInspectionDetail(no);
+            Assert.Equal(2, b.dtRenewInspectionDetail.Rows.Count);
+            Assert.All(b.dtRenewInspectionDetail.Rows.Cast<DataRow>(), r => Assert.Equal("预警", r["STA"]));
+            b.FetchRenewInspectionSum(no);
+            Assert.Equal(2, Convert.ToInt32(b.dtRenewInspectionSum.Rows.Cast<DataRow>().Single()["BarcodeCount"]));
+            Assert.True(b.UnAudit());
+            Assert.Equal("", Str(b, $"SELECT TFA005 FROM CQTFA WHERE TFA001='{no}' AND AUDITING='N'"));
+
+            b.Delete_BarCodes(codes[1]);
+            Assert.Equal(1, Count(b, $"SELECT COUNT(*) FROM CQTFB WHERE TFB001='{no}'"));
+            b.Delete_MaterialCode("YL-0005");
+            Assert.Equal(0, Count(b, $"SELECT COUNT(*) FROM CQTFB WHERE TFB001='{no}'"));
+            m.RollbackInspection(no);
+            Assert.Equal(0, Count(b, $"SELECT COUNT(*) FROM CQTFA WHERE TFA001='{no}'"));
+        }
+
+        [Fact]
+        public void NearExpiryQueriesMakeANoticeThatIsAuditedAndRolledBack()
+        {
+            var expiry = Day(5);
+            var codes = Labels("YL-0007", "BFJF5000000001", expiry, 2);
+            var list = string.Join("','", codes);
+            var m = new INVTEAClass(new Control());
+            Assert.Contains(m.dtMaterialList.Rows.Cast<DataRow>(), r => (string)r["MBA001"] == "YL-0007");
+            m.FetchExpiredMaterialsSum(null, null, null, null, "0001-01-01", "0001-01-01", true);   // all within the warning days
+            var sum = m.dtExpiredMaterialSum.Rows.Cast<DataRow>().Single(r => (string)r["DAB020"] == "YL-0007");
+            Assert.Equal(200m, Convert.ToDecimal(sum["DAB006"]));
+            Assert.Equal(2, Convert.ToInt32(sum["BarcodeCount"]));
+            m.FetchExpiredMaterialsSum("YL01", "YL01", "YL-0007", "YL-0007", Day(0), Day(10), false);
+            Assert.Single(m.dtExpiredMaterialSum.Rows);
+            m.FetchExpiredMaterialsDetail("YL-0007");
+            Assert.All(m.dtExpiredMaterialDetail.Rows.Cast<DataRow>(), r => Assert.Equal((5, 3), (Convert.ToInt32(r["DIFF"]), Convert.ToInt32(r["MEA004"]))));
+            m.FetchCheckTimesOfRenewInspection(list);
+            Assert.All(m.dtTimesOfRenewInspection.Rows.Cast<DataRow>(), r => Assert.Equal(3, Convert.ToInt32(r["DIFF"])));
+            m.FetchCheckBarcodeInProcess(list);
+            Assert.Empty(m.dtBarcodeInProcess.Rows);
+
+            var no = MakeNotice(m, expiry, codes);
+            Assert.StartsWith("FJ" + DateTime.Today.ToString("yyMMdd"), no);
+            m.FetchCheckBarcodeInProcess(list);
+            Assert.Equal(2, m.dtBarcodeInProcess.Rows.Count);
+            var b = new INVTFAClass(new Control());
+            b.Open($"TFA001='{no}'", "", false);
+            Assert.True(b.Audit());
+            Assert.Equal("admin", Str(b, $"SELECT TFA005 FROM INVTFA WHERE TFA001='{no}' AND AUDITING='Y' AND TFA006='{Day(0)}'"));
+            b.FetchRenewInspectionDetail(no);
+            Assert.All(b.dtRenewInspectionDetail.Rows.Cast<DataRow>(), r => Assert.Equal((1, "FA01"), (Convert.ToInt32(r["TFB003"]), (string)r["MBA015"])));
+            b.FetchRenewInspectionSum(no);
+            Assert.Equal(200m, Convert.ToDecimal(b.dtRenewInspectionSum.Rows.Cast<DataRow>().Single()["DAB006"]));
+            Assert.True(b.UnAudit());
+            Assert.Equal("N", Str(b, $"SELECT AUDITING FROM INVTFA WHERE TFA001='{no}'"));
+            m.RollbackInspection(no);
+            Assert.Equal(0, Count(b, $"SELECT COUNT(*) FROM INVTFA WHERE TFA001='{no}'") + Count(b, $"SELECT COUNT(*) FROM INVTFB WHERE TFB001='{no}'"));
+
+            var scheme = new INVMEAClass(new Control());               // the notices' scheme entity
+            var head = scheme.MasterTable.NewRow();
+            head["MEA001"] = "FA09"; head["MEA002"] = "晶振复检"; head["MEA004"] = 2; head["MEA005"] = 7;
+            scheme.MasterTable.Rows.Add(head);
+            scheme.MasterTable.SetCurRow(head);
+            foreach (var days in new[] { 60, 30 })
+            {
+                var step = scheme.dtINVMEB.NewRow();
+                step["MEB003"] = days;
+                scheme.dtINVMEB.Rows.Add(step);
+            }
+            Assert.True(scheme.Save(true, false));
+            scheme.Open("MEA001='FA09'", "", false);
+            Assert.Equal(new[] { "1:60", "2:30" }, scheme.dtINVMEB.LiveRows.Select(r => r["MEB002"] + ":" + r["MEB003"]).OrderBy(x => x).ToArray());
+        }
+
+        [Fact]
+        public void NoticeIsDoneByAnInspectorAndTheLabelsFollowItsResult()
+        {
+            var expiry = Day(5);
+            var codes = Labels("YL-0008", "BFJF4000000001", expiry, 2);
+            var no = MakeNotice(new INVTEAClass(new Control()), expiry, codes);
+            var renewed = DateTime.Parse(expiry).AddDays(90).ToString("yyyy-MM-dd");
+            using (var f = Ui.Open<INVTGAFrm>("检验复检通知单"))
+            {
+                var m = (INVTGAClass)f.Entity;
+                Ui.Pick(no);
+                Ui.Click(f, "btnSearch");
+                Ui.Field<GridView>(f, "gvwINVTFA").PerformDoubleClick();
+                var line = m.dtRenewInspectionDetail.Rows.Cast<DataRow>().Single();
+                Assert.Equal(("YL-0008", "False", 200m), ((string)line["DAB020"], (string)line["TFB007"], Convert.ToDecimal(line["DAB006"])));
+                Assert.Contains(m.dtUsers.Rows.Cast<DataRow>(), r => (string)r["PAA001"] == "qc01");
+                var view = Ui.Field<GridView>(f, "gvwRenewInspection");
+                view.SetRowCellValue(view.GetRowHandle(line), "TFB004", "qc01");   // the inspector picked from the list
+                var grid = Ui.Field<GridControl>(f, "grdRenewInspection");
+                Tick(grid, line, "TFB007");
+                Assert.Equal("True", line["TFB007"]);
+                Ui.Click(f, "btnEdit");
+                Ui.Click(f, "btnSave");                                  // the mistake: done without a date
+                Assert.NotEmpty(Ui.Messages);
+                Assert.Equal(expiry, Str(m, $"SELECT DAB029 FROM BARDAB WHERE DAB001='{codes[0]}'"));
+                view.SetRowCellValue(view.GetRowHandle(line), "TFB006", Day(1));
+                Ui.Click(f, "btnSave");
+                Assert.Equal(OptionState.Browse, f.WinState);
+                Assert.Equal(2, Count(m, $"SELECT COUNT(*) FROM BARDAB WHERE DAB020='YL-0008' AND DAB029='{renewed}'"));
+                Assert.Equal(2, Count(m, $"SELECT COUNT(*) FROM INVTFB WHERE TFB001='{no}' AND TFB004='qc01' AND TFB006='{Day(1)}' AND TFB007='Y'"));
+
+                Ui.Click(f, "btnEdit");                                  // not done after all: the old expiry comes back
+                Tick(grid, line, "TFB007");
+                Ui.Click(f, "btnSave");
+                Assert.Equal(2, Count(m, $"SELECT COUNT(*) FROM BARDAB WHERE DAB020='YL-0008' AND DAB029='{expiry}'"));
+                Assert.Equal(2, Count(m, $"SELECT COUNT(*) FROM INVTFB WHERE TFB001='{no}' AND TFB004='' AND TFB007='N'"));
+            }
+        }
     }
 }
