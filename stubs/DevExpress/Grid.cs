@@ -35,9 +35,26 @@ namespace DevExpress.XtraGrid
         public List<GridLevelNode> Nodes { get; } = new List<GridLevelNode>();
     }
 
+    public class NavigatorButton
+    {
+        public bool Enabled { get; set; } = true;
+        public bool Visible { get; set; } = true;
+    }
+
+    public class NavigatorButtons
+    {
+        public NavigatorButton First { get; } = new NavigatorButton();
+        public NavigatorButton Last { get; } = new NavigatorButton();
+        public NavigatorButton NextPage { get; } = new NavigatorButton();
+        public NavigatorButton PrevPage { get; } = new NavigatorButton();
+    }
+
     public class GridEmbeddedNavigator
     {
         public Padding Margin { get; set; }
+        public NavigatorButtons Buttons { get; } = new NavigatorButtons();
+        public DevExpress.XtraEditors.Controls.BorderStyles ButtonStyle { get; set; }
+        public string TextStringFormat { get; set; }
     }
 
     /// <summary>The grid control: shows its MainView's columns over DataSource in a DataGridView.</summary>
@@ -59,7 +76,14 @@ namespace DevExpress.XtraGrid
             Grid.CellFormatting += (s, e) => (mainView as GridView)?.FormatCell(e);
             Controls.Add(Grid);
             Controls.Add(Footer);
+            Controls.Add(Header);
         }
+
+        /// <summary>The group panel: shows the view's GroupPanelText above the rows, when it has one.</summary>
+        public Label Header { get; } = new Label { Dock = DockStyle.Top, Height = 40, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
+
+        /// <summary>Redraws the rows from the data source.</summary>
+        public void RefreshDataSource() { Grid.Refresh(); UpdateFooter(); }
 
         /// <summary>The footer: the column summaries, shown when the view's ShowFooter is set.</summary>
         public Label Footer { get; } = new Label { Dock = DockStyle.Bottom, Height = 22, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
@@ -93,13 +117,29 @@ namespace DevExpress.XtraGrid
         {
             if (initDepth > 0) return;
             (mainView as GridView)?.BuildColumns(Grid);
+            UpdateHeader();
             if (!ReferenceEquals(Grid.DataSource, dataSource))
             {
-                if (Grid.DataSource is DataTable old) old.DefaultView.ListChanged -= OnRowsChanged;
+                if (Grid.DataSource is DataTable old) { old.DefaultView.ListChanged -= OnRowsChanged; old.Columns.CollectionChanged -= OnColumnsChanged; }
                 Grid.DataSource = dataSource;
-                if (dataSource is DataTable t) t.DefaultView.ListChanged += OnRowsChanged;
+                if (dataSource is DataTable t) { t.DefaultView.ListChanged += OnRowsChanged; t.Columns.CollectionChanged += OnColumnsChanged; }
             }
             UpdateFooter();
+        }
+
+        /// <summary>Shows the group panel text of the view.</summary>
+        public void UpdateHeader()
+        {
+            var view = mainView as GridView;
+            Header.Text = view?.GroupPanelText ?? "";
+            Header.Visible = view != null && view.OptionsView.ShowGroupPanel && !string.IsNullOrEmpty(view.GroupPanelText);
+        }
+
+        /// <summary>A table that gets its columns after it was bound (its first load) is bound again.</summary>
+        void OnColumnsChanged(object sender, System.ComponentModel.CollectionChangeEventArgs e)
+        {
+            Grid.DataSource = null;
+            Grid.DataSource = dataSource;
         }
 
         void OnRowsChanged(object sender, System.ComponentModel.ListChangedEventArgs e) => UpdateFooter();
@@ -217,7 +257,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceEvenRow { get; set; }
         public bool ShowFooter { get; set; }
         public bool ShowIndicator { get; set; } = true;
+        public bool ShowColumnHeaders { get; set; } = true;
+        public bool AutoCalcPreviewLineCount { get; set; }
     }
+
+    public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
 
     public class GridOptionsBehavior
     {
@@ -230,6 +274,7 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
+        public bool EnableAppearanceFocusedCell { get; set; } = true;
     }
 
     public class GridViewAppearances
@@ -269,6 +314,17 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>Raised for each row and cell about to be drawn; the colours set in their Appearance are drawn.</summary>
         public event RowStyleEventHandler RowStyle;
         public event RowCellCustomDrawEventHandler CustomDrawCell;
+        public DrawFocusRectStyle FocusRectStyle { get; set; }
+        string groupPanelText;
+        /// <summary>The caption shown above the rows.</summary>
+        public string GroupPanelText { get => groupPanelText; set { groupPanelText = value; GridControl?.UpdateHeader(); } }
+        /// <summary>The filter the user set on the rows (this grid has no filter row, so none).</summary>
+        public string ActiveFilterString => "";
+
+        /// <summary>Raised when the user double-clicks a row.</summary>
+        public event EventHandler DoubleClick;
+        /// <summary>Double-clicks the focused row, as the user does.</summary>
+        public void PerformDoubleClick() => DoubleClick?.Invoke(this, EventArgs.Empty);
 
         DataGridView Dgv => GridControl?.Grid;
         DataGridView hooked;
@@ -288,7 +344,15 @@ namespace DevExpress.XtraGrid.Views.Grid
                 hooked.CellValueChanged += (s, e) =>
                 {
                     if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
-                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
+                    var value = GetRowCellValue(e.RowIndex, col);
+                    if (col.ColumnEdit is RepositoryItemSearchLookUpEdit look && look.DataSource is DataTable list && value != null && !(value is DBNull))
+                    {   // the list cell hands back the text it shows; the field keeps the value it stands for
+                        var text = Convert.ToString(value);
+                        var hit = list.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[look.DisplayMember]) == text);
+                        if (hit != null && !list.Rows.Cast<DataRow>().Any(r => Convert.ToString(r[look.ValueMember]) == text))
+                            GetDataRow(e.RowIndex)[col.FieldName] = value = hit[look.ValueMember];
+                    }
+                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, value));
                     col.ColumnEdit?.RaiseEditValueChanged(hooked[e.ColumnIndex, e.RowIndex].Value);
                 };
                 hooked.CellPainting += (s, e) =>
@@ -303,6 +367,18 @@ namespace DevExpress.XtraGrid.Views.Grid
                 hooked.CellBeginEdit += (s, e) => { if (ValueCheck(e.ColumnIndex) != null) e.Cancel = true; };
                 hooked.CellMouseClick += (s, e) => { if (e.Button == MouseButtons.Left) Toggle(e.RowIndex, e.ColumnIndex); };
                 hooked.KeyDown += (s, e) => { if (e.KeyCode == Keys.Space && hooked.CurrentCell != null) Toggle(hooked.CurrentCell.RowIndex, hooked.CurrentCell.ColumnIndex); };
+                hooked.CellFormatting += (s, e) =>
+                {
+                    if (e.RowIndex < 0 || e.ColumnIndex < 0 || !((hooked.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemSearchLookUpEdit look) || !(look.DataSource is DataTable list)) return;
+                    var hit = list.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[look.ValueMember]) == Convert.ToString(e.Value));
+                    if (hit != null) { e.Value = Convert.ToString(hit[look.DisplayMember]); e.FormattingApplied = true; }
+                };
+                hooked.CellContentClick += (s, e) =>
+                {
+                    if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && hooked.Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn) hooked.EndEdit();   // a tick counts at once
+                    if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && (hooked.Columns[e.ColumnIndex].Tag as GridColumn)?.ColumnEdit is RepositoryItemButtonEdit b) b.PerformClick(null);
+                };
+                hooked.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) DoubleClick?.Invoke(this, EventArgs.Empty); };
             }
         }
 
@@ -312,7 +388,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// shows it as a text column on which a check box is drawn, and a click toggles the value.
         /// </summary>
         RepositoryItemCheckEdit ValueCheck(int columnIndex) =>
-            columnIndex >= 0 && Dgv.Columns[columnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemCheckEdit chk && !(chk.ValueChecked is bool) ? chk : null;
+            columnIndex >= 0 && Dgv.Columns[columnIndex].Tag is GridColumn c && c.ColumnEdit is RepositoryItemCheckEdit chk && TextValues(c, chk) ? chk : null;
+
+        /// <summary>Whether a check column's field holds text (Y/N, or True/False as text) rather than booleans.</summary>
+        bool TextValues(GridColumn c, RepositoryItemCheckEdit chk) =>
+            !(chk.ValueChecked is bool) || (GridControl?.DataSource is DataTable t && t.Columns.Contains(c.FieldName ?? "") && t.Columns[c.FieldName].DataType == typeof(string));
 
         void Toggle(int rowHandle, int columnIndex)
         {
@@ -320,6 +400,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var col = (GridColumn)Dgv.Columns[columnIndex].Tag;
             bool on = Equals(Convert.ToString(GetRowCellValue(rowHandle, col)), Convert.ToString(chk.ValueChecked));
             SetRowCellValue(rowHandle, col, on ? chk.ValueUnchecked : chk.ValueChecked);
+            chk.RaiseEditValueChanged(on ? chk.ValueUnchecked : chk.ValueChecked);
             Dgv.InvalidateCell(columnIndex, rowHandle);
         }
 
@@ -415,7 +496,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             foreach (var col in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
                 DataGridViewColumn dc;
-                if (col.ColumnEdit is RepositoryItemCheckEdit chk && chk.ValueChecked is bool)
+                if (col.ColumnEdit is RepositoryItemCheckEdit chk && !TextValues(col, chk))
                     dc = new DataGridViewCheckBoxColumn { TrueValue = chk.ValueChecked, FalseValue = chk.ValueUnchecked, IndeterminateValue = chk.ValueGrayed };
                 else if (col.ColumnEdit is RepositoryItemImageComboBox icb)
                 {
@@ -429,6 +510,10 @@ namespace DevExpress.XtraGrid.Views.Grid
                     c.Items.AddRange(cb.Items.ToArray());
                     dc = c;
                 }
+                else if (col.ColumnEdit is RepositoryItemButtonEdit)
+                    dc = new DataGridViewButtonColumn { FlatStyle = FlatStyle.Flat };
+                else if (col.ColumnEdit is RepositoryItemSearchLookUpEdit look && look.DataSource != null)
+                    dc = new DataGridViewComboBoxColumn { DataSource = look.DataSource, ValueMember = look.ValueMember, DisplayMember = look.DisplayMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
                 else dc = new DataGridViewTextBoxColumn();
                 dc.Name = col.Name ?? col.FieldName;
                 dc.DataPropertyName = col.FieldName;

@@ -12,7 +12,6 @@ using DevExpress.XtraEditors.Repository;
 namespace DevExpress.XtraEditors.Controls
 {
     public enum CheckStyles { Standard, Radio }
-    public enum BorderStyles { Default, NoBorder, Simple, Flat, HotFlat, UltraFlat, Style3D, Office2003 }
     public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
 
     public class RadioGroupItem
@@ -41,7 +40,7 @@ namespace DevExpress.XtraEditors.Repository
         public BorderStyles BorderStyle { get; set; }
     }
 
-    public class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
     {
         public BorderStyles ButtonsStyle { get; set; }
         public TextEditStyles TextEditStyle { get; set; }

@@ -48,6 +48,14 @@ namespace DevExpress.XtraEditors.Repository
         public StyleIndeterminate NullStyle { get; set; }
         public CheckStyles CheckStyle { get; set; }
         public int RadioGroupIndex { get; set; } = -1;
+        protected override object CreateEditor(object value)
+        {
+            var editor = new CheckEdit();
+            editor.Properties.ValueChecked = ValueChecked;
+            editor.Properties.ValueUnchecked = ValueUnchecked;
+            editor.EditValue = value;
+            return editor;
+        }
     }
 
     public class ImageComboBoxItemCollection : List<ImageComboBoxItem>
@@ -106,5 +114,24 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemDateEdit CalendarTimeProperties => this;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
+    }
+}
+
+namespace DevExpress.XtraEditors.Repository
+{
+    /// <summary>A text cell with a button; the grid raises Click when the button is pressed.</summary>
+    public partial class RepositoryItemButtonEdit : RepositoryItemTextEdit
+    {
+        public event EventHandler Click;
+        public void PerformClick(object editor) => Click?.Invoke(editor ?? this, EventArgs.Empty);
+    }
+
+    /// <summary>A cell that picks one row of DataSource: it stores ValueMember and shows DisplayMember.</summary>
+    public class RepositoryItemSearchLookUpEdit : RepositoryItem
+    {
+        public object DataSource { get; set; }
+        public string DisplayMember { get; set; }
+        public string ValueMember { get; set; }
+        public DevExpress.XtraGrid.Views.Grid.GridView PopupView { get; set; }
     }
 }

@@ -41,6 +41,9 @@ namespace Shell
             ("ProductLabelFrm", "箱标签", "ProductLabelBox"),
             ("COMMAJFrm", "捆包条码打印", "COMMAJ"),
             ("ImportDlg", "来料清点订单导入", "ImportDlg"),
+            ("CQMEAFrm", "超期复检方案", "CQMEA"),
+            ("CQTGAFrm", "超期复检单", "CQTGA"),
+            ("INVTGAFrm", "检验复检通知单", "INVTGA"),
         };
 
         [STAThread]
