@@ -39,11 +39,7 @@ namespace WMS_INV
         /// <summary>取新条码号：每次调用都取下一个流水号（GetBarCodeNo），未保存也不会重复</summary>
         public string GetMaxBarCodeNO(string prefix, string date)
         {
-            SqlParameter[] param = { new SqlParameter("@BillType", prefix),
-                                     new SqlParameter("@BillDate", date),
-                                     new SqlParameter("@MaxNo", SqlDbType.VarChar, 20) { Direction = ParameterDirection.Output } };
-            GetDataTableSP("GetBarCodeNo", param);
-            return prefix + param[2].Value.ToString();
+            return BarCodeNo.Next(this, prefix, date);
         }
 
         /// <summary>由条码资料产生一行条码：DAB001 条码号，DAB005=DAB006=数量</summary>

@@ -53,11 +53,7 @@ namespace WMS_INV
         /// <summary>取新标签号：前缀+yyMMdd+流水号（GetBarCodeNo），每次调用都取下一个</summary>
         public string GetMaxBarCodeNO(string prefix)
         {
-            SqlParameter[] param = { new SqlParameter("@BillType", prefix),
-                                     new SqlParameter("@BillDate", ""),
-                                     new SqlParameter("@MaxNo", SqlDbType.VarChar, 20) { Direction = ParameterDirection.Output } };
-            GetDataTableSP("GetBarCodeNo", param);
-            return prefix + param[2].Value.ToString();
+            return BarCodeNo.Next(this, prefix, "");
         }
 
         static string DateText(string text)

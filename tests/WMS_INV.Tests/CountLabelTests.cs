@@ -14,14 +14,6 @@ namespace WMS_INV.Tests
     {
         public CountLabelTests() { Ui.SignIn(); }
 
-        /// <summary>The text of the newest print of a report, or "" when there is none since <paramref name="since"/>.</summary>
-        static string Printed(string report, DateTime since)
-        {
-            if (!Directory.Exists(ReportManage.PrintFolder)) return "";
-            var file = new DirectoryInfo(ReportManage.PrintFolder).GetFiles($"*_{report}_*.txt")
-                .Where(f => f.LastWriteTime >= since).OrderBy(f => f.LastWriteTime).LastOrDefault();
-            return file == null ? "" : File.ReadAllText(file.FullName);
-        }
 
         static void Press(Form f, string button) => Ui.WithMessageBoxes(() => Ui.Field<SimpleButton>(f, button).PerformClick());
 
@@ -56,12 +48,12 @@ namespace WMS_INV.Tests
                 Assert.Equal("Y", m.GetFirstRCValue<string>("SELECT DHB023 FROM PURDHB WHERE DHB001='DH2601050001' AND DHB002='0001'"));
                 Assert.Equal(5000m, m.GetFirstRCValue<decimal>("SELECT MBA013 FROM INVMBA WHERE MBA001='YL-0001'"));
                 Assert.Equal(3, m.GetFirstRCValue<int>($"SELECT COUNT(*) FROM INVLAA WHERE LAA006='{no}'"));
-                Assert.Equal(3, Printed("BARDAA01", since).Split('\n').Count(l => l.StartsWith("MID")));
+                Assert.Equal(3, Ui.Printed("BARDAA01", since).Split('\n').Count(l => l.StartsWith("MID")));
 
                 Press(f, "btnBarcode");                           // master (box) barcodes, then their print
                 var master = m.GetFirstRCValue<string>($"SELECT MAX(DAB018) FROM BARDAB WHERE DAB031='{no}'");
                 Assert.StartsWith("ZID", master);
-                Assert.Contains(master, Printed("BARDAA02", since));
+                Assert.Contains(master, Ui.Printed("BARDAA02", since));
 
                 Ui.Field<CheckEdit>(f, "checkPhotos").Checked = true;                   // the photo of the count
                 Press(f, "btnPlayPhotos");
@@ -120,7 +112,7 @@ namespace WMS_INV.Tests
                 Ui.WithMessageBoxes(() => Ui.Field<Button>(f, "btnSaveAndPrint").PerformClick());
                 Assert.Equal(300m, m.GetFirstRCValue<decimal>($"SELECT DAB006 FROM BARDAB WHERE DAB001='{first}'"));
                 Assert.Equal("发行新条码产生", m.GetFirstRCValue<string>($"SELECT LAA009 FROM INVLAA WHERE LAA012='{first}'"));
-                Assert.Contains(first, Printed("BARDAA01", since));
+                Assert.Contains(first, Ui.Printed("BARDAA01", since));
 
                 Ui.Field<TextEdit>(f, "txtTotalQty").Text = "1000";                       // Ctrl+D: saved, then the design window
                 Ui.Field<TextEdit>(f, "txtBoxQty").Text = "50";
@@ -150,7 +142,7 @@ namespace WMS_INV.Tests
                 var fresh = m.MasterTable.Rows.Cast<DataRow>().First(r => (string)r["DAB001"] == "MIDT0000000001");
                 fresh["_Check"] = "Y";
                 Ui.Click(f, "btnPrint");
-                var printed = Printed("BARDAA01", since);
+                var printed = Ui.Printed("BARDAA01", since);
                 Assert.Contains("MIDT0000000001", printed);
                 Assert.DoesNotContain("MID26010500001", printed);
 

@@ -14,13 +14,6 @@ namespace WMS_INV.Tests
     {
         public ProductLotLabelTests() { Ui.SignIn(); }
 
-        static string Printed(string report, DateTime since)
-        {
-            if (!Directory.Exists(ReportManage.PrintFolder)) return "";
-            var file = new DirectoryInfo(ReportManage.PrintFolder).GetFiles($"*_{report}_*.txt")
-                .Where(f => f.LastWriteTime >= since).OrderBy(f => f.LastWriteTime).LastOrDefault();
-            return file == null ? "" : File.ReadAllText(file.FullName);
-        }
 
         static int Lines(string text, string prefix) => text.Split('\n').Count(l => l.StartsWith(prefix));
 
@@ -60,7 +53,7 @@ namespace WMS_INV.Tests
 
                 Choose("BARDAA03");
                 Press(f, "btn_PrintSave");
-                Assert.Equal(13, Lines(Printed("BARDAA03", since), "PP"));
+                Assert.Equal(13, Lines(Ui.Printed("BARDAA03", since), "PP"));
                 Assert.Equal(500m, m.GetFirstRCValue<decimal>("SELECT SUM(DAB005) FROM BARDAB WHERE DAB031='WO-2401' AND DAB001 LIKE 'PP%'"));
                 Assert.Equal("0", Ui.Field<TextEdit>(f, "txtLabelResidueNum").Text.Split('.')[0]);
 
@@ -70,7 +63,7 @@ namespace WMS_INV.Tests
                 Assert.Equal(first, m.MasterTable.Rows[0]["DAB001"]);
                 Ui.Click(f, "btnPrint");
                 ReportManage.Driver = null;
-                Assert.Contains(first, Printed("BARDAA03", reprint));
+                Assert.Contains(first, Ui.Printed("BARDAA03", reprint));
             }
         }
 
@@ -128,14 +121,14 @@ namespace WMS_INV.Tests
                 Assert.Equal(new[] { "设计 捆包条码打印", "预览 捆包条码打印" }, shown);
 
                 Press(f, "btn_Print");
-                Assert.Equal(3, Lines(Printed("捆包条码打印", since), "WB"));
+                Assert.Equal(3, Lines(Ui.Printed("捆包条码打印", since), "WB"));
                 Assert.Equal("550", Ui.Field<TextEdit>(f, "txtLabelResidueNum").Text.Split('.')[0]);
                 Assert.Equal("L2403", m.GetFirstRCValue<string>($"SELECT DAB007 FROM BARDAB WHERE DAB001='{codes[0]}'"));
 
                 var reprint = DateTime.Now;                                   // reprint the second label
                 Ui.Pick(codes[1]);
                 Press(f, "btn_RepeatPrint");
-                var again = Printed("捆包条码打印", reprint);
+                var again = Ui.Printed("捆包条码打印", reprint);
                 Assert.Contains(codes[1], again);
                 Assert.DoesNotContain(codes[0], again);
 

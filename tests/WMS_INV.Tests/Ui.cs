@@ -31,6 +31,15 @@ namespace WMS_INV.Tests
             XtraMessageBox.Handler = (text, caption, buttons) => { Messages.Add(text); return buttons == MessageBoxButtons.OK ? DialogResult.OK : Answer; };
         }
 
+        /// <summary>The text of the newest print of a report since <paramref name="since"/>, or "" when there is none.</summary>
+        public static string Printed(string report, DateTime since)
+        {
+            if (!System.IO.Directory.Exists(ReportManage.PrintFolder)) return "";
+            var file = new System.IO.DirectoryInfo(ReportManage.PrintFolder).GetFiles($"*_{report}_*.txt")
+                .Where(f => f.LastWriteTime >= since).OrderBy(f => f.LastWriteTime).LastOrDefault();
+            return file == null ? "" : System.IO.File.ReadAllText(file.FullName);
+        }
+
         /// <summary>Signs in (once) as the start program does, on the test database.</summary>
         public static void SignIn() { }
 
