@@ -28,20 +28,10 @@ namespace WMS_INV
             OpenExt("SELECT * FROM BARDAB(NOLOCK) WHERE 1=2", "BARDAB");
         }
 
-        /// <summary>工单已发行（未删除）的本画面标签数量</summary>
-        decimal IssuedQty(string workNo)
-        {
-            return GetFirstRCValue<decimal>("SELECT ISNULL(SUM(DAB005),0) FROM BARDAB(NOLOCK) WHERE DAB031=@wo AND DAB001 NOT LIKE 'P%' AND DAB025<>'10'",
-                new SqlParameter("@wo", workNo ?? ""));
-        }
-
         /// <summary>已发行的标签数量加上本次生产数量不能超过工单数量，超过时抛出异常</summary>
         public void CheckHavaCreateBarCode(decimal woQty, decimal prodQty, string workNo)
         {
-            decimal issued = IssuedQty(workNo);
-            if (issued + prodQty > woQty)
-                throw new Exception(string.Format("工单{0}已发行条码数量{1:0.###}，加上本次{2:0.###}超过工单数量{3:0.###}，剩余可发行{4:0.###}",
-                    workNo, issued, prodQty, woQty, Math.Max(woQty - issued, 0)));
+            WorkOrderLabels.Check(this, woQty, prodQty, workNo, false, "条码");
         }
 
         /// <summary>取新标签号：前缀+yyMMdd+流水号（GetBarCodeNo），每次调用都取下一个</summary>
@@ -96,8 +86,7 @@ namespace WMS_INV
         /// <summary>工单数量减去已发行（未删除）的本画面标签数量</summary>
         public decimal ResidueLabelNum(string workNo)
         {
-            decimal woQty = GetFirstRCValue<decimal>("SELECT DAA027 FROM WOMDAA(NOLOCK) WHERE DAA001=@wo", new SqlParameter("@wo", workNo ?? ""));
-            return woQty - IssuedQty(workNo);
+            return WorkOrderLabels.Residue(this, workNo, false);
         }
 
         /// <summary>补打：把选中的条码的标签资料放回表格</summary>

@@ -34,20 +34,10 @@ namespace WMS_INV
                 + (string.IsNullOrEmpty(order) ? "" : " ORDER BY " + order), "BARDAB");
         }
 
-        /// <summary>工单已发行（未删除）的本画面标签数量</summary>
-        decimal IssuedQty(string workOrder)
-        {
-            return GetFirstRCValue<decimal>("SELECT ISNULL(SUM(DAB005),0) FROM BARDAB(NOLOCK) WHERE DAB031=@wo AND DAB001 LIKE 'P%' AND DAB025<>'10'",
-                new SqlParameter("@wo", workOrder ?? ""));
-        }
-
         /// <summary>已发行的标签数量加上本次生产数量不能超过工单数量，超过时抛出异常</summary>
         public void CheckHavaCreateBarCode(decimal orderQty, decimal productQty, string workOrder)
         {
-            decimal issued = IssuedQty(workOrder);
-            if (issued + productQty > orderQty)
-                throw new Exception(string.Format("工单{0}已发行标签数量{1:0.###}，加上本次{2:0.###}超过工单数量{3:0.###}，剩余可发行{4:0.###}",
-                    workOrder, issued, productQty, orderQty, Math.Max(orderQty - issued, 0)));
+            WorkOrderLabels.Check(this, orderQty, productQty, workOrder, true, "标签");
         }
 
         /// <summary>取新标签号：前缀+yyMMdd+流水号（GetBarCodeNo），每次调用都取下一个</summary>
@@ -102,8 +92,7 @@ namespace WMS_INV
         /// <summary>工单数量减去已发行（未删除）的标签数量</summary>
         public decimal ResidueLabelNum(string workOrder)
         {
-            decimal orderQty = GetFirstRCValue<decimal>("SELECT DAA027 FROM WOMDAA(NOLOCK) WHERE DAA001=@wo", new SqlParameter("@wo", workOrder ?? ""));
-            return orderQty - IssuedQty(workOrder);
+            return WorkOrderLabels.Residue(this, workOrder, true);
         }
 
         /// <summary>当前标签未删除、未入库才可删除；确认后标记删除（DAB025=10，库存数 0）</summary>
