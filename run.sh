@@ -32,7 +32,7 @@ case "${1:-}" in
     bash db/start.sh
     dotnet build stubs/Shell/Shell.csproj -nologo -v q
     if [ -n "${DISPLAY:-}" ]; then mono stubs/Shell/bin/Debug/net48/Shell.exe "$@"
-    else xvfb-run -a -s "-screen 0 1280x1024x24" mono stubs/Shell/bin/Debug/net48/Shell.exe "$@"; fi
+    else xvfb-run -a -s "-screen 0 1920x1200x24" mono stubs/Shell/bin/Debug/net48/Shell.exe "$@"; fi
     ;;
   *) sed -n '2,4p' "$0"; exit 2 ;;
 esac

@@ -41,7 +41,9 @@ BEGIN
 END //
 
 -- Checks the label split just saved (BARDAF rows of the user at that scan time): the quantities of
--- the split must add up to the mother's original quantity, in BARDAF and on the labels.
+-- the split must add up to the mother's original quantity, in BARDAF and on the labels. A refused
+-- split is undone (its child labels and BARDAF rows removed, the mother's quantity restored) and
+-- committed before the message, so that the user can split again.
 CREATE PROCEDURE SLM_BAR_SaveDAFCheck(IN p_host varchar(50), IN p_user varchar(50), IN p_time varchar(20))
 BEGIN
   DECLARE v_rows int;
@@ -53,6 +55,10 @@ BEGIN
   IF v_rows = 0 THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '没有找到本次拆分的数据！';
   ELSEIF v_split <> v_orig OR v_labels <> v_orig THEN
+    DELETE FROM BARDAB WHERE DAB001 IN (SELECT DAF001 FROM BARDAF WHERE DAF007 = p_user AND DAF008 = p_time AND DAF001 <> DAF002);
+    UPDATE BARDAB SET DAB006 = v_orig WHERE DAB001 IN (SELECT DAF002 FROM BARDAF WHERE DAF007 = p_user AND DAF008 = p_time);
+    DELETE FROM BARDAF WHERE DAF007 = p_user AND DAF008 = p_time;
+    COMMIT;
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '拆分数量与原条码数量不符，请重新拆分！';
   END IF;
 END //
@@ -60,7 +66,8 @@ END //
 -- Start of a count plan: for each warehouse of the plan's scope that holds such stock, a count
 -- sheet (the plan code and a serial) with a line per barcode in stock that a scope line covers
 -- (its warehouse, and its ABC class, item, zone, location and customer where these are given),
--- holding the barcode's book quantity; the plan is marked started.
+-- holding the barcode's book quantity; these barcodes are locked (DAB032 '0') and the plan is
+-- marked started.
 CREATE PROCEDURE SLM_PD_CreatePDBill(IN p_plan varchar(20), IN p_user varchar(50))
 BEGIN
   DECLARE v_state varchar(1);
@@ -100,6 +107,7 @@ BEGIN
     SELECT sheet, IF(n < 10000, LPAD(n, 4, '0'), n), DAB001, DAB020, DAB002, zone, DAB003, DAB006, 'N'
     FROM (SELECT tmp_pd.*, CONCAT(p_plan, '-', LPAD(DENSE_RANK() OVER (ORDER BY DAB002), 2, '0')) AS sheet,
                  ROW_NUMBER() OVER (PARTITION BY DAB002 ORDER BY DAB020, DAB001) AS n FROM tmp_pd) x;
+  UPDATE BARDAB SET DAB032 = '0' WHERE DAB001 IN (SELECT DAB001 FROM tmp_pd);
   UPDATE INVTAA SET TAA006 = 'Y' WHERE TAA001 = p_plan;
   DROP TEMPORARY TABLE tmp_pd;
 END //
@@ -125,8 +133,8 @@ BEGIN
 END //
 
 -- Reconciliation of an ended sheet: each ticked line with a difference sets its barcode's
--- quantity to book plus difference; the sheet is reconciled (who, when), and the plan ended once
--- all its sheets are.
+-- quantity to book plus difference; the sheet's barcodes are unlocked (DAB032 '1'); the sheet is
+-- reconciled (who, when), and the plan ended once all its sheets are.
 CREATE PROCEDURE SLM_PD_PinZhangPDBill(IN p_sheet varchar(30), IN p_user varchar(50))
 BEGIN
   DECLARE v_state varchar(1);
@@ -140,6 +148,7 @@ BEGIN
   UPDATE BARDAB b JOIN INVTAD d ON d.TAD003 = b.DAB001
     SET b.DAB006 = d.TAD009 + d.TAD016
     WHERE d.TAD001 = p_sheet AND d.TAD023 = 'Y' AND d.TAD016 <> 0;
+  UPDATE BARDAB SET DAB032 = '1' WHERE DAB001 IN (SELECT TAD003 FROM INVTAD WHERE TAD001 = p_sheet);
   UPDATE INVTAC SET TAC005 = '4', TAC010 = p_user, TAC011 = DATE_FORMAT(NOW(), '%Y-%m-%d %H:%i:%s')
     WHERE TAC001 = p_sheet;
   IF NOT EXISTS (SELECT 1 FROM INVTAC WHERE TAC003 = v_plan AND TAC005 <> '4') THEN

@@ -51,8 +51,7 @@ namespace WMS_INV
         //確認查詢的庫位
         public void FetchWarehouseList(string sCondition)
         {
-            // The query text is empty, so sCondition has no placeholder to fill.
-            string sSql = @"";
+            string sSql = @"select DISTINCT MDA001,MDA002 from BASMDA where {0}";
             sSql = string.Format(sSql, sCondition);
             try
             {

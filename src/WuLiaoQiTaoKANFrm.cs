@@ -157,11 +157,10 @@ namespace WMS_INV
             viewSceneLookPlate.ClearSelection();
             viewSceneLookPlate.SelectRow(currentRow);
             currentRow++;
-            // RowCount is one past the last valid handle, so one tick in each cycle focuses a
-            // handle that matches no row before the walk wraps to 0. The index is not reset by
-            // doRefresh, so after a reload with fewer rows the walk goes on past the end until it
+            // The walk wraps to 0 after the last row. The index is not reset by doRefresh, so
+            // after a reload with fewer rows one tick may focus a handle past the end before it
             // wraps.
-            if (currentRow > viewSceneLookPlate.RowCount)
+            if (currentRow >= viewSceneLookPlate.RowCount)
                 currentRow = 0;
 
         }

@@ -45,7 +45,8 @@ INSERT INTO POBalance (FInterID, FLineID, FOrderNo, FSupplyCode, FItemID, FItemC
 USE WMS;
 DELIMITER //
 
--- Audit of an arrival note: the note is marked audited (who, when) and sent to the ERP.
+-- Audit of an arrival note: the note is marked audited (who, when) and sent to the ERP, which
+-- lowers the balance of each line's purchase-order line (DHB025/DHB026) by its quantity.
 CREATE PROCEDURE BSERP_COMMIT_PURDHA(IN p_no varchar(20), IN p_date varchar(10), IN p_time varchar(10), IN p_user varchar(50))
 BEGIN
   DECLARE v_state varchar(1);
@@ -59,10 +60,12 @@ BEGIN
   INSERT INTO ERP.PushLog (DocType, Action, DocNo, LineNo, ItemCode, Qty, Warehouse, Ref1, Ref2, UserID, PushTime)
     SELECT 'PURDHA', 'COMMIT', DHB001, DHB002, DHB003, DHB006, DHB008, DHB025, DHB026, p_user, CONCAT(p_date, ' ', p_time)
     FROM PURDHB WHERE DHB001 = p_no;
+  UPDATE ERP.POBalance p JOIN (SELECT DHB025, DHB026, SUM(DHB006) AS q FROM PURDHB WHERE DHB001 = p_no GROUP BY DHB025, DHB026) b
+    ON p.FInterID = b.DHB025 AND p.FLineID = b.DHB026 SET p.Balance = p.Balance - b.q;
 END //
 
 -- Un-audit: refused once counting or IQC inspection has begun; otherwise the note is open again
--- and the ERP document is withdrawn.
+-- and the ERP document is withdrawn, giving the purchase-order lines their balance back.
 CREATE PROCEDURE BSERP_ROLLBACK_PURDHA(IN p_no varchar(20), IN p_date varchar(10), IN p_time varchar(10), IN p_user varchar(50))
 BEGIN
   DECLARE v_state varchar(1);
@@ -80,6 +83,8 @@ BEGIN
   INSERT INTO ERP.PushLog (DocType, Action, DocNo, LineNo, ItemCode, Qty, Warehouse, Ref1, Ref2, UserID, PushTime)
     SELECT 'PURDHA', 'ROLLBACK', DHB001, DHB002, DHB003, DHB006, DHB008, DHB025, DHB026, p_user, CONCAT(p_date, ' ', p_time)
     FROM PURDHB WHERE DHB001 = p_no;
+  UPDATE ERP.POBalance p JOIN (SELECT DHB025, DHB026, SUM(DHB006) AS q FROM PURDHB WHERE DHB001 = p_no GROUP BY DHB025, DHB026) b
+    ON p.FInterID = b.DHB025 AND p.FLineID = b.DHB026 SET p.Balance = p.Balance + b.q;
 END //
 
 DELIMITER ;

@@ -1,6 +1,7 @@
 // Stand-in for the ERP shell: signs the user in from the settings file (sign-in is a stand-in too)
 // and opens a screen of the module by its class name, with an optional title and form Name;
-// with no argument it lists the screens and opens the one picked.
+// with no argument it lists the screens and opens the one picked. After a dialog closes it prints
+// the dialog's result and public text fields (what the dialog hands its caller).
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
@@ -54,7 +55,11 @@ namespace Shell
             SignIn(ConfigurationManager.AppSettings);
             if (args.Length == 0) { Application.Run(new MenuForm()); return 0; }
             var form = OpenScreen(args[0], args.Length > 1 ? args[1] : null, args.Length > 2 ? args[2] : null, args.Skip(3).ToArray());
-            Application.Run(form);
+            if (!(form is VSLibrary.UITemplet.DialogTemplate)) { Application.Run(form); return 0; }
+            // a dialog runs as its caller runs it; what it hands the caller is printed after it closes
+            Console.WriteLine($"DialogResult: {form.ShowDialog()}");
+            foreach (var f in form.GetType().GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.DeclaredOnly).Where(f => f.FieldType == typeof(string)))
+                Console.WriteLine($"{f.Name}: {f.GetValue(form)}");
             return 0;
         }
 

@@ -208,6 +208,9 @@ namespace WMS_INV.Tests
             badChild["DAB006"] = 0m;                                                          // a zero is not balanced
             Assert.False(bad.SaveSplitData("20260106101010", "R"));
             Assert.Contains("拆分数量与原条码数量不符，请重新拆分！", Ui.Messages);
+            Assert.Equal(250m, bad.GetFirstRCValue<decimal>("SELECT SUM(DAB006) FROM BARDAB WHERE DAB001 LIKE 'MIDT0000000002%'"));
+            Assert.Equal(0, bad.GetFirstRCValue<int>("SELECT COUNT(*) FROM BARDAB WHERE DAB001 LIKE 'MIDT0000000002-%'")
+                + bad.GetFirstRCValue<int>("SELECT COUNT(*) FROM BARDAF WHERE DAF008 = '20260106101010'"));   // undone
             Assert.True(bad.doCheckLotNo("MIDT0000000002", "AB1-[2]"));
             bool lotOk = true;
             Ui.WithMessageBoxes(() => lotOk = bad.doCheckLotNo("MIDT0000000002", "AB1_2"));

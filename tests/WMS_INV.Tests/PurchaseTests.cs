@@ -112,10 +112,13 @@ namespace WMS_INV.Tests
                 Ui.Click(f, "btnAudit");
                 Assert.Equal("Y", m.CurRow["AUDITING"]);
                 Assert.Equal(2, m.GetFirstRCValue<int>($"SELECT COUNT(*) FROM ERP.PushLog WHERE DocNo='{no}' AND Action='COMMIT'"));
+                const string balance = "SELECT Balance FROM ERP.POBalance WHERE FInterID='10001' AND FLineID='2'";
+                Assert.Equal(0m, m.GetFirstRCValue<decimal>(balance));              // the 8000 received are off the order
                 Assert.False(Ui.Field<DevExpress.XtraBars.BarItem>(f, "btnEdit").Enabled);
 
                 Ui.Click(f, "btnUnAudit");
                 Assert.Equal("N", m.CurRow["AUDITING"]);
+                Assert.Equal(8000m, m.GetFirstRCValue<decimal>(balance));
                 Ui.Click(f, "btnAudit");
                 m.ExecuteSQL($"UPDATE PURDHB SET DHB013=10, DHB023='W' WHERE DHB001='{no}' AND DHB002='0001'");
                 Ui.Click(f, "btnUnAudit");
@@ -134,6 +137,7 @@ namespace WMS_INV.Tests
                     dlg.btnConfirm_Click(dlg, EventArgs.Empty);
                 }
                 Assert.Equal(7500m, m.GetFirstRCValue<decimal>($"SELECT DHB006 FROM PURDHB WHERE DHB001='{no}' AND DHB003='YL-0002'"));
+                m.ExecuteSQL($"UPDATE ERP.POBalance SET Balance = 8000 WHERE FInterID='10001' AND FLineID='2'");   // for the other notes' tests
             }
         }
     }

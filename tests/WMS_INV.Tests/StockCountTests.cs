@@ -164,6 +164,8 @@ namespace WMS_INV.Tests
             Count(sheet, "BID26010600002", "TAD009 - 5");
             Assert.True(Db.ExecuteSQL($"exec SLM_PD_EndPDBill '{sheet}','2','admin'"));
             var book = Db.GetFirstRCValue<decimal>("SELECT DAB006 FROM BARDAB WHERE DAB001 = 'BID26010600002'");
+            const string locks = "SELECT GROUP_CONCAT(DAB032 ORDER BY DAB001) FROM BARDAB WHERE DAB001 IN ('BID26010600001', 'BID26010600002')";
+            Assert.Equal("0,0", Db.GetFirstRCValue<string>(locks));                  // locked while counted
             using (var f = Ui.Open<INVPinZhangFrm>("盘点平帐"))
             {
                 var m = f.Manager;
@@ -183,6 +185,7 @@ namespace WMS_INV.Tests
                 Assert.Equal("4", Ui.Field<ImageComboBoxEdit>(f, "txtTAC005").EditValue);
                 Assert.Equal(49m, m.GetFirstRCValue<decimal>("SELECT DAB006 FROM BARDAB WHERE DAB001 = 'BID26010600001'"));
                 Assert.Equal(book, m.GetFirstRCValue<decimal>("SELECT DAB006 FROM BARDAB WHERE DAB001 = 'BID26010600002'"));
+                Assert.Equal("1,1", m.GetFirstRCValue<string>(locks));
                 Assert.Equal("4", m.GetFirstRCValue<string>($"SELECT TAC005 FROM INVTAC WHERE TAC001 = '{sheet}' AND TAC010 = 'admin'"));
             }
         }
