@@ -344,15 +344,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 hooked.CellValueChanged += (s, e) =>
                 {
                     if (e.RowIndex < 0 || e.ColumnIndex < 0 || !(hooked.Columns[e.ColumnIndex].Tag is GridColumn col)) return;
-                    var value = GetRowCellValue(e.RowIndex, col);
-                    if (col.ColumnEdit is RepositoryItemSearchLookUpEdit look && look.DataSource is DataTable list && value != null && !(value is DBNull))
-                    {   // the list cell hands back the text it shows; the field keeps the value it stands for
-                        var text = Convert.ToString(value);
-                        var hit = list.Rows.Cast<DataRow>().FirstOrDefault(r => Convert.ToString(r[look.DisplayMember]) == text);
-                        if (hit != null && !list.Rows.Cast<DataRow>().Any(r => Convert.ToString(r[look.ValueMember]) == text))
-                            GetDataRow(e.RowIndex)[col.FieldName] = value = hit[look.ValueMember];
-                    }
-                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, value));
+                    CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
                     col.ColumnEdit?.RaiseEditValueChanged(hooked[e.ColumnIndex, e.RowIndex].Value);
                 };
                 hooked.CellPainting += (s, e) =>
@@ -500,7 +492,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     dc = new DataGridViewCheckBoxColumn { TrueValue = chk.ValueChecked, FalseValue = chk.ValueUnchecked, IndeterminateValue = chk.ValueGrayed };
                 else if (col.ColumnEdit is RepositoryItemImageComboBox icb)
                 {
-                    var c = new DataGridViewComboBoxColumn { DataSource = icb.Items.ToList(), ValueMember = "Value", DisplayMember = "Description", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                    var c = new DataGridViewComboBoxColumn { CellTemplate = new ValueComboCell(), DataSource = icb.Items.ToList(), ValueMember = "Value", DisplayMember = "Description", DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
                     icb.Items.Changed += (s, e) => c.DataSource = icb.Items.ToList();      // items loaded after binding
                     dc = c;
                 }
@@ -513,7 +505,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 else if (col.ColumnEdit is RepositoryItemButtonEdit)
                     dc = new DataGridViewButtonColumn { FlatStyle = FlatStyle.Flat };
                 else if (col.ColumnEdit is RepositoryItemSearchLookUpEdit look && look.DataSource != null)
-                    dc = new DataGridViewComboBoxColumn { DataSource = look.DataSource, ValueMember = look.ValueMember, DisplayMember = look.DisplayMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
+                    dc = new DataGridViewComboBoxColumn { CellTemplate = new ValueComboCell(), DataSource = look.DataSource, ValueMember = look.ValueMember, DisplayMember = look.DisplayMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
                 else dc = new DataGridViewTextBoxColumn();
                 dc.Name = col.Name ?? col.FieldName;
                 dc.DataPropertyName = col.FieldName;
@@ -527,6 +519,22 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             ApplyAppearance();
         }
+    }
+
+    /// <summary>
+    /// A list cell of values shown by their text (image combo, lookup): it opens on the cell's own
+    /// value (none picked when the cell is empty) and writes the value of the item picked.
+    /// </summary>
+    class ValueComboCell : DataGridViewComboBoxCell
+    {
+        public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle style)
+        {
+            base.InitializeEditingControl(rowIndex, initialFormattedValue, style);
+            ((ComboBox)DataGridView.EditingControl).SelectedValue = GetValue(rowIndex);
+        }
+
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
+            DataGridView?.EditingControl is ComboBox cb && cb.SelectedIndex >= 0 ? cb.SelectedValue : Value;
     }
 }
 

@@ -61,8 +61,10 @@ namespace WMS_INV.Tests
                 e.MasterTable.SetCurRow(e.MasterTable.Rows.Cast<DataRow>().First(r => (string)r["USA001"] == "XG-001"));
                 Ui.Click(f, "btnEdit");
                 Ui.Field<TextEdit>(f, "txtUSA003").Text = "SAC305 1kg";
+                Ui.PickCell(f, "gridXGBUSB", "colUSB008", 0, "A:A面");
                 Ui.Click(f, "btnSave");
                 Assert.Equal("SAC305 1kg", e.GetFirstRCValue<string>("SELECT USA003 FROM XGBUSA WHERE USA001='XG-001'"));
+                Assert.Equal("A", e.GetFirstRCValue<string>("SELECT USB008 FROM XGBUSB WHERE USB001='XG-001'"));
 
                 Ui.Click(f, "btnDelete");
                 Assert.Equal(0, Count(e, "SELECT COUNT(*) FROM XGBUSA WHERE USA001='XG-001'"));

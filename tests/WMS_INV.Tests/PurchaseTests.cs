@@ -36,7 +36,8 @@ namespace WMS_INV.Tests
             var hand = lines.AddLine();
             Lookup(f, "colDHB003", hand, null, "YL-0003");
             hand["DHB006"] = qty;
-            hand["DHB008"] = "YL01";
+            Ui.PickCell(f, "gridPURDHB", "colDHB008", 0, "原料仓");
+            Assert.Equal("原料仓", hand["DHB009"]);
             var po = lines.AddLine();
             Lookup(f, "colDHB011", po, "FItemCode", "YL-0002");
             Assert.Equal("YL01", po["DHB008"]);                   // copied from the line before

@@ -91,6 +91,17 @@ namespace WMS_INV.Tests
             }
         }
 
+        /// <summary>Picks the item shown as <paramref name="text"/> in a list cell of a grid, as the user does.</summary>
+        public static void PickCell(Form form, string grid, string column, int row, string text)
+        {
+            var dgv = Field<DevExpress.XtraGrid.GridControl>(form, grid).Grid;
+            dgv.CurrentCell = dgv.Rows[row].Cells[column];
+            dgv.BeginEdit(true);
+            var list = (ComboBox)dgv.EditingControl;
+            list.SelectedIndex = list.FindStringExact(text);
+            dgv.EndEdit();
+        }
+
         /// <summary>Sets what the search dialog picks: the rows whose first shown column is one of <paramref name="keys"/>.</summary>
         public static void Pick(params string[] keys) => PickBy(null, keys);
 
