@@ -85,8 +85,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         partial void HookEvents(DataGridView dgv)
         {
             dgv.CellClick += (s, e) =>
-            {
-                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgv.Columns[e.ColumnIndex].Tag is GridColumn col)
+            {   // not for a click on an editable cell, which goes to its editor (EditorShowMode Default without multi-select)
+                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && dgv.Columns[e.ColumnIndex].Tag is GridColumn col && (OptionsSelection.MultiSelect || dgv[e.ColumnIndex, e.RowIndex].ReadOnly))
                     RowCellClick?.Invoke(this, new RowCellClickEventArgs(e.RowIndex, col, MouseButtons.Left));
             };
             dgv.CurrentCellDirtyStateChanged += (s, e) =>
