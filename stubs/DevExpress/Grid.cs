@@ -148,8 +148,9 @@ namespace DevExpress.XtraGrid
         public void UpdateFooter()
         {
             var view = mainView as GridView;
-            Footer.Visible = view != null && view.OptionsView.ShowFooter;
-            if (!Footer.Visible || !(dataSource is DataTable t)) return;
+            bool show = view != null && view.OptionsView.ShowFooter;       // also while the grid is on a hidden page
+            Footer.Visible = show;
+            if (!show || !(dataSource is DataTable t)) return;
             Footer.Text = string.Join("    ", view.Columns.Where(c => c.Visible).SelectMany(c => c.Summary.Select(s =>
             {
                 view.DrawFooterCell(c);
