@@ -178,7 +178,18 @@ namespace DevExpress.XtraGrid.Columns
         public int MaxWidth { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public string Name { get; set; }
-        public string Caption { get; set; }
+        string caption;
+        /// <summary>The header text; set at run time it shows at once.</summary>
+        public string Caption
+        {
+            get => caption;
+            set
+            {
+                caption = value;
+                var dc = View?.GridControl?.Grid.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Tag == this);
+                if (dc != null) { dc.HeaderText = value ?? FieldName; dc.DataGridView.Invalidate(); View.GridControl.UpdateFooter(); }
+            }
+        }
         public string FieldName { get; set; }
         public int Width { get; set; } = 75;
         public object Tag { get; set; }
