@@ -236,6 +236,16 @@ namespace VSLibrary
                 var (gc, h, row) = At(e.ColumnIndex, e.RowIndex);
                 if (h != null && row != null) { dgv.EndEdit(); h.Lookup(gc, row); }
             };
+            // a click on the current cell opens its text editor, which gets the second click of a double click
+            int downAt = 0;
+            dgv.CellMouseDown += (s, e) => downAt = Environment.TickCount;
+            void EditorMouseDown(object s, MouseEventArgs e)
+            {
+                if (Environment.TickCount - downAt > SystemInformation.DoubleClickTime) return;
+                var (gc, h, row) = At(dgv.CurrentCell.ColumnIndex, dgv.CurrentCell.RowIndex);
+                if (h != null && row != null) { dgv.EndEdit(); h.Lookup(gc, row); }
+            }
+            dgv.EditingControlShowing += (s, e) => { e.Control.MouseDown -= EditorMouseDown; e.Control.MouseDown += EditorMouseDown; };
             dgv.KeyDown += (s, e) =>
             {
                 if (e.KeyCode != Keys.F3 || dgv.CurrentCell == null) return;
