@@ -143,9 +143,9 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnCheckedChanged(EventArgs e)
         {
-            base.OnCheckedChanged(e);
             if (Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
                 foreach (var other in Parent.Controls.OfType<CheckEdit>().Where(c => c != this && c.Properties.RadioGroupIndex == Properties.RadioGroupIndex)) other.Checked = false;
+            base.OnCheckedChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
         protected override void OnHandleCreated(EventArgs e)
