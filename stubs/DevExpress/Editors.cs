@@ -203,7 +203,8 @@ namespace DevExpress.XtraEditors
                 if (item == null && SelectedIndex >= 0) SelectedIndex = -1;
             }
         }
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>A pick changes the text as typing does, so it raises TextChanged too (Mono's list raises none).</summary>
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); OnTextChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (Items.Count == 0 && Properties.Items.Count > 0) Reload(); }
     }
 

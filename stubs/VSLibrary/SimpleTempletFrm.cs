@@ -375,10 +375,10 @@ namespace VSLibrary
             return true;
         }
 
-        /// <summary>The caption that the screen shows for a field: its label or grid column, else the field name.</summary>
+        /// <summary>The caption that the screen shows for a field: its label, else its grid column, else the field name.</summary>
         string CaptionOf(string field)
         {
-            foreach (var c in Descendants(this))
+            foreach (var c in Descendants(this).OrderBy(c => c is GridControl))
             {
                 if (c is LabelControl l && l.Name == "lab" + field) return l.Text.TrimEnd(':', '：');
                 if (c is AdvButtonText a && a.Name.EndsWith(field) && !string.IsNullOrEmpty(a.Caption)) return a.Caption;

@@ -3,6 +3,8 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using NPOI.XSSF.UserModel;
@@ -51,6 +53,16 @@ namespace WMS_INV.Tests
         {
             using (var f = Ui.Open<PURDHAFrm>("到货单"))
             {
+                Ui.Click(f, "btnAdd");                            // a QT note needs its receipt type
+                var type = Ui.Field<ImageComboBoxEdit>(f, "txtDHA003");
+                type.SelectedItem = type.Items.Cast<ImageComboBoxItem>().First(i => Equals(i.Value, "QT"));
+                var line = Ui.Field<UCGridViewFream>(f, "ucGridViewFream1").AddLine();
+                Lookup(f, "colDHB003", line, null, "YL-0003");
+                line["DHB006"] = 10m;
+                Ui.Click(f, "btnSave");
+                Assert.Contains("【入库类型】不能为空！", Ui.Messages);
+                Ui.Click(f, "btnUndo");
+
                 NewNote(f, 0);                                    // the mistake: a line with quantity 0
                 Assert.Contains("单身数据存在【交货数量】 <= 0 的情况，请确认。", Ui.Messages);
                 M(f).tbPURDHB.Rows[0]["DHB006"] = 120m;
