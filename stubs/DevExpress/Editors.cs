@@ -116,6 +116,13 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set { editValue = value is DBNull ? null : value; var t = editValue == null ? "" : Properties.Format(editValue); if (Text != t) Text = t; }
         }
+        /// <summary>The text; a number put into an editor with a numeric mask, or typed and left, shows in the mask's format.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set => base.Text = Properties.Mask.MaskType == Mask.MaskType.Numeric && decimal.TryParse(value, out var d) ? d.ToString(Properties.Mask.EditMask) : value;
+        }
+        protected override void OnLeave(EventArgs e) { Text = Text; base.OnLeave(e); }
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);

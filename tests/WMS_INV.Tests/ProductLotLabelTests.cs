@@ -83,6 +83,15 @@ namespace WMS_INV.Tests
                 m.CheckHavaCreateBarCode(1000m, 750m, "WO-2406");              // exactly the rest is allowed
                 var ex = Assert.Throws<Exception>(() => m.CheckHavaCreateBarCode(1000m, 751m, "WO-2406"));
                 Assert.Contains("超过工单数量", ex.Message);
+
+                Ui.Field<DevExpress.XtraEditors.RadioGroup>(f, "radioGroup").SelectedIndex = 1;       // free entry: the product from its lookup
+                Ui.Field<DevExpress.XtraEditors.RadioGroup>(f, "radPrintType").SelectedIndex = 1;
+                Ui.Pick("CP-1002");
+                Ui.Field<AdvButtonText>(f, "txtDAA014").ShowLookup();
+                Assert.Equal("40", Ui.Field<TextEdit>(f, "txtPacking").Text);
+                Ui.Field<TextEdit>(f, "txtProductQty").Text = "100";
+                Press(f, "btn_Create");
+                Assert.Equal(new[] { 40m, 40m, 20m }, m.MasterTable.Rows.Cast<DataRow>().Select(r => (decimal)r["DAB006"]));
             }
         }
 
