@@ -123,10 +123,12 @@ namespace DevExpress.XtraEditors
             set => base.Text = Properties.Mask.MaskType == Mask.MaskType.Numeric && decimal.TryParse(value, out var d) ? d.ToString(Properties.Mask.EditMask) : value;
         }
         protected override void OnLeave(EventArgs e) { Text = Text; base.OnLeave(e); }
+        /// <summary>The value that typed text stands for; false while it is not a whole value yet.</summary>
+        protected virtual bool TryParse(string text, out object value) { value = text; return true; }
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (!Equals(editValue == null ? "" : Properties.Format(editValue), Text)) { editValue = Text; }
+            if (!Equals(editValue == null ? "" : Properties.Format(editValue), Text)) { if (!TryParse(Text, out var value)) return; editValue = value; }
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
         protected override void OnHandleCreated(EventArgs e)
@@ -227,7 +229,14 @@ namespace DevExpress.XtraEditors
         public override object EditValue
         {
             get => base.EditValue;
-            set => base.EditValue = value is DateTime d ? d.ToString(string.IsNullOrEmpty(Properties.Mask.EditMask) ? "yyyy-MM-dd" : Properties.Mask.EditMask) : value;
+            set => base.EditValue = value is DateTime d ? d.ToString(Format) : value;
+        }
+        string Format => string.IsNullOrEmpty(Properties.Mask.EditMask) ? "yyyy-MM-dd" : Properties.Mask.EditMask;
+        /// <summary>A typed date is taken once it is whole, as the mask shows a date; an emptied editor holds none.</summary>
+        protected override bool TryParse(string text, out object value)
+        {
+            value = text == "" ? null : text;
+            return text == "" || DateTime.TryParse(text, out var d) && d.ToString(Format) == text;
         }
     }
 }
