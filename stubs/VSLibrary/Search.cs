@@ -63,8 +63,9 @@ namespace VSLibrary
 
     /// <summary>
     /// The search dialog: the catalogue's rows, narrowed by the text typed (any shown column
-    /// contains it). OK returns the selected rows, or in multi mode with nothing selected every
-    /// row shown. A test can set Driver to act in the user's place.
+    /// contains it). OK returns the selected rows (in single mode with none selected, the current
+    /// row); in multi mode Ctrl+click adds or removes a row. A test can set Driver to act in the
+    /// user's place.
     /// </summary>
     public class SearchDialog : Form
     {
@@ -72,7 +73,7 @@ namespace VSLibrary
         readonly DataTable rows;
         readonly bool multi;
         public TextBox FilterBox { get; } = new TextBox { Dock = DockStyle.Top };
-        public DataGridView Grid { get; } = new DataGridView
+        public DataGridView Grid { get; } = new RowGrid
         {
             Dock = DockStyle.Fill, ReadOnly = true, AllowUserToAddRows = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect,
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill, RowHeadersVisible = false, BackgroundColor = SystemColors.Window,
@@ -118,7 +119,6 @@ namespace VSLibrary
         {
             var selected = Grid.SelectedRows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem).Row).ToList();
             if (selected.Count == 0 && Grid.CurrentRow != null && !multi) selected.Add(((DataRowView)Grid.CurrentRow.DataBoundItem).Row);
-            if (selected.Count == 0 && multi) selected = rows.DefaultView.Cast<DataRowView>().Select(v => v.Row).ToList();
             if (selected.Count == 0) return;
             Result = selected.ToArray();
             DialogResult = DialogResult.OK;
@@ -135,6 +135,21 @@ namespace VSLibrary
                 return Result == null ? DialogResult.Cancel : r;
             }
             return ShowDialog(owner);
+        }
+
+        /// <summary>A grid on which Ctrl+click adds or removes the row clicked and keeps the others (Mono's clears them).</summary>
+        class RowGrid : DataGridView
+        {
+            protected override void OnMouseDown(MouseEventArgs e)
+            {
+                int index = HitTest(e.X, e.Y).RowIndex;
+                if (!MultiSelect || ModifierKeys != Keys.Control || index < 0) { base.OnMouseDown(e); return; }
+                var others = SelectedRows.Cast<DataGridViewRow>().Where(r => r.Index != index).ToList();
+                bool wasSelected = Rows[index].Selected;
+                base.OnMouseDown(e);
+                foreach (var r in others) r.Selected = true;
+                Rows[index].Selected = !wasSelected;
+            }
         }
     }
 }

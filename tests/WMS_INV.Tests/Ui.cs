@@ -91,7 +91,7 @@ namespace WMS_INV.Tests
             }
         }
 
-        /// <summary>Sets what the search dialog picks: the rows whose first shown column is one of <paramref name="keys"/>.</summary>
+        /// <summary>Sets what the search dialog picks: the rows whose first shown column is one of <paramref name="keys"/>, every row when none is given.</summary>
         public static void Pick(params string[] keys) => PickBy(null, keys);
 
         /// <summary>Sets what the search dialog picks: the rows whose <paramref name="column"/> is one of <paramref name="keys"/>.</summary>
@@ -100,7 +100,7 @@ namespace WMS_INV.Tests
             SearchDialog.Driver = dlg =>
             {
                 var rows = dlg.Grid.Rows.Cast<DataGridViewRow>()
-                    .Where(r => keys.Contains(Convert.ToString(column == null ? r.Cells[0].Value : ((DataRowView)r.DataBoundItem)[column]))).ToList();
+                    .Where(r => keys.Length == 0 || keys.Contains(Convert.ToString(column == null ? r.Cells[0].Value : ((DataRowView)r.DataBoundItem)[column]))).ToList();
                 if (rows.Count > 0) dlg.Grid.CurrentCell = rows[0].Cells[0];
                 dlg.Grid.ClearSelection();
                 foreach (var r in rows) r.Selected = true;
