@@ -119,6 +119,17 @@ namespace VSLibrary
             remark.Location = new Point(button.Right + 4, 4);
         }
 
+        /// <summary>
+        /// Scales TextSize with its place, so that the text box and button keep within the designed bounds
+        /// (Mono scales a user control's size apart from its place, and not at all inside a split panel).
+        /// </summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            if ((specified & BoundsSpecified.Location) != 0)
+                TextSize = new Size((int)Math.Round(TextSize.Width * factor.Width), (int)Math.Round(TextSize.Height * factor.Height));
+            base.ScaleControl(factor, specified);
+        }
+
         /// <summary>Opens the search dialog on DatacatalogID and takes the row picked.</summary>
         public void ShowLookup()
         {
