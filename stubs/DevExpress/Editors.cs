@@ -116,10 +116,19 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set { editValue = value is DBNull ? null : value; var t = editValue == null ? "" : Properties.Format(editValue); if (Text != t) Text = t; }
         }
+        /// <summary>The text; a number put into an editor with a numeric mask, or typed and left, shows in the mask's format.</summary>
+        public override string Text
+        {
+            get => base.Text;
+            set => base.Text = Properties.Mask.MaskType == Mask.MaskType.Numeric && decimal.TryParse(value, out var d) ? d.ToString(Properties.Mask.EditMask) : value;
+        }
+        protected override void OnLeave(EventArgs e) { Text = Text; base.OnLeave(e); }
+        /// <summary>The value that typed text stands for; false while it is not a whole value yet.</summary>
+        protected virtual bool TryParse(string text, out object value) { value = text; return true; }
         protected override void OnTextChanged(EventArgs e)
         {
             base.OnTextChanged(e);
-            if (!Equals(editValue == null ? "" : Properties.Format(editValue), Text)) { editValue = Text; }
+            if (!Equals(editValue == null ? "" : Properties.Format(editValue), Text)) { if (!TryParse(Text, out var value)) return; editValue = value; }
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
         protected override void OnHandleCreated(EventArgs e)
@@ -143,9 +152,9 @@ namespace DevExpress.XtraEditors
         }
         protected override void OnCheckedChanged(EventArgs e)
         {
-            base.OnCheckedChanged(e);
             if (Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
                 foreach (var other in Parent.Controls.OfType<CheckEdit>().Where(c => c != this && c.Properties.RadioGroupIndex == Properties.RadioGroupIndex)) other.Checked = false;
+            base.OnCheckedChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
         protected override void OnHandleCreated(EventArgs e)
@@ -203,7 +212,8 @@ namespace DevExpress.XtraEditors
                 if (item == null && SelectedIndex >= 0) SelectedIndex = -1;
             }
         }
-        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
+        /// <summary>A pick changes the text as typing does, so it raises TextChanged too (Mono's list raises none).</summary>
+        protected override void OnSelectedIndexChanged(EventArgs e) { base.OnSelectedIndexChanged(e); OnTextChanged(e); EditValueChanged?.Invoke(this, EventArgs.Empty); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (Items.Count == 0 && Properties.Items.Count > 0) Reload(); }
     }
 
@@ -219,7 +229,14 @@ namespace DevExpress.XtraEditors
         public override object EditValue
         {
             get => base.EditValue;
-            set => base.EditValue = value is DateTime d ? d.ToString(string.IsNullOrEmpty(Properties.Mask.EditMask) ? "yyyy-MM-dd" : Properties.Mask.EditMask) : value;
+            set => base.EditValue = value is DateTime d ? d.ToString(Format) : value;
+        }
+        string Format => string.IsNullOrEmpty(Properties.Mask.EditMask) ? "yyyy-MM-dd" : Properties.Mask.EditMask;
+        /// <summary>A typed date is taken once it is whole, as the mask shows a date; an emptied editor holds none.</summary>
+        protected override bool TryParse(string text, out object value)
+        {
+            value = text == "" ? null : text;
+            return text == "" || DateTime.TryParse(text, out var d) && d.ToString(Format) == text;
         }
     }
 }
