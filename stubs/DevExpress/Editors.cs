@@ -157,6 +157,10 @@ namespace DevExpress.XtraEditors
             base.OnCheckedChanged(e);
             EditValueChanged?.Invoke(this, EventArgs.Empty);
         }
+        protected override void OnClick(EventArgs e)
+        {
+            if (!(Checked && Properties.RadioGroupIndex >= 0)) base.OnClick(e);     // a checked box of a radio group stays checked
+        }
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);
