@@ -286,7 +286,7 @@ namespace VSLibrary
             foreach (var t in tables)
                 foreach (var r in t.Rows.Cast<DataRow>())
                     if (r.RowState == DataRowState.Added) cmds.Add(InsertCommand(t, r));
-                    else if (r.RowState == DataRowState.Modified) cmds.Add(UpdateCommand(t, r));
+                    else if (r.RowState == DataRowState.Modified && UpdateCommand(t, r) is MySqlCommand u) cmds.Add(u);
             try
             {
                 if (cmds.Count > 0) DbHelper.ExecuteAll(Server, cmds);
@@ -329,10 +329,12 @@ namespace VSLibrary
             return cmd;
         }
 
+        /// <summary>Sets only the columns whose values changed in the row, so what others wrote meanwhile stays; null when none changed.</summary>
         MySqlCommand UpdateCommand(DataTableExt t, DataRow r)
         {
             var cmd = new MySqlCommand();
-            var cols = SavedColumns(t).ToList();
+            var cols = SavedColumns(t).Where(c => !Equals(r[c, DataRowVersion.Original], r[c, DataRowVersion.Current])).ToList();
+            if (cols.Count == 0) return null;
             for (int i = 0; i < cols.Count; i++) cmd.Parameters.AddWithValue($"@v{i}", r[cols[i]]);
             cmd.CommandText = $"UPDATE `{t.TableName}` SET {string.Join(", ", cols.Select((c, i) => $"`{c.ColumnName}` = @v{i}"))} WHERE {KeyWhere(t, r, cmd)}";
             return cmd;

@@ -160,6 +160,7 @@ namespace WMS_INV.Tests
                 stocked["DAB033"] = "复检合格";
                 Ui.Click(f, "btnSave");
                 Assert.Equal("复检合格", m.GetFirstRCValue<string>("SELECT DAB033 FROM BARDAB WHERE DAB001='MID26010500001'"));
+                Assert.Equal("10", m.GetFirstRCValue<string>("SELECT DAB025 FROM BARDAB WHERE DAB001='MIDT0000000001'"));   // the deleted label stays deleted
             }
         }
 

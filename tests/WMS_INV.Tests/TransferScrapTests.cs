@@ -67,6 +67,12 @@ namespace WMS_INV.Tests
                 Assert.Equal(2000m, m.GetFirstRCValue<decimal>($"SELECT Qty FROM ERP.PushLog WHERE DocType='INVDF' AND DocNo='{no}'"));
                 Assert.False(Ui.Field<DevExpress.XtraBars.BarItem>(f, "btnDelete").Enabled);
 
+                Ui.Click(f, "btnAdd");                            // another bill saved: the closed one stays closed
+                Pick(f, "txtDFA008", "YL01");
+                Pick(f, "txtDFA009", "CP01");
+                Ui.Click(f, "btnSave");
+                Assert.Equal("admin", m.GetFirstRCValue<string>($"SELECT DFA013 FROM INVDFA WHERE DFA002='{no}' AND DFA012='2'"));
+
                 Ui.Click(f, "btnAdd");
                 Ui.Click(f, "btnUndo");
                 Ui.Pick(no);
