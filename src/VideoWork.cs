@@ -43,11 +43,11 @@ namespace WMS_INV
             if (old != null) old.Dispose();
         }
 
-        /// <summary>拍照：当前画面存为 JPG（目录不存在时建立）</summary>
+        /// <summary>拍照：当前画面按摄像头本身的分辨率存为 JPG（目录不存在时建立）</summary>
         public bool GrabImage(string path)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(path));
-            using (Bitmap frame = device.Frame(width, height))
+            using (Bitmap frame = device.Frame(device.FrameSize.Width, device.FrameSize.Height))
                 frame.Save(path, ImageFormat.Jpeg);
             return File.Exists(path);
         }

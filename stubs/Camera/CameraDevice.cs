@@ -9,6 +9,8 @@ namespace Camera
     {
         public CameraDevice(int index) { Index = index; }
         public int Index { get; }
+        /// <summary>The size of the stills the camera takes (its own resolution, whatever the size of the live view).</summary>
+        public Size FrameSize { get; } = new Size(1280, 720);
 
         /// <summary>The current frame.</summary>
         public Bitmap Frame(int width, int height)
@@ -17,7 +19,7 @@ namespace Camera
             using (var g = Graphics.FromImage(bmp))
             {
                 g.Clear(Color.LightSteelBlue);
-                using (var font = new Font(FontFamily.GenericSansSerif, 12F))
+                using (var font = new Font(FontFamily.GenericSansSerif, Math.Max(12F, height / 30F)))
                     g.DrawString($"CAMERA {Index}\n{DateTime.Now:yyyy-MM-dd HH:mm:ss}", font, Brushes.Black, 8, 8);
             }
             return bmp;
