@@ -170,10 +170,11 @@ namespace VSLibrary
             LoadTable(MasterTable, sql);
         }
 
-        /// <summary>Fills the table registered under <paramref name="tableName"/> with the rows of <paramref name="sql"/>.</summary>
+        /// <summary>Fills the table registered under <paramref name="tableName"/> with the rows of <paramref name="sql"/> (that match its OpenAttachFilter).</summary>
         public void OpenExt(string sql, string tableName)
         {
             var t = GetTable(tableName) ?? AddTable(tableName);
+            if (!string.IsNullOrWhiteSpace(t.OpenAttachFilter)) sql = $"SELECT * FROM ({sql}) AS OpenExt WHERE ({t.OpenAttachFilter})";
             LoadTable(t, sql);
         }
 
