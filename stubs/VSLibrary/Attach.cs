@@ -98,9 +98,16 @@ namespace VSLibrary
         /// <summary>The local path of an attachment of this key.</summary>
         public string LocalFile(string fileName) => Path.Combine(FileServer.LocalPath(path), fileName);
 
+        /// <summary>Opens the selected attachment; where no program opens it, offers to save a copy where the user chooses.</summary>
         void OpenSelected()
         {
-            if (Files.SelectedItem is string name) Process.Start(new ProcessStartInfo(LocalFile(name)) { UseShellExecute = true });
+            if (!(Files.SelectedItem is string name)) return;
+            try { Process.Start(new ProcessStartInfo(LocalFile(name)) { UseShellExecute = true }); }
+            catch (System.ComponentModel.Win32Exception)
+            {
+                using (var save = new SaveFileDialog { FileName = name, Title = "没有打开此文件的程序，另存为" })
+                    if (save.ShowDialog(this) == DialogResult.OK) File.Copy(LocalFile(name), save.FileName, true);
+            }
         }
 
         /// <summary>Removes the selected attachment: its register row and its file.</summary>
