@@ -143,6 +143,19 @@ namespace VSLibrary
             TextValidated?.Invoke(this, EventArgs.Empty);
         }
 
+        /// <summary>Shows the name (RemarkField) of the code it holds: its row's RemarkBindField, else the catalogue's row of that code.</summary>
+        internal void ShowRemark()
+        {
+            if (string.IsNullOrEmpty(RemarkField)) return;
+            var bm = DataBindings.Count > 0 ? DataBindings[0].BindingManagerBase : null;
+            var bound = bm != null && bm.Position >= 0 ? (bm.Current as DataRowView)?.Row : null;
+            if (!string.IsNullOrEmpty(RemarkBindField) && bound != null && bound.Table.Columns.Contains(RemarkBindField)) { Remark = ObjectHelper.GetString(bound[RemarkBindField]); return; }
+            var code = text.Text.Trim();
+            var found = code == "" || string.IsNullOrEmpty(DatacatalogID) || string.IsNullOrEmpty(TextField) ? null
+                : SearchCatalog.Load(DatacatalogID).Rows("").Rows.Cast<DataRow>().FirstOrDefault(r => r.Table.Columns.Contains(TextField) && ObjectHelper.GetString(r[TextField]) == code);
+            Remark = found != null && found.Table.Columns.Contains(RemarkField) ? ObjectHelper.GetString(found[RemarkField]) : "";
+        }
+
         /// <summary>A code typed by hand is looked up in the catalogue; one that is not there is refused.</summary>
         protected override void OnValidating(CancelEventArgs e)
         {

@@ -290,6 +290,12 @@ namespace VSLibrary
                     var row = table.CurRow;
                     for (int i = 0; i < table.DefaultView.Count; i++)
                         if (ReferenceEquals(table.DefaultView[i].Row, row)) { if (cm.Position != i) cm.Position = i; break; }
+                    foreach (Binding b in cm.Bindings)           // also after 取消 and 删除, where the position may stay; no row left: empty
+                    {
+                        if (row == null) b.Control.GetType().GetProperty(b.PropertyName)?.SetValue(b.Control, null);
+                        else b.ReadValue();
+                        (b.Control as AdvButtonText)?.ShowRemark();
+                    }
                 }
                 finally { busy = false; }
             };
