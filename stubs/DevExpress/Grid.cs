@@ -73,6 +73,12 @@ namespace DevExpress.XtraGrid
                 BackgroundColor = SystemColors.Window, EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2,
             };
             Grid.DataError += (s, e) => e.ThrowException = false;
+            Grid.MouseDown += (s, e) =>                  // the row indicator focuses its row
+            {
+                var hit = Grid.HitTest(e.X, e.Y);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && Grid.CurrentRow?.Index != hit.RowIndex)
+                    Grid.CurrentCell = Grid.Rows[hit.RowIndex].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+            };
             Grid.CellFormatting += (s, e) => (mainView as GridView)?.FormatCell(e);
             Controls.Add(Grid);
             Controls.Add(Footer);
