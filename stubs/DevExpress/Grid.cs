@@ -76,8 +76,7 @@ namespace DevExpress.XtraGrid
             Grid.MouseDown += (s, e) =>                  // the row indicator focuses its row
             {
                 var hit = Grid.HitTest(e.X, e.Y);
-                if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0 && Grid.CurrentRow?.Index != hit.RowIndex)
-                    Grid.CurrentCell = Grid.Rows[hit.RowIndex].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                if (hit.Type == DataGridViewHitTestType.RowHeader && mainView is GridView v && v.FocusedRowHandle != hit.RowIndex) v.FocusedRowHandle = hit.RowIndex;
             };
             Grid.CellFormatting += (s, e) => (mainView as GridView)?.FormatCell(e);
             Controls.Add(Grid);

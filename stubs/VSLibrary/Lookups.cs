@@ -163,7 +163,7 @@ namespace VSLibrary
             if (!string.IsNullOrEmpty(RemarkBindField) && bound != null && bound.Table.Columns.Contains(RemarkBindField)) { Remark = ObjectHelper.GetString(bound[RemarkBindField]); return; }
             var code = text.Text.Trim();
             var found = code == "" || string.IsNullOrEmpty(DatacatalogID) || string.IsNullOrEmpty(TextField) ? null
-                : SearchCatalog.Load(DatacatalogID).Rows("").Rows.Cast<DataRow>().FirstOrDefault(r => r.Table.Columns.Contains(TextField) && ObjectHelper.GetString(r[TextField]) == code);
+                : SearchCatalog.Load(DatacatalogID).Rows($"{TextField} = @code", new MySqlConnector.MySqlParameter("@code", code)).Rows.Cast<DataRow>().FirstOrDefault();
             Remark = found != null && found.Table.Columns.Contains(RemarkField) ? ObjectHelper.GetString(found[RemarkField]) : "";
         }
 
@@ -255,26 +255,25 @@ namespace VSLibrary
                 var row = (dgv.Rows[rowIndex].DataBoundItem as DataRowView)?.Row;
                 return (gc, gc?.Tag as ColumnInputHelper, row);
             }
-            dgv.CellDoubleClick += (s, e) =>
+            bool Open(int col, int rowIndex)
             {
-                var (gc, h, row) = At(e.ColumnIndex, e.RowIndex);
-                if (h != null && row != null) { dgv.EndEdit(); h.Lookup(gc, row); }
-            };
+                var (gc, h, row) = At(col, rowIndex);
+                if (h == null || row == null) return false;
+                dgv.EndEdit(); h.Lookup(gc, row);
+                return true;
+            }
+            dgv.CellDoubleClick += (s, e) => Open(e.ColumnIndex, e.RowIndex);
             // a click on the current cell opens its text editor, which gets the second click of a double click
             int downAt = 0;
             dgv.CellMouseDown += (s, e) => downAt = Environment.TickCount;
             void EditorMouseDown(object s, MouseEventArgs e)
             {
-                if (Environment.TickCount - downAt > SystemInformation.DoubleClickTime) return;
-                var (gc, h, row) = At(dgv.CurrentCell.ColumnIndex, dgv.CurrentCell.RowIndex);
-                if (h != null && row != null) { dgv.EndEdit(); h.Lookup(gc, row); }
+                if (Environment.TickCount - downAt <= SystemInformation.DoubleClickTime) Open(dgv.CurrentCell.ColumnIndex, dgv.CurrentCell.RowIndex);
             }
             dgv.EditingControlShowing += (s, e) => { e.Control.MouseDown -= EditorMouseDown; e.Control.MouseDown += EditorMouseDown; };
             dgv.KeyDown += (s, e) =>
             {
-                if (e.KeyCode != Keys.F3 || dgv.CurrentCell == null) return;
-                var (gc, h, row) = At(dgv.CurrentCell.ColumnIndex, dgv.CurrentCell.RowIndex);
-                if (h != null && row != null) { dgv.EndEdit(); h.Lookup(gc, row); e.Handled = true; }
+                if (e.KeyCode == Keys.F3 && dgv.CurrentCell != null && Open(dgv.CurrentCell.ColumnIndex, dgv.CurrentCell.RowIndex)) e.Handled = true;
             };
             dgv.CellValueChanged += (s, e) =>
             {

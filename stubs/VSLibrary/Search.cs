@@ -30,12 +30,12 @@ namespace VSLibrary
 
         public DBServer Server => DBName.Equals("SYS", StringComparison.OrdinalIgnoreCase) ? VSLoginInfo.DBServerSys : VSLoginInfo.DBServer;
 
-        /// <summary>The catalogue's rows that meet <paramref name="filter"/> (a T-SQL condition).</summary>
-        public DataTable Rows(string filter)
+        /// <summary>The catalogue's rows that meet <paramref name="filter"/> (a T-SQL condition, with its parameters).</summary>
+        public DataTable Rows(string filter, params MySqlParameter[] ps)
         {
             var sql = $"SELECT * FROM ({SqlText}) q" + (string.IsNullOrWhiteSpace(filter) ? "" : $" WHERE ({filter})");
             var t = new DataTable(CatalogID);
-            DbHelper.Fill(Server, sql, t);
+            DbHelper.Fill(Server, sql, t, ps);
             return t;
         }
 
