@@ -207,7 +207,7 @@ namespace DevExpress.XtraEditors
         [Bindable(true)]
         public object EditValue
         {
-            get => (SelectedItem as ImageComboBoxItem)?.Value;
+            get => SelectedItem is ImageComboBoxItem item ? item.Value : pending;      // a value in no item is kept as set
             set
             {
                 pending = value;

@@ -547,7 +547,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle style)
         {
             base.InitializeEditingControl(rowIndex, initialFormattedValue, style);
-            ((ComboBox)DataGridView.EditingControl).SelectedValue = GetValue(rowIndex);
+            var cb = (ComboBox)DataGridView.EditingControl;
+            var value = GetValue(rowIndex);
+            cb.SelectedValue = value;
+            if (!Equals(Convert.ToString(cb.SelectedValue), Convert.ToString(value))) cb.SelectedIndex = -1;   // a value in no item: Mono keeps the shared list's last pick
         }
 
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>

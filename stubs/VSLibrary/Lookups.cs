@@ -264,11 +264,14 @@ namespace VSLibrary
             }
             dgv.CellDoubleClick += (s, e) => Open(e.ColumnIndex, e.RowIndex);
             // a click on the current cell opens its text editor, which gets the second click of a double click
+            // (both clicks when it was open already)
             int downAt = 0;
             dgv.CellMouseDown += (s, e) => downAt = Environment.TickCount;
             void EditorMouseDown(object s, MouseEventArgs e)
             {
-                if (Environment.TickCount - downAt <= SystemInformation.DoubleClickTime) Open(dgv.CurrentCell.ColumnIndex, dgv.CurrentCell.RowIndex);
+                int last = downAt;
+                downAt = Environment.TickCount;
+                if (downAt - last <= SystemInformation.DoubleClickTime) Open(dgv.CurrentCell.ColumnIndex, dgv.CurrentCell.RowIndex);
             }
             dgv.EditingControlShowing += (s, e) => { e.Control.MouseDown -= EditorMouseDown; e.Control.MouseDown += EditorMouseDown; };
             dgv.KeyDown += (s, e) =>

@@ -281,14 +281,14 @@ namespace VSLibrary
                 foreach (Binding b in cm.Bindings)
                     if (b.BindingMemberInfo.BindingField == e.Column.ColumnName) b.ReadValue();
             };
-            table.CurRowMoved += (s, e) =>
+            table.CurRowMoved += (s, e) =>             // also from PositionChanged (busy): the bindings and names follow
             {
-                if (busy) return;
+                bool byPosition = busy;
                 busy = true;
                 try
                 {
                     var row = table.CurRow;
-                    for (int i = 0; i < table.DefaultView.Count; i++)
+                    for (int i = 0; i < table.DefaultView.Count && !byPosition; i++)
                         if (ReferenceEquals(table.DefaultView[i].Row, row)) { if (cm.Position != i) cm.Position = i; break; }
                     foreach (Binding b in cm.Bindings)           // also after 取消 and 删除, where the position may stay; no row left: empty
                     {
@@ -297,7 +297,7 @@ namespace VSLibrary
                         (b.Control as AdvButtonText)?.ShowRemark();
                     }
                 }
-                finally { busy = false; }
+                finally { busy = byPosition; }
             };
         }
 

@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraTab;
 using NPOI.XSSF.UserModel;
 using VSControl;
 using VSLibrary;
@@ -109,6 +110,10 @@ namespace WMS_INV.Tests
                 var no = (string)M(f).CurRow["DHA001"];
                 Assert.Equal(2, M(f).GetFirstRCValue<int>($"SELECT COUNT(*) FROM PURDHB WHERE DHB001='{no}'"));
 
+                Ui.Pick("DH2601050001", "DH2601060001", no);     // browsing from the QT note back to a WT note changes no row
+                Ui.Click(f, "btnSearch");
+                Ui.Field<XtraTabControl>(f, "PageControl").SelectedTabPage = Ui.Field<XtraTabPage>(f, "tabDataDetail");
+                foreach (var b in new[] { "btnFirst", "btnNext", "btnPrevious", "btnLast" }) Ui.Click(f, b);
                 Ui.Click(f, "btnDelete");
                 Assert.Equal(0, M(f).GetFirstRCValue<int>($"SELECT COUNT(*) FROM PURDHA WHERE DHA001='{no}'"));
                 Assert.Equal(0, M(f).GetFirstRCValue<int>($"SELECT COUNT(*) FROM PURDHB WHERE DHB001='{no}'"));
