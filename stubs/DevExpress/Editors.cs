@@ -199,7 +199,7 @@ namespace DevExpress.XtraEditors
         object pending;
         void Reload()
         {
-            var v = EditValue ?? pending;
+            var v = EditValue;
             Items.Clear();
             Items.AddRange(Properties.Items.ToArray());
             EditValue = v;

@@ -7,7 +7,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraTab;
 using NPOI.XSSF.UserModel;
 using VSControl;
 using VSLibrary;
@@ -112,7 +111,6 @@ namespace WMS_INV.Tests
 
                 Ui.Pick("DH2601050001", "DH2601060001", no);     // browsing from the QT note back to a WT note changes no row
                 Ui.Click(f, "btnSearch");
-                Ui.Field<XtraTabControl>(f, "PageControl").SelectedTabPage = Ui.Field<XtraTabPage>(f, "tabDataDetail");
                 foreach (var b in new[] { "btnFirst", "btnNext", "btnPrevious", "btnLast" }) Ui.Click(f, b);
                 Ui.Click(f, "btnDelete");
                 Assert.Equal(0, M(f).GetFirstRCValue<int>($"SELECT COUNT(*) FROM PURDHA WHERE DHA001='{no}'"));
