@@ -144,14 +144,17 @@ namespace VSLibrary
             if (!string.IsNullOrEmpty(TextField) && row.Table.Columns.Contains(TextField)) EditValue = ObjectHelper.GetString(row[TextField]);
             foreach (Binding b in DataBindings) b.WriteValue();
             Mapping.Apply(OtherMapping, row, FindForm(), SearchEntity?.MasterTable.CurRow);
-            if (!string.IsNullOrEmpty(RemarkField) && row.Table.Columns.Contains(RemarkField))
-            {
-                Remark = ObjectHelper.GetString(row[RemarkField]);
-                if (!string.IsNullOrEmpty(RemarkBindField) && DataBindings.Count > 0 && DataBindings[0].BindingManagerBase?.Current is DataRowView bound
-                    && bound.Row.Table.Columns.Contains(RemarkBindField))
-                    bound.Row[RemarkBindField] = Remark;
-            }
+            if (!string.IsNullOrEmpty(RemarkField) && row.Table.Columns.Contains(RemarkField)) SetRemark(ObjectHelper.GetString(row[RemarkField]));
             TextValidated?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>Shows the name, and writes it into its row's RemarkBindField.</summary>
+        void SetRemark(string name)
+        {
+            Remark = name;
+            if (!string.IsNullOrEmpty(RemarkBindField) && DataBindings.Count > 0 && DataBindings[0].BindingManagerBase?.Current is DataRowView bound
+                && bound.Row.Table.Columns.Contains(RemarkBindField))
+                bound.Row[RemarkBindField] = Remark;
         }
 
         /// <summary>Shows the name (RemarkField) of the code it holds: its row's RemarkBindField, else the catalogue's row of that code.</summary>
@@ -181,7 +184,9 @@ namespace VSLibrary
             else
             {
                 XtraMessageBox.Show($"【{Caption}】{text.Text} 不存在！", "提示");
-                EditValue = "";
+                EditValue = "";                            // the names that went with the code go too
+                Mapping.Apply(OtherMapping, rows.NewRow(), FindForm(), SearchEntity?.MasterTable.CurRow);
+                if (!string.IsNullOrEmpty(RemarkField)) SetRemark("");
             }
         }
     }

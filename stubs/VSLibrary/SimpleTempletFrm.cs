@@ -248,7 +248,7 @@ namespace VSLibrary
                 var field = FieldOf(c, table);
                 if (field == null || c.DataBindings.Count > 0) continue;
                 var prop = c is IEditValue || c is AdvButtonText ? "EditValue" : "Text";
-                c.DataBindings.Add(new Binding(prop, table, field, true, DataSourceUpdateMode.OnPropertyChanged, ""));
+                c.DataBindings.Add(new EditorBinding(c, prop, table, field));
             }
             Follow(table);
         }
@@ -472,6 +472,22 @@ namespace VSLibrary
         {
             if (disposing) components?.Dispose();
             base.Dispose(disposing);
+        }
+    }
+
+    /// <summary>
+    /// A header binding that writes its editor's value into the row only when it differs from the row's, so that putting
+    /// the row's value into the editor writes nothing back, as in .NET (Mono's Binding writes it back, and the row shown counts as changed).
+    /// </summary>
+    class EditorBinding : Binding
+    {
+        public EditorBinding(Control c, string prop, object source, string field) : base(prop, source, field, true, DataSourceUpdateMode.Never, "")
+        {
+            TypeDescriptor.GetEvents(c)[prop + "Changed"]?.AddEventHandler(c, new EventHandler((s, e) =>
+            {
+                if (BindingManagerBase is BindingManagerBase bm && bm.Position >= 0 && bm.Current is DataRowView row
+                    && ObjectHelper.GetString(row[field]) != ObjectHelper.GetString(c.GetType().GetProperty(prop).GetValue(c))) WriteValue();
+            }));
         }
     }
 }

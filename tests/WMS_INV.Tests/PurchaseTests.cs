@@ -54,6 +54,8 @@ namespace WMS_INV.Tests
         {
             using (var f = Ui.Open<PURDHAFrm>("到货单"))
             {
+                Ui.Pick("DH2601060001");                          // 取消 comes back to the unaudited QT note; the new note saves all the same
+                Ui.Click(f, "btnSearch");
                 Ui.Click(f, "btnAdd");                            // a QT note needs its receipt type
                 var type = Ui.Field<ImageComboBoxEdit>(f, "txtDHA003");
                 type.SelectedItem = type.Items.Cast<ImageComboBoxItem>().First(i => Equals(i.Value, "QT"));
