@@ -152,18 +152,25 @@ namespace VSLibrary
         void SetRemark(string name)
         {
             Remark = name;
-            if (!string.IsNullOrEmpty(RemarkBindField) && DataBindings.Count > 0 && DataBindings[0].BindingManagerBase?.Current is DataRowView bound
-                && bound.Row.Table.Columns.Contains(RemarkBindField))
-                bound.Row[RemarkBindField] = Remark;
+            if (RemarkRow is DataRow bound) bound[RemarkBindField] = name;
+        }
+
+        /// <summary>The row it is bound to, where it has RemarkBindField; else null.</summary>
+        DataRow RemarkRow
+        {
+            get
+            {
+                var bm = DataBindings.Count > 0 ? DataBindings[0].BindingManagerBase : null;
+                var bound = bm != null && bm.Position >= 0 ? (bm.Current as DataRowView)?.Row : null;
+                return !string.IsNullOrEmpty(RemarkBindField) && bound != null && bound.Table.Columns.Contains(RemarkBindField) ? bound : null;
+            }
         }
 
         /// <summary>Shows the name (RemarkField) of the code it holds: its row's RemarkBindField, else the catalogue's row of that code.</summary>
         internal void ShowRemark()
         {
             if (string.IsNullOrEmpty(RemarkField)) return;
-            var bm = DataBindings.Count > 0 ? DataBindings[0].BindingManagerBase : null;
-            var bound = bm != null && bm.Position >= 0 ? (bm.Current as DataRowView)?.Row : null;
-            if (!string.IsNullOrEmpty(RemarkBindField) && bound != null && bound.Table.Columns.Contains(RemarkBindField)) { Remark = ObjectHelper.GetString(bound[RemarkBindField]); return; }
+            if (RemarkRow is DataRow bound) { Remark = ObjectHelper.GetString(bound[RemarkBindField]); return; }
             var code = text.Text.Trim();
             var found = code == "" || string.IsNullOrEmpty(DatacatalogID) || string.IsNullOrEmpty(TextField) ? null
                 : SearchCatalog.Load(DatacatalogID).Rows($"{TextField} = @code", new MySqlConnector.MySqlParameter("@code", code)).Rows.Cast<DataRow>().FirstOrDefault();
