@@ -144,14 +144,23 @@ namespace DevExpress.XtraEditors
         public RepositoryItemCheckEdit Properties { get; } = new RepositoryItemCheckEdit();
         public object MenuManager { get; set; }
         public event EventHandler EditValueChanged;
+        object kept; bool keep, setting;     // a value set that is neither ValueChecked nor ValueUnchecked stays the EditValue (shown unticked) until the box is changed
         [Bindable(true)]
         public object EditValue
         {
-            get => Checked ? Properties.ValueChecked : Properties.ValueUnchecked;
-            set => Checked = value != null && !(value is DBNull) && Equals(value.ToString(), Convert.ToString(Properties.ValueChecked));
+            get => keep ? kept : Checked ? Properties.ValueChecked : Properties.ValueUnchecked;
+            set
+            {
+                var text = value == null || value is DBNull ? null : value.ToString();
+                kept = value;
+                keep = text != Convert.ToString(Properties.ValueChecked) && text != Convert.ToString(Properties.ValueUnchecked);
+                setting = true;
+                try { Checked = text == Convert.ToString(Properties.ValueChecked); } finally { setting = false; }
+            }
         }
         protected override void OnCheckedChanged(EventArgs e)
         {
+            if (!setting) keep = false;
             if (Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
                 foreach (var other in Parent.Controls.OfType<CheckEdit>().Where(c => c != this && c.Properties.RadioGroupIndex == Properties.RadioGroupIndex)) other.Checked = false;
             base.OnCheckedChanged(e);

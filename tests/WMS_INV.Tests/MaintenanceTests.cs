@@ -78,11 +78,17 @@ namespace WMS_INV.Tests
             using (var f = Ui.Open<XGBUSAFrm>("胶水维护", "XGBUSA02"))
             {
                 NewItemWithModels(f, "JS-001", "2");
+                Ui.Click(f, "btnEdit");                           // ticked 适所有机型 shares USA004 with the type
+                Ui.Field<CheckEdit>(f, "txtUSA004").Checked = true;
+                Ui.Click(f, "btnSave");
+                Assert.Equal("Y", f.Entity.GetFirstRCValue<string>("SELECT USA004 FROM XGBUSA WHERE USA001='JS-001'"));
+                NewItemWithModels(f, "JS-002", "2");              // shown after the ticked item, the box is left as it is
                 Ui.Pick();
                 Ui.Click(f, "btnSearch");
                 var keys = f.Entity.MasterTable.Rows.Cast<DataRow>().Select(r => (string)r["USA001"]).ToList();
-                Assert.Contains("JS-001", keys);
+                Assert.Contains("JS-002", keys);
                 Assert.DoesNotContain(keys, k => k.StartsWith("XG"));
+                f.Entity.MasterTable.SetCurRow(f.Entity.MasterTable.Rows.Cast<DataRow>().First(r => (string)r["USA001"] == "JS-002"));
                 Ui.Click(f, "btnDelete");
             }
         }
