@@ -122,6 +122,7 @@ namespace VSLibrary.UITemplet
         {
             foreach (Control c in controls)
             {
+                (c as AdvButtonText)?.EndEdit();
                 if (c is GridControl g && g.Grid.IsCurrentCellInEditMode) g.Grid.EndEdit();
                 CommitGridModify(c.Controls);
             }

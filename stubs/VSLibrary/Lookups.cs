@@ -177,6 +177,16 @@ namespace VSLibrary
             Remark = found != null && found.Table.Columns.Contains(RemarkField) ? ObjectHelper.GetString(found[RemarkField]) : "";
         }
 
+        /// <summary>Ends an edit in progress as leaving the field does: a code typed by hand is checked, then Validated is raised.</summary>
+        internal void EndEdit()
+        {
+            if (!ContainsFocus || !text.Modified) return;
+            var e = new CancelEventArgs();
+            OnValidating(e);
+            text.Modified = false;
+            if (!e.Cancel) OnValidated(EventArgs.Empty);
+        }
+
         /// <summary>A code typed by hand is looked up in the catalogue; one that is not there is refused.</summary>
         protected override void OnValidating(CancelEventArgs e)
         {

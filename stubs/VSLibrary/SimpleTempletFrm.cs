@@ -304,6 +304,7 @@ namespace VSLibrary
         /// <summary>Ends the edits in progress in grids and editors, so the rows hold what is shown.</summary>
         public void CommitGridModify(Control.ControlCollection controls)
         {
+            foreach (var a in AllControls(controls.Owner).OfType<AdvButtonText>()) a.EndEdit();
             foreach (var g in grids) { if (g.Grid.IsCurrentCellInEditMode) g.Grid.EndEdit(); }
             foreach (var t in AllTables())
                 try { ((CurrencyManager)BindingContext[t]).EndCurrentEdit(); } catch (Exception ex) { WriteLog(ex.Message); }

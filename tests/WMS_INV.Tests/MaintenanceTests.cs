@@ -1,5 +1,6 @@
 using System.Data;
 using System.Linq;
+using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
@@ -41,9 +42,13 @@ namespace WMS_INV.Tests
         {
             using (var f = Ui.Open<XGBUSAFrm>("锡膏维护", "XGBUSA"))
             {
-                Ui.Click(f, "btnAdd");                            // the mistake: save with no item code
+                Ui.Click(f, "btnAdd");                            // the mistake: a code not in the catalogue typed, saved at once
+                var typed = Ui.Field<AdvButtonText>(f, "txtUSA001").Controls.OfType<TextBox>().Single();
+                typed.Focus();
+                typed.Text = "XG-999";
+                typed.Modified = true;
                 Ui.Click(f, "btnSave");
-                Assert.Contains("【锡膏编码】不能为空！", Ui.Messages);
+                Assert.Equal(new[] { "【锡膏编码】XG-999 不存在！", "【锡膏编码】不能为空！" }, Ui.Messages);
                 Ui.Click(f, "btnUndo");
 
                 NewItemWithModels(f, "XG-001", "1");
