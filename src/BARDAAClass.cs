@@ -193,8 +193,8 @@ namespace WMS_INV
                 string sql = "";
                 // The ColumnChanged handler is detached during import so that setting DAA013 on
                 // each new row does not trigger the per-delivery box-quantity spread. It is
-                // reattached only inside the non-empty branch and in the catch. When the query
-                // returns no rows, the handler stays detached.
+                // reattached after the import block and in the catch, whether or not the query
+                // returns rows.
                 MasterTable.ColumnChanged -= new System.Data.DataColumnChangeEventHandler(MasterTable_ColumnChanged);
                 sql = string.Format(@"
                     select * from PURDHA a inner join PURDHB b on a.DHA001=b.DHB001 
@@ -254,11 +254,11 @@ namespace WMS_INV
                         row["ItemPro"] = RowRKD["MBA027"];//现品票多一个,品名属性
                         MasterTable.Rows.Add(row);
                     }
-                    // Reattaching here and in the catch relies on DataImport being called only
-                    // while the handler is detached. If it were attached twice, each DAA013 change
-                    // would run the handler twice.
-                    MasterTable.ColumnChanged += new System.Data.DataColumnChangeEventHandler(MasterTable_ColumnChanged);
                 }
+                // Reattaching here and in the catch relies on DataImport being called only
+                // while the handler is detached. If it were attached twice, each DAA013 change
+                // would run the handler twice.
+                MasterTable.ColumnChanged += new System.Data.DataColumnChangeEventHandler(MasterTable_ColumnChanged);
             }
             catch (Exception err)
             {
@@ -414,7 +414,7 @@ begin try
     begin tran
         --回写清点数量
         update PURDHB set DHB023=case when isnull(DHB013,0)+{2}>=DHB006 then 'Y' when isnull(DHB013,0)+{2}< DHB006 then 'W' end,
-        DHB030=case when (DHB015-{2}-DHB013) <= 0 then 0 else DHB015-{2}-DHB013 end,    --验收数量-清点数量-点收数量
+        DHB030=case when (DHB015-{2}-isnull(DHB013,0)) <= 0 then 0 else DHB015-{2}-isnull(DHB013,0) end,    --验收数量-清点数量-点收数量
         DHB013=isnull(DHB013,0)+{2}
         where DHB001='{0}' and DHB002='{1}';
         --回写装箱数到物料信息表的最小包装数
@@ -448,7 +448,7 @@ begin try
         --回写清点数量
         update PURDHB set DHB023=case when isnull(DHB013,0)+{2}>=DHB006 then 'Y' when isnull(DHB013,0)+{2}< DHB006 then 'W' end,
         
-        DHB030=case when (DHB015-{2}-DHB013) <= 0 then 0 else DHB015-{2}-DHB013 end,    --验收数量-清点数量-点收数量
+        DHB030=case when (DHB015-{2}-isnull(DHB013,0)) <= 0 then 0 else DHB015-{2}-isnull(DHB013,0) end,    --验收数量-清点数量-点收数量
         DHB013=isnull(DHB013,0)+{2} 
         where DHB001='{0}' and DHB002='{1}';
         --回写装箱数到物料信息表的最小包装数
