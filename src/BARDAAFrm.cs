@@ -567,12 +567,12 @@ namespace WMS_INV
                                 {
                                     drownew["DAB005"] = "0";
                                     drownew["DAB006"] = "0";
-                                    // DAA013 is decremented as a counter here, so it must be a
-                                    // positive whole number. btnShengChenBarcode_Click rejects
-                                    // values at or below zero, but a fractional value would skip
-                                    // past 0 and the loop would not end.
+                                    // DAA013 is decremented as a counter here.
+                                    // btnShengChenBarcode_Click rejects values at or below zero,
+                                    // and a fractional value ends the loop once the counter
+                                    // passes 0.
                                     DAA013--;
-                                    IsOK = DAA013 == 0 ? true : false;
+                                    IsOK = DAA013 <= 0 ? true : false;
                                 }
                                 string strExpiryDate = drChoose[0]["DAA014"].ToString();
                                 // When FIFO_TYPE is "2" and a production date exists, the location
