@@ -73,14 +73,13 @@ namespace WMS_INV
                             count += ObjectToDecimal(PrintData.Rows[i]["DAB006"]);
                         }
                     }
-                    LastDAA001 = e.Row["DAB001"].ToString();
                     // The remainder goes to row 0 while that row is still 0, otherwise to the last
                     // row. It never goes below 0. Example: Qty 100, row 0 at 0, row 1 set to 30,
                     // sum 30, so row 0 becomes 70.
-                    if (PrintData.Rows[0]["DAB006"].ToString() == "0")//第一笔
-                        PrintData.Rows[0]["DAB006"] = Qty - count < 0 ? 0 : Qty - count;
-                    else
-                        PrintData.Rows[index - 1]["DAB006"] = Qty - count < 0 ? 0 : Qty - count;
+                    DataRow target = PrintData.Rows[0]["DAB006"].ToString() == "0" ? PrintData.Rows[0] : PrintData.Rows[index - 1];//第一笔
+                    LastDAA001 = target["DAB001"].ToString();
+                    target["DAB006"] = Qty - count < 0 ? 0 : Qty - count;
+                    LastDAA001 = e.Row["DAB001"].ToString();
                 }
             }
         }
@@ -92,11 +91,11 @@ namespace WMS_INV
         /// <returns></returns>
         public string CheckBarCode(string strBarCode)
         {
-            // @CheckTime is today's date as yyyyMMdd followed by the clock time three hours ago
+            // @CheckTime is the date three hours ago as yyyyMMdd followed by the clock time three hours ago
             // (0.125 of a day) as HHmmss. It is compared as text with CREATETIME, so only
             // unaudited 1210 transfers newer than that value block the split.
             string sql = string.Format(@"Declare @CheckTime VARCHAR(20)
-                                            Set @CheckTime=CONVERT(varchar(100), GETDATE(), 112)+Replace(CONVERT(varchar(10), GETDATE()-0.125, 24),':','')
+                                            Set @CheckTime=CONVERT(varchar(100), GETDATE()-0.125, 112)+Replace(CONVERT(varchar(10), GETDATE()-0.125, 24),':','')
                                             SELECT TOP 1 DFB002 FROM INVDFB(NOLOCK)WHERE DFB001='1210' AND AUDITING='N' AND CREATETIME > @CheckTime AND DFB014='{0}'", SqlText(strBarCode));
             DataTable dt = GetDataTable(sql,"tbCount");
             if (dt != null && dt.Rows.Count > 0)
@@ -386,9 +385,9 @@ namespace WMS_INV
                     dtt.Rows[i]["DAF007"] = VSLoginInfo.LoginID;
                     dtt.Rows[i]["DAF008"] = strScandTime;
                 }
-                // The results of these saves are not checked, and this branch always returns true.
-                Save(dtb, true, false);
-                Save(dtt, true, false);
+                // If either save fails, this branch returns false.
+                if (!Save(dtb, true, false) || !Save(dtt, true, false))
+                    return false;
                 //将拆分数量为0的条码行移出
                 string strFilter = string.Format("DAB006<=0");
                 DataRow[] findRow = PrintData.Select(strFilter);
