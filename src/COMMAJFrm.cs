@@ -196,9 +196,9 @@ namespace WMS_INV
                 txtPrintNum.Text = null;
                 return;
             }
-            // Only the exact text "0" is caught here; the key press filter keeps the field to
-            // digits, but text like "00" would still reach the division.
-            if (txtNum.Text.Equals("0"))
+            // Text made only of zeros is caught here; the key press filter keeps the field to
+            // digits.
+            if (txtNum.Text.TrimStart('0').Length == 0)
             {
                 this.WriteLog("包装数量不能为0");
                 return;
@@ -274,7 +274,7 @@ namespace WMS_INV
                 this.WriteLog("生产数量不能为空或者0");
                 return false;
             }
-            else if (string.IsNullOrEmpty(txtNum.Text) || txtNum.Text == "0")
+            else if (string.IsNullOrEmpty(txtNum.Text) || txtNum.Text.TrimStart('0').Length == 0)
             {
                 this.WriteLog("包装数量不能为空或者0");
                 return false;
@@ -481,7 +481,7 @@ namespace WMS_INV
                 txtPrintNum.Text = null;
                 return;
             }
-            if (txtNum.Text.Equals("0"))
+            if (txtNum.Text.TrimStart('0').Length == 0)
             {
                 this.WriteLog("包装数量不能为0");
                 return;

@@ -114,6 +114,8 @@ namespace WMS_INV.Tests
                 Ui.Field<TextEdit>(f, "txtProductNum").Text = "250";
                 Press(f, "btn_Create");                                       // the mistake: no pack quantity
                 Assert.Contains("包装数量不能为空或者0", Ui.Messages);
+                Ui.Field<TextEdit>(f, "txtNum").Text = "00";                   // zeros only: refused, not divided by
+                Assert.Contains("包装数量不能为0", Ui.Messages);
                 Ui.Field<TextEdit>(f, "txtNum").Text = "100";
                 Assert.Equal("3", Ui.Field<TextEdit>(f, "txtPrintNum").Text);
                 Press(f, "btn_Create");
