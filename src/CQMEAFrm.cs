@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.Utils;
+using DevExpress.Data.Filtering.Helpers;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
@@ -55,8 +56,9 @@ namespace WMS_INV {
            this.CommitGridModify(this.Controls);
             // Save is refused unless the re-inspection grid has exactly as many rows as the count
             // in tbxMEA004. For example, a count of 3 needs exactly 3 rows. An empty or
-            // non-numeric count makes int.Parse throw here instead of showing the message.
-            if (this.viwCQMEB.RowCount != int.Parse(tbxMEA004.EditValue.ToString())) {
+            // non-numeric count also shows the message.
+            int count;
+            if (!int.TryParse(Convert.ToString(tbxMEA004.EditValue), out count) || this.viwCQMEB.RowCount != count) {
                 MessageBox.Show("复检限值和复检次数不一致，请检查");
                 return false;
             }
@@ -155,9 +157,9 @@ namespace WMS_INV {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void checkALL2_CheckedChanged(object sender, EventArgs e) {
-            // The active grid filter string is used as the Select expression, so select-all
+            // The active grid filter, converted to DataSet syntax, is used as the Select expression, so select-all
             // touches only the rows the user can see. An empty filter selects every row.
-            string sql = gridView2.ActiveFilterString;
+            string sql = gridView2.ActiveFilterCriteria == null ? "" : CriteriaToWhereClauseHelper.GetDataSetWhere(gridView2.ActiveFilterCriteria);
             DataRow[] Rows = Manager.dtITEM.Select(sql);
             if (checkALL2.Checked) {
                 foreach (DataRow row in Rows) {
@@ -175,7 +177,7 @@ namespace WMS_INV {
         /// <param name="sender"></param>
         /// <param name="e"></param>
         private void checkALL1_CheckedChanged(object sender, EventArgs e) {
-            string sql = gridView1.ActiveFilterString;
+            string sql = gridView1.ActiveFilterCriteria == null ? "" : CriteriaToWhereClauseHelper.GetDataSetWhere(gridView1.ActiveFilterCriteria);
             DataRow[] Rows = Manager.dtCQMEC.Select(sql);
             if (checkALL1.Checked) {
                 foreach (DataRow row in Rows) {
@@ -203,7 +205,8 @@ namespace WMS_INV {
 
             if (type==UCOperateType.Insert)
             {
-                int col = int.Parse(tbxMEA004.EditValue.ToString());
+                int col;
+                int.TryParse(Convert.ToString(tbxMEA004.EditValue), out col);
 
                 // Inserting stops once the row count reaches the re-inspection count. With a count
                 // of 2, a third row is refused. Together with the check in doSave, this keeps the
@@ -218,14 +221,15 @@ namespace WMS_INV {
 
             if (type == UCOperateType.EditCancel)
             {
-                int col = int.Parse(this.tbxMEA004.EditValue.ToString());
+                int col;
+                int.TryParse(Convert.ToString(this.tbxMEA004.EditValue), out col);
 
                 if (this.viwCQMEB.RowCount >= col)
                 {
-                    // Every answer, including No and Cancel, falls through to return true, so the
-                    // cancel always proceeds.
-                    if (MessageBox.Show("你想取消编辑曲？", "确认取消", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) == DialogResult.Yes)
+                    // Only a Yes answer lets the cancel proceed.
+                    if (MessageBox.Show("你想取消编辑曲？", "确认取消", MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question) != DialogResult.Yes)
                     {
+                        return false;
                     }
 
                     return true;
@@ -238,13 +242,13 @@ namespace WMS_INV {
 
         private void txtCREATEUSER_EditValueChanged(object sender, EventArgs e)
         {
-            // A null EditValue throws here when the creator field is cleared.
-            labUSER.Text = this.Manager.GetName(this.txtCREATEUSER.EditValue.ToString());
+            // A null EditValue is read as an empty name when the creator field is cleared.
+            labUSER.Text = this.Manager.GetName(Convert.ToString(this.txtCREATEUSER.EditValue));
         }
 
         private void txtMODIFYUSER_EditValueChanged(object sender, EventArgs e)
         {
-            labMODIFY.Text =this.Manager.GetName(this.txtMODIFYUSER.EditValue.ToString());
+            labMODIFY.Text =this.Manager.GetName(Convert.ToString(this.txtMODIFYUSER.EditValue));
         }
     }
 }

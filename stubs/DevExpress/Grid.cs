@@ -337,6 +337,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string GroupPanelText { get => groupPanelText; set { groupPanelText = value; GridControl?.UpdateHeader(); } }
         /// <summary>The filter the user set on the rows (this grid has no filter row, so none).</summary>
         public string ActiveFilterString => "";
+        /// <summary>The same filter as a criteria object (none).</summary>
+        public DevExpress.Data.Filtering.CriteriaOperator ActiveFilterCriteria => null;
 
         /// <summary>Raised when the user double-clicks a row.</summary>
         public event EventHandler DoubleClick;

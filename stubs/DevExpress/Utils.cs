@@ -105,6 +105,21 @@ namespace DevExpress.Data
     public enum SummaryItemType { Sum, Min, Max, Count, Average, Custom, None }
 }
 
+namespace DevExpress.Data.Filtering
+{
+    /// <summary>A filter on a view's rows.</summary>
+    public abstract class CriteriaOperator { }
+}
+
+namespace DevExpress.Data.Filtering.Helpers
+{
+    public static class CriteriaToWhereClauseHelper
+    {
+        /// <summary>The filter as a DataTable.Select expression.</summary>
+        public static string GetDataSetWhere(CriteriaOperator criteria) => criteria.ToString();
+    }
+}
+
 // Namespaces that src/ imports without using a type of them.
 namespace DevExpress.Utils.Menu { internal static class NamespaceMarker { } }
 namespace DevExpress.XtraSplashScreen { internal static class NamespaceMarker { } }
