@@ -158,12 +158,12 @@ namespace WMS_INV
             dtTimesOfRenewInspection.Clear();
 
             // DIFF is the allowed count minus the count already used. For example, MEB002 = 3 and
-            // TFB003 = 1 give 2. The INNER JOIN on CQTFB means a barcode with no CQTFB rows
-            // returns no row at all, not a row with 0.
+            // TFB003 = 1 give 2. The LEFT JOIN on CQTFB means a barcode with no CQTFB rows
+            // still returns a row, with TFB003 as 0.
             string szSql = @"SELECT DAB001,DAB029,MEB001,MAX(MEB002) AS MEB002,MAX(ISNULL(TFB003,0)) AS TFB003,MAX(MEB002)-MAX(ISNULL(TFB003,0)) AS DIFF FROM CQMEB A
 									INNER JOIN CQMEC B ON A.MEB001 = B.MEC001				
 									INNER JOIN BARDAB C ON C.DAB020 = B.MEC002
-                                    INNER JOIN CQTFB D ON D.TFB002 = C.DAB001 WHERE DAB001 in ('{0}') GROUP BY DAB001,DAB029,MEB001";
+                                    LEFT JOIN CQTFB D ON D.TFB002 = C.DAB001 WHERE DAB001 in ('{0}') GROUP BY DAB001,DAB029,MEB001";
             szSql = string.Format(szSql, SqlTextList(sBarcode));
 
             try
