@@ -139,7 +139,7 @@ namespace WMS_INV
                                     MIN(TFB006) AS EARLIEST,
                                     MAX(TFB006) AS LATEST
                                     FROM CQTFA A 
-                                    LEFT JOIN INVTFB B ON (A.TFA001 = B.TFB001)
+                                    LEFT JOIN CQTFB B ON (A.TFA001 = B.TFB001)
                                     LEFT JOIN BARDAB C ON (B.TFB002 = C.DAB001)
                                     GROUP BY TFA001";
             try

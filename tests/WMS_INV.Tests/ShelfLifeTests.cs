@@ -207,6 +207,9 @@ namespace WMS_INV.Tests
             var expiry = Day(5);
             var codes = Labels("YL-0006", "BCQF2000000001", expiry, 2);
             var no = MakeSheet(new CQTEAClass(new Control()), "YL-0006", "BZ01", expiry, (codes[0], 1), (codes[1], 1));
+            var sheets = new CQTGAClass(new Control());
+            sheets.FetchRenewInspectionSum();
+            Assert.Equal(2, Convert.ToInt32(sheets.dtRenewInspectionSum.Select($"TFA001='{no}'").Single()["DAB020"]));
             var report = Path.Combine(Path.GetTempPath(), "复检报告.txt");
             File.WriteAllText(report, "re-inspection passed");
             using (var f = Ui.Open<CQTGAFrm>("超期复检单"))
