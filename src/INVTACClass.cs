@@ -57,7 +57,15 @@ namespace WMS_INV
         {
             // Looks the document up by TAC003, not by its key TAC001.
             this.OpenExt("SELECT * FROM INVTAC WITH(NOLOCK) where TAC003='"+EscapeSql(PDBillNo)+"'", "INVTAC");
-            RefreshData();
+            if (MasterTable.Rows.Count > 0)
+            {
+                RefreshData();
+            }
+            else
+            {
+                tbINVTAD_WL.Clear();
+                tbINVTAD.Clear();
+            }
         }
         void tbINVTAD_WL_OnRowIndexChange(DataTableExt Table, System.Data.DataRow Row)
         {
