@@ -97,6 +97,16 @@ namespace WMS_INV
         public bool SaveRenewInspection()
         {
             string TFB004, TFB006, TFB007,TFB001,DAB020,TFB002;
+            DateTime finishDate;
+            for (int i = 0; i < Manager.dtRenewInspectionDetail.Rows.Count; i++)
+            {
+                if (Manager.dtRenewInspectionDetail.Rows[i]["TFB007"].ToString()=="True"
+                    && !DateTime.TryParse(Manager.dtRenewInspectionDetail.Rows[i]["TFB006"].ToString(), out finishDate))
+                {
+                    WriteLog("请填写完成时间");
+                    return false;
+                }
+            }
             for (int i = 0; i < Manager.dtRenewInspectionDetail.Rows.Count; i++)
             {
                 TFB001 = Manager.dtRenewInspectionDetail.Rows[i]["TFB001"].ToString();
@@ -109,9 +119,8 @@ namespace WMS_INV
                 if (Manager.dtRenewInspectionDetail.Rows[i]["TFB007"].ToString()=="True")
                 {
                     TFB007 = "Y";
-                    // When an item is ticked, TFB006 must hold a date that DateTime.Parse accepts,
-                    // or Parse throws. It is sent as yyyy-MM-dd, so 2023-05-07 14:30 becomes
-                    // "2023-05-07".
+                    // When an item is ticked, TFB006 holds a date (checked before the loop). It is
+                    // sent as yyyy-MM-dd, so 2023-05-07 14:30 becomes "2023-05-07".
                     TFB006 = DateTime.Parse(Manager.dtRenewInspectionDetail.Rows[i]["TFB006"].ToString()).ToString("yyyy-MM-dd");
                     TFB004 = Manager.dtRenewInspectionDetail.Rows[i]["TFB004"].ToString();
                     // 更正对应已产生条码的过期时间
