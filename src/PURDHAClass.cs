@@ -131,18 +131,17 @@ namespace WMS_INV
             if (tbPURDHB == null || tbPURDHB.RowCount == 0)
                 return base.SaveCheck();
 
-            // Field<decimal> requires DHB006 to be a non-null decimal column; a DBNull or
-            // differently typed value throws here instead of being reported as a zero quantity.
-            var zeroQtyRows = tbPURDHB.Select().Where(c => c.Field<decimal>("DHB006") <= 0).OrderBy(c => c.Field<string>("DHB002")).Select(c => new { DHB002 = c.Field<string>("DHB002") });
+            // DHB006 is read through ObjectHelper.GetDecimal, so an empty (DBNull) value is
+            // reported as a zero quantity.
+            var zeroQtyRows = tbPURDHB.Select().Where(c => ObjectHelper.GetDecimal(c["DHB006"]) <= 0).OrderBy(c => c.Field<string>("DHB002")).Select(c => new { DHB002 = c.Field<string>("DHB002") });
             if (zeroQtyRows.ToList().Count > 0)
             {
                 WriteLog("单身数据存在【交货数量】 <= 0 的情况，请确认。");
                 return false;
             }
-            // Lines with an empty DHB011 are skipped, but a null DHB011 still passes the filter
-            // and is grouped, so two lines with null order numbers and the same DHB012 count as a
-            // duplicate.
-            var duplicatePOs = tbPURDHB.Select().Where(c => c.Field<string>("DHB011") != "").GroupBy(c => new { DHB011 = c.Field<string>("DHB011"), DHB012 = c.Field<string>("DHB012") }).Select(Item => new { Item.Key.DHB011, Item.Key.DHB012, 次数 = Item.Count() }).Where(y => y.次数 > 1).ToList();
+            // Lines with an empty or null DHB011 are skipped, so only lines with an order number
+            // are grouped.
+            var duplicatePOs = tbPURDHB.Select().Where(c => !string.IsNullOrEmpty(c.Field<string>("DHB011"))).GroupBy(c => new { DHB011 = c.Field<string>("DHB011"), DHB012 = c.Field<string>("DHB012") }).Select(Item => new { Item.Key.DHB011, Item.Key.DHB012, 次数 = Item.Count() }).Where(y => y.次数 > 1).ToList();
             if (duplicatePOs.Count > 0)
             {
                 // Only the first duplicate group is shown, as its anonymous-type text with DHB011,
