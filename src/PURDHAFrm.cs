@@ -365,7 +365,10 @@ namespace WMS_INV
             if (ObjectHelper.GetString(this.txtDHA007.EditValue) == gys) return;
 
             gys = ObjectHelper.GetString(this.txtDHA007.EditValue);
-            manager.tbPURDHB.Clear();
+            if (this.WinState == VSLibrary.OptionState.Insert)
+                manager.tbPURDHB.Clear();
+            else
+                manager.tbPURDHB.DeleteAllRecord(false);
 
 
         }
@@ -377,7 +380,7 @@ namespace WMS_INV
         {
             //保存前的验证
             if (manager.tbPURDHB == null ||
-                 this.manager.tbPURDHB.Rows.Count <= 0)
+                 this.manager.tbPURDHB.RowCount <= 0)
             {
                 WriteLog("到货单明细无数据，不能保存！");
                 return false;

@@ -84,6 +84,19 @@ namespace WMS_INV.Tests
                 Assert.Equal(2, M(f).tbPURDHB.RowCount);          // the same supplier keeps the lines
                 Ui.Click(f, "btnSave");
                 Assert.Equal(2, M(f).GetFirstRCValue<int>($"SELECT COUNT(*) FROM PURDHB WHERE DHB001='{no}'"));
+
+                Ui.Click(f, "btnEdit");                           // another supplier: the stored lines are deleted
+                Ui.Pick("S002");
+                supplier.ShowLookup();
+                typeof(System.Windows.Forms.Control).GetMethod("OnValidated", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(supplier, new object[] { EventArgs.Empty });
+                Ui.Click(f, "btnSave");
+                Assert.Contains("到货单明细无数据，不能保存！", Ui.Messages);
+                var other = Ui.Field<UCGridViewFream>(f, "ucGridViewFream1").AddLine();
+                Lookup(f, "colDHB003", other, null, "YL-0003");
+                other["DHB006"] = 5m;
+                Ui.PickCell(f, "gridPURDHB", "colDHB008", 0, "原料仓");
+                Ui.Click(f, "btnSave");
+                Assert.Equal(1, M(f).GetFirstRCValue<int>($"SELECT COUNT(*) FROM PURDHB WHERE DHB001='{no}'"));
             }
         }
 
