@@ -79,7 +79,7 @@ namespace WMS_INV
             if (index == 0)//循环第一次
             {
 
-                strMaxNo = GetFirstRCValue<string>(string.Format(@"SELECT ISNULL(MAX(DAB001),'')  FROM BARDAB(nolock) WHERE DAB001 LIKE '{0}%'", EscapeSql(GBarCode)));
+                strMaxNo = GetFirstRCValue<string>(string.Format(@"SELECT ISNULL((SELECT TOP 1 DAB001 FROM BARDAB(nolock) WHERE DAB001 LIKE '{0}%' ORDER BY LEN(DAB001) DESC, DAB001 DESC),'')", EscapeSql(GBarCode)));
 
                 // A value of 14 characters or fewer is taken as having no numbered suffix, so
                 // numbering starts at 001.
@@ -89,9 +89,9 @@ namespace WMS_INV
                 }
                 else
                 {
-                    // Reads the three digits after the dash at position 14, e.g. "…-007" gives
+                    // Reads the digits after the dash at position 14, e.g. "…-007" gives
                     // "-008"; past 999 the suffix grows to four digits.
-                    return GBarCode + "-" + ((long.Parse(strMaxNo.Substring(15, 3)) + 1)).ToString("000");
+                    return GBarCode + "-" + ((long.Parse(strMaxNo.Substring(15)) + 1)).ToString("000");
                 }
             }
             else if (index > 0)
@@ -105,7 +105,7 @@ namespace WMS_INV
                 {
                     // Continues from the cached maximum, e.g. max suffix 007 and index 2 gives
                     // 010.
-                    return GBarCode + "-" + ((long.Parse(strMaxNo.Substring(15, 3)) + index +1)).ToString("000");
+                    return GBarCode + "-" + ((long.Parse(strMaxNo.Substring(15)) + index +1)).ToString("000");
                 }
             }
 

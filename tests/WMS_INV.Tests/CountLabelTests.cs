@@ -239,6 +239,8 @@ namespace WMS_INV.Tests
             rows.Rows[0]["_Check"] = "Y";
             m.CreatePrintData(rows, false);
             Assert.Single(m.PrintData.Rows);
+            m.ExecuteSQL("INSERT INTO BARDAB (DAB001, DAB002, DAB005, DAB006, DAB020) VALUES ('MIDT0000000003-999', 'WDJ', 1, 1, 'YL-0001'), ('MIDT0000000003-1000', 'WDJ', 1, 1, 'YL-0001')");
+            Assert.Equal("MIDT0000000003-1001", m.GetMaxNo(pallet, 0));                       // numbering goes past 999
         }
 }
 }
