@@ -421,17 +421,17 @@ namespace WMS_INV
                 {
                     // LIKE on the 14-character root also matches the root itself. A result of 14
                     // characters or fewer means no child exists yet.
-                    strMaxNo = GetFirstRCValue<string>(string.Format("SELECT ISNULL(MAX(DAB001),'')  FROM BARDAB(nolock) WHERE DAB001 LIKE '{0}%'", SqlText(GBarCode)));
+                    strMaxNo = GetFirstRCValue<string>(string.Format("SELECT ISNULL((SELECT TOP 1 DAB001 FROM BARDAB(nolock) WHERE DAB001 LIKE '{0}%' ORDER BY LEN(DAB001) DESC, DAB001 DESC),'')", SqlText(GBarCode)));
                     if (strMaxNo.Length <= 14)
                     {
                         return GBarCode + "-001";
                     }
                     else
                     {
-                        // Characters 15 to 17 are the three digits after the dash. Example:
+                        // The characters from 15 on are the digits after the dash. Example:
                         // highest "ABCDEFGHIJKLMN-007" gives -008 for index 1 and -009 for index
                         // 2.
-                        return GBarCode + "-" + (long.Parse(strMaxNo.Substring(15, 3)) + 1).ToString("000");
+                        return GBarCode + "-" + (long.Parse(strMaxNo.Substring(15)) + 1).ToString("000");
                     }
                 }
                 else if (index > 1)
@@ -444,7 +444,7 @@ namespace WMS_INV
                     }
                     else
                     {
-                        return GBarCode + "-" + (long.Parse(strMaxNo.Substring(15, 3)) + index).ToString("000");
+                        return GBarCode + "-" + (long.Parse(strMaxNo.Substring(15)) + index).ToString("000");
                     }
                 }
                 else
