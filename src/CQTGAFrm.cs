@@ -49,6 +49,16 @@ namespace WMS_INV
             // values the user actually sees.
             this.CommitGridModify(this.Controls);     //提交表格数据
             string EXPIRATIONDATE, EXPIRATIONdate, BOMNO, ExpirationDateEnable, MBA001;
+            DateTime finishDate;
+            for (int i = 0; i < Manager.dtRenewInspectionDetail.Rows.Count; i++)
+            {
+                if (Manager.dtRenewInspectionDetail.Rows[i]["TFB007"].ToString() == "Y"
+                    && !DateTime.TryParse(Manager.dtRenewInspectionDetail.Rows[i]["TFB006"].ToString(), out finishDate))
+                {
+                    WriteLog("请填写完成时间");
+                    return false;
+                }
+            }
             //dtRenewInspectionDetail这张表（WIP超期复检单身）存储的是已扫描条码的物料编码
             for (int i = 0; i < Manager.dtRenewInspectionDetail.Rows.Count; i++)
             {
@@ -65,8 +75,7 @@ namespace WMS_INV
                     //超期复检是否完成是Y
                     ExpirationDateEnable = "Y";
                     // Accepts any date text DateTime.Parse understands and rewrites it as
-                    // yyyy-MM-dd. An empty or unparsable TFB006 throws here, partway through the
-                    // loop, after earlier rows have already been updated.
+                    // yyyy-MM-dd; an empty or unparsable TFB006 was refused before the loop.
                     EXPIRATIONDATE = DateTime.Parse(Manager.dtRenewInspectionDetail.Rows[i]["TFB006"].ToString()).ToString("yyyy-MM-dd");
                     for (int j = 0; j < dtBarcodeOfRenewInspection.Rows.Count; j++)
                     {
