@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using FormsGrid = DevExpress.XtraGrid;
 
 namespace WMS_INV
 {
@@ -64,23 +63,23 @@ namespace WMS_INV
         private DevExpress.XtraGrid.Columns.GridColumn colDAB018;
         private DevExpress.XtraGrid.Columns.GridColumn colDAB051;
         private DevExpress.XtraBars.Navigation.TabNavigationPage tabNavigationPage3;
-        private FormsGrid.GridControl gridINVLAA;
-        private FormsGrid.Views.Grid.GridView viewINVLAA;
-        private FormsGrid.Columns.GridColumn colLAA002;
-        private FormsGrid.Columns.GridColumn colLAA003;
-        private FormsGrid.Columns.GridColumn colLAA004;
-        private FormsGrid.Columns.GridColumn colLAA005;
-        private FormsGrid.Columns.GridColumn colLAA006;
-        private FormsGrid.Columns.GridColumn colLAA007;
-        private FormsGrid.Columns.GridColumn colLAA008;
-        private FormsGrid.Columns.GridColumn colLAA009;
-        private FormsGrid.Columns.GridColumn colLAA010;
-        private FormsGrid.Columns.GridColumn colLAA012;
-        private FormsGrid.Columns.GridColumn colLAA013;
+        private DevExpress.XtraGrid.GridControl gridINVLAA;
+        private DevExpress.XtraGrid.Views.Grid.GridView viewINVLAA;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA002;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA003;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA004;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA005;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA006;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA007;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA008;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA009;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA010;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA012;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA013;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox10;
-        private FormsGrid.Columns.GridColumn colLAA014;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA014;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox11;
-        private FormsGrid.Columns.GridColumn colLAA015;
+        private DevExpress.XtraGrid.Columns.GridColumn colLAA015;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox12;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox13;
         private DevExpress.XtraEditors.Repository.RepositoryItemImageComboBox repositoryItemImageComboBox14;

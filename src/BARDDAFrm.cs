@@ -10,7 +10,6 @@ using VSInterface;
 using DevExpress.XtraBars;
 using DevExpress.XtraTabbedMdi;
 using DevExpress.XtraEditors.Repository;
-using FormsGrid = DevExpress.XtraGrid;
 
 namespace WMS_INV
 {
