@@ -342,7 +342,7 @@ namespace WMS_INV
         /// </summary>
         public void PrintZBarCode()
         {
-            report = (object)report == null ? new ReportManage(this) : report;
+            report = report == null ? new ReportManage(this) : report;
             report.ProgramID = "JALVIRO_BARDAA";
             report.SysID = VSLibrary.VSLoginInfo.SysDB;
             report.PrintReport("BARDAA02", PrintType.Print, this.manager.dataSet);
@@ -461,7 +461,7 @@ namespace WMS_INV
                 this.btnBarcode.Enabled = true;
                 this.btnDyMBarCode.Enabled = true;
                 //打印
-                report = (object)report == null ? new ReportManage(this) : report;
+                report = report == null ? new ReportManage(this) : report;
                 report.ProgramID = "JALVIRO_BARDAA";
                 report.SysID = VSLibrary.VSLoginInfo.SysDB;
                 report.ClearPrinterSettings();

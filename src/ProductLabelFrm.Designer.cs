@@ -1512,7 +1512,7 @@ namespace WMS_INV
             string workorder = cmbWorkOrder.Text;
             if (radioGroup.EditValue.ToString() == "1")
             {
-                _manager.CheckHavaCreateBarCode(totalOrderQty, ObjectHelper.GetDecimal((object)totalProductQty), workorder);
+                _manager.CheckHavaCreateBarCode(totalOrderQty, totalProductQty, workorder);
             }
             SetQDItemObject();
             _manager.CreateBarCode(totalProductQty,packqty,totalnum);
