@@ -365,10 +365,7 @@ namespace WMS_INV
             if (ObjectHelper.GetString(this.txtDHA007.EditValue) == gys) return;
 
             gys = ObjectHelper.GetString(this.txtDHA007.EditValue);
-            if (this.WinState == VSLibrary.OptionState.Insert)
-                manager.tbPURDHB.Clear();
-            else
-                manager.tbPURDHB.DeleteAllRecord(false);
+            manager.tbPURDHB.DeleteAllRecord(false);
 
 
         }
