@@ -525,7 +525,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                     dc = new DataGridViewButtonColumn { FlatStyle = FlatStyle.Flat };
                 else if (col.ColumnEdit is RepositoryItemSearchLookUpEdit look && look.DataSource != null)
                     dc = new DataGridViewComboBoxColumn { CellTemplate = new ValueComboCell(), DataSource = look.DataSource, ValueMember = look.ValueMember, DisplayMember = look.DisplayMember, DisplayStyle = DataGridViewComboBoxDisplayStyle.Nothing, FlatStyle = FlatStyle.Flat };
-                else dc = new DataGridViewTextBoxColumn();
+                else dc = new DataGridViewTextBoxColumn { CellTemplate = new TextCell() };
                 dc.Name = col.Name ?? col.FieldName;
                 dc.DataPropertyName = col.FieldName;
                 dc.HeaderText = col.Caption ?? col.FieldName;
@@ -538,6 +538,13 @@ namespace DevExpress.XtraGrid.Views.Grid
             }
             ApplyAppearance();
         }
+    }
+
+    /// <summary>A text cell: emptied, it writes an empty value (DBNull) into its field, as in .NET.</summary>
+    class TextCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
+            formattedValue as string == "" ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
     }
 
     /// <summary>

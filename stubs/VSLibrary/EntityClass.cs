@@ -57,14 +57,14 @@ namespace VSLibrary
             set => SetCurRow(value);
         }
 
-        /// <summary>Makes <paramref name="row"/> current: children reload for it, then OnRowIndexChange is raised.</summary>
+        /// <summary>Makes <paramref name="row"/> current: children reload for it, then OnRowIndexChange is raised when there is a row.</summary>
         public void SetCurRow(DataRow row, bool force = false)
         {
             if (!force && ReferenceEquals(row, curRow)) return;
             curRow = row;
             foreach (var child in ChildTables) Entity?.LoadChild(child);
             CurRowMoved?.Invoke(this, EventArgs.Empty);
-            OnRowIndexChange?.Invoke(this, CurRow);
+            if (CurRow != null) OnRowIndexChange?.Invoke(this, CurRow);
         }
 
         public void AddChildTable(DataTableExt child)

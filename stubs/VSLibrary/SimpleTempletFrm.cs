@@ -488,7 +488,8 @@ namespace VSLibrary
             TypeDescriptor.GetEvents(c)[prop + "Changed"]?.AddEventHandler(c, new EventHandler((s, e) =>
             {
                 if (BindingManagerBase is BindingManagerBase bm && bm.Position >= 0 && bm.Current is DataRowView row
-                    && ObjectHelper.GetString(row[field]) != ObjectHelper.GetString(c.GetType().GetProperty(prop).GetValue(c))) WriteValue();
+                    && ObjectHelper.GetString(row[field]) != ObjectHelper.GetString(c.GetType().GetProperty(prop).GetValue(c)))
+                    try { WriteValue(); } catch (Exception) { }   // text that does not parse leaves the field as it was, as .NET's formatting binding does
             }));
         }
     }

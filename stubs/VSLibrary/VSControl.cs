@@ -10,7 +10,7 @@ using VSLibrary;
 namespace VSControl
 {
     public enum UCOperateType { Insert, Remove, EditCancel }
-    /// <summary>Asked before a line is added or removed; false stops it.</summary>
+    /// <summary>Asked before a line is added or removed, or the line edits are cancelled; false stops it.</summary>
     public delegate bool doBeforeOperateHandler(object sender, object OperateType);
 
     /// <summary>How new lines are numbered.</summary>
@@ -25,7 +25,7 @@ namespace VSControl
         public int AutoIncStep { get; set; }
     }
 
-    /// <summary>Buttons that add and remove lines of the grid of View, while its window is adding or editing.</summary>
+    /// <summary>Buttons that add and remove lines of the grid of View, and Esc that cancels its line edits, while its window is adding or editing.</summary>
     public class UCGridViewFream : UserControl
     {
         readonly Button add = new Button { Text = "新增行", AutoSize = true };
@@ -88,9 +88,20 @@ namespace VSControl
             row.Delete();
         }
 
+        /// <summary>Undoes the grid's line changes since the last load or save (Esc in the grid).</summary>
+        void CancelLines()
+        {
+            var t = Table;
+            if (t == null || !Editing) return;
+            if (OnBeforeOperate != null && !OnBeforeOperate(this, UCOperateType.EditCancel)) return;
+            View.GridControl.Grid.CancelEdit();
+            t.RejectChanges();
+        }
+
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
+            if (View?.GridControl != null) View.GridControl.Grid.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) CancelLines(); };
             add.Visible = AllowAdd;
             remove.Visible = AllowRemove;
             Height = Math.Max(MinimumSize.Height, 34);

@@ -68,7 +68,10 @@ namespace WMS_INV.Tests
 
                 NewNote(f, 0);                                    // the mistake: a line with quantity 0
                 Assert.Contains("单身数据存在【交货数量】 <= 0 的情况，请确认。", Ui.Messages);
-                M(f).tbPURDHB.Rows[0]["DHB006"] = 120m;
+                Ui.TypeCell(f, "gridPURDHB", "colDHB006", 0, "");   // an emptied quantity is empty, not the 0 it was
+                Ui.Click(f, "btnSave");
+                Assert.Contains("【交货数量】不能为空！", Ui.Messages);
+                Ui.TypeCell(f, "gridPURDHB", "colDHB006", 0, "120");
                 Ui.Click(f, "btnSave");
                 Assert.Equal(OptionState.Browse, f.WinState);
                 var no = (string)M(f).CurRow["DHA001"];

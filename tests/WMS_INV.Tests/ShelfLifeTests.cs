@@ -174,11 +174,24 @@ namespace WMS_INV.Tests
                 Ui.WithMessageBoxes(() => over = steps.AddLine());  // a second step over a limit of 1
                 Assert.Null(over);
                 Assert.Contains("已超出最大复检值", Ui.Messages);
-                Assert.Equal(1, ((CQMEAClass)f.Entity).dtCQMEB.RowCount);
-                Ui.Field<TextEdit>(f, "tbxMEA004").Text = "2";      // now one step short of the limit
+                var m = (CQMEAClass)f.Entity;
+                Assert.Equal(1, m.dtCQMEB.RowCount);
+                Ui.Field<TextEdit>(f, "tbxMEA004").Text = "a";      // not a number: the limit stays 1, the save refuses
+                Assert.Equal(1, Convert.ToInt32(m.CurRow["MEA004"]));
                 Ui.Click(f, "btnSave");
                 Assert.Contains("复检限值和复检次数不一致，请检查", Ui.Messages);
                 Assert.NotEqual(OptionState.Browse, f.WinState);
+
+                Ui.Field<TextEdit>(f, "tbxMEA004").Text = "1";      // Esc in the steps at the limit asks first; only Yes undoes them
+                var grid = Ui.Field<GridControl>(f, "grdCQMEB").Grid;
+                var keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                Ui.Answer = DialogResult.No;
+                Ui.WithMessageBoxes(() => keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Escape) }));
+                Assert.Contains("你想取消编辑曲？", Ui.Messages);
+                Assert.Equal(1, m.dtCQMEB.RowCount);
+                Ui.Answer = DialogResult.Yes;
+                Ui.WithMessageBoxes(() => keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Escape) }));
+                Assert.Equal(0, m.dtCQMEB.RowCount);
                 Ui.Click(f, "btnUndo");
             }
         }

@@ -75,6 +75,11 @@ namespace WMS_INV.Tests
                 Assert.StartsWith("PD" + DateTime.Now.ToString("yyMMdd"), plan);
                 Ui.Click(f, "btnStart");                          // the mistake: no warehouse in the scope
                 Assert.Contains("没有填写有效的仓库", Ui.Messages);
+                using (var none = Ui.Open<INVTACFrm>("盘点单", null, plan))   // a plan without sheets opens an empty sheet window
+                {
+                    Assert.Empty(Ui.Messages);
+                    Assert.Equal(0, none.Manager.MasterTable.RowCount);
+                }
 
                 Ui.Click(f, "btnEdit");
                 Assert.True(Lookup(f, "colTAB005", m.tbINVTAB.LiveRows.Single(), "YL01"));

@@ -43,12 +43,12 @@ namespace WMS_INV.Tests
         /// <summary>Signs in (once) as the start program does, on the test database.</summary>
         public static void SignIn() { }
 
-        /// <summary>Opens a screen as the start program does and shows it.</summary>
-        public static T Open<T>(string title = null, string name = null) where T : Form
+        /// <summary>Opens a screen as the start program does (with its further arguments) and shows it.</summary>
+        public static T Open<T>(string title = null, string name = null, params string[] args) where T : Form
         {
             Messages.Clear();
             Answer = DialogResult.Yes;
-            var form = (T)Shell.Program.OpenScreen(typeof(T).Name, title, name);
+            var form = (T)Shell.Program.OpenScreen(typeof(T).Name, title, name, args);
             form.Show();
             Application.DoEvents();
             return form;
@@ -99,6 +99,16 @@ namespace WMS_INV.Tests
             dgv.BeginEdit(true);
             var list = (ComboBox)dgv.EditingControl;
             list.SelectedIndex = list.FindStringExact(text);
+            dgv.EndEdit();
+        }
+
+        /// <summary>Types <paramref name="text"/> into a cell of a grid and leaves the cell, as the user does.</summary>
+        public static void TypeCell(Form form, string grid, string column, int row, string text)
+        {
+            var dgv = Field<DevExpress.XtraGrid.GridControl>(form, grid).Grid;
+            dgv.CurrentCell = dgv.Rows[row].Cells[column];
+            dgv.BeginEdit(true);
+            dgv.EditingControl.Text = text;
             dgv.EndEdit();
         }
 
