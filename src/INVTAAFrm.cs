@@ -204,7 +204,7 @@ namespace WMS_INV
                 // Both values go through SqlText so a quote inside them stays inside the string
                 // literal.
                 string sql = string.Format("exec SLM_PD_CreatePDBill '{0}','{1}'", SqlText(this.txtTAA001.EditValue), SqlText(VSLoginInfo.LoginID));
-                Manager.ExecuteSQL(sql);
+                if (!Manager.ExecuteSQL(sql)) return;
                 // The status is set on screen only; the row is not reloaded after the procedure
                 // runs.
                 this.btnStart.Enabled = false;           

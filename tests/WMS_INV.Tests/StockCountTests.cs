@@ -81,8 +81,19 @@ namespace WMS_INV.Tests
                     Assert.Equal(0, none.Manager.MasterTable.RowCount);
                 }
 
-                Ui.Click(f, "btnEdit");
+                Ui.Click(f, "btnEdit");                           // YL01 holds no YL-0004: the procedure refuses the start
+                Assert.True(Lookup(f, "colTAB004", m.tbINVTAB.LiveRows.Single(), "YL-0004"));
                 Assert.True(Lookup(f, "colTAB005", m.tbINVTAB.LiveRows.Single(), "YL01"));
+                Ui.Click(f, "btnSave");
+                Ui.Answer = DialogResult.OK;
+                Ui.Click(f, "btnStart");
+                Assert.Contains("盘点范围内没有库存条码，无法开始盘点！", Ui.Messages);
+                Assert.DoesNotContain("盘点方案已开始，可以进行PDA盘点了！", Ui.Messages);
+                Assert.Equal("N", m.CurRow["TAA006"]);
+                Assert.True(Ui.Field<DevExpress.XtraBars.BarItem>(f, "btnStart").Enabled);
+
+                Ui.Click(f, "btnEdit");
+                Assert.True(Lookup(f, "colTAB004", m.tbINVTAB.LiveRows.Single(), "YL-0001"));
                 XtraSaveFileDialog.Driver = d => { d.FileName = path; return DialogResult.OK; };
                 Ui.Click(f, "btnMoBan");
                 XSSFWorkbook book;
