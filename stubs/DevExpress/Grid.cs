@@ -540,11 +540,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
     }
 
-    /// <summary>A text cell: emptied, it writes an empty value (DBNull) into its field, as in .NET.</summary>
+    /// <summary>A text cell: emptied, it writes an empty value into its field, DBNull for a number or date, "" for text.</summary>
     class TextCell : DataGridViewTextBoxCell
     {
         public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
-            formattedValue as string == "" ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            formattedValue as string == "" && ValueType != typeof(string) ? cellStyle.DataSourceNullValue : base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
     }
 
     /// <summary>

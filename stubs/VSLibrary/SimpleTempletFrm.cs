@@ -484,7 +484,7 @@ namespace VSLibrary
     {
         public EditorBinding(Control c, string prop, object source, string field) : base(prop, source, field, true, DataSourceUpdateMode.Never, "")
         {
-            Parse += (s, e) => { if (e.Value as string == "") e.Value = DBNull.Value; };   // an emptied editor empties the field, as in .NET
+            Parse += (s, e) => { if (e.Value as string == "" && e.DesiredType != typeof(string)) e.Value = DBNull.Value; };   // an emptied editor empties a number or date field (DBNull), a text field gets ""
             TypeDescriptor.GetEvents(c)[prop + "Changed"]?.AddEventHandler(c, new EventHandler((s, e) =>
             {
                 if (BindingManagerBase is BindingManagerBase bm && bm.Position >= 0 && bm.Current is DataRowView row

@@ -103,6 +103,7 @@ namespace WMS_INV.Tests
                 Ui.Field<TextEdit>(f, "tbxMEA003").Text = "180";
                 Ui.Field<TextEdit>(f, "tbxMEA004").Text = "3";
                 Ui.Field<TextEdit>(f, "tbxMEA005").Text = "15";
+                Ui.Field<TextEdit>(f, "tbxMEA006").Text = "电池";
                 var steps = Ui.Field<UCGridViewFream>(f, "ucGridViewFream1");
                 var view = Ui.Field<GridView>(f, "viwCQMEB");
                 foreach (var days in new[] { 120, 90 })
@@ -136,12 +137,14 @@ namespace WMS_INV.Tests
                 Assert.Equal("YL-0004", Str(m, $"SELECT MEC002 FROM CQMEC WHERE MEC001='{code}'"));
 
                 Ui.Click(f, "btnEdit");                              // the battery leaves the scheme
+                Ui.Field<TextEdit>(f, "tbxMEA006").Text = "";       // and the remark is emptied
                 var g1 = Ui.Field<GridView>(f, "gridView1");
                 g1.SetRowCellValue(g1.GetRowHandle(m.dtCQMEC.LiveRows.Single()), "Choice", "Y");
                 Ui.Field<Button>(f, "btnRemoveItemFromFA").PerformClick();
                 Assert.Contains(m.dtITEM.LiveRows, r => (string)r["MBA001"] == "YL-0004");
                 Ui.Click(f, "btnSave");
                 Assert.Equal(0, Count(m, $"SELECT COUNT(*) FROM CQMEC WHERE MEC001='{code}'"));
+                Assert.Equal("", Str(m, $"SELECT MEA006 FROM CQMEA WHERE MEA001='{code}'"));
 
                 Ui.Click(f, "btnDelete");
                 Assert.Equal(0, Count(m, $"SELECT COUNT(*) FROM CQMEA WHERE MEA001='{code}'") + Count(m, $"SELECT COUNT(*) FROM CQMEB WHERE MEB001='{code}'"));
