@@ -188,12 +188,13 @@ namespace WMS_INV.Tests
                 Ui.Field<TextEdit>(f, "tbxMEA004").Text = "1";      // Esc in the steps at the limit asks first; only Yes undoes them
                 var grid = Ui.Field<GridControl>(f, "grdCQMEB").Grid;
                 var keyDown = typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic);
+                Action esc = () => Ui.WithMessageBoxes(() => keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Escape) }));
                 Ui.Answer = DialogResult.No;
-                Ui.WithMessageBoxes(() => keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Escape) }));
+                esc();
                 Assert.Contains("你想取消编辑曲？", Ui.Messages);
                 Assert.Equal(1, m.dtCQMEB.RowCount);
                 Ui.Answer = DialogResult.Yes;
-                Ui.WithMessageBoxes(() => keyDown.Invoke(grid, new object[] { new KeyEventArgs(Keys.Escape) }));
+                esc();
                 Assert.Equal(0, m.dtCQMEB.RowCount);
                 Ui.Click(f, "btnUndo");
             }
