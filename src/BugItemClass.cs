@@ -5,12 +5,12 @@ namespace WMS_INV
     using System;
     using System.Collections.Generic;
     using System.Data;
+    using System.Linq;
     using System.Windows.Forms;
     using VSLibrary;
 
     public class BugItemClass : EntityClass
     {
-        private Dictionary<int, string> dic = null;
         public decimal BugQty = 0M;
         public DataTable tbBugItem = null;
         private string ThisQty = "0";
@@ -25,21 +25,17 @@ namespace WMS_INV
             }
             this.tbBugItem.TableNewRow += new DataTableNewRowEventHandler(this.tbBugItem_TableNewRow);
             this.tbBugItem.ColumnChanged += new DataColumnChangeEventHandler(this.tbBugItem_ColumnChanged);
-            this.dic = new Dictionary<int, string>();
         }
 
-        public bool CheckBugItem(string thisBugItem)
+        public bool CheckBugItem(DataRow thisRow, string thisBugItem)
         {
-            // A repeated item is rejected and the caller clears the cell.
-            if (this.dic.ContainsValue(thisBugItem))
+            // A repeated item is rejected and the caller clears the cell. Only the other rows
+            // count, so the item a row held before, or a deleted row's item, can be chosen again.
+            if (this.tbBugItem.Rows.Cast<DataRow>().Any(r => r != thisRow && r["BugItem"].ToString() == thisBugItem))
             {
                 this.WriteLog("不良项目录入重复、请核对！");
                 return false;
             }
-            // The key is only a running counter; the values are what duplicates are checked
-            // against. Entries are never removed, so an item once accepted stays blocked even
-            // after its row changes or is deleted.
-            this.dic.Add(this.dic.Count + 1, thisBugItem);
             return true;
         }
 

@@ -67,9 +67,8 @@ namespace WMS_INV
             // Read only. A null cell value here would throw before the duplicate check.
             string currentItem = this.viewBugItem.GetRowCellValue(focusedRowHandle, "BugItem").ToString();
             string newItem = ((ImageComboBoxEdit)sender).EditValue.ToString();
-            // Every value change is recorded in the duplicate set, including an item that later
-            // gets replaced.
-            if (!this.Manager.CheckBugItem(newItem))
+            // Every value change is checked against the items of the other rows.
+            if (!this.Manager.CheckBugItem(this.viewBugItem.GetDataRow(focusedRowHandle), newItem))
             {
                 // Clearing the cell raises EditValueChanged again with an empty value.
                 this.viewBugItem.SetRowCellValue(focusedRowHandle, "BugItem", "");

@@ -169,7 +169,8 @@ namespace WMS_INV.Tests
                 };
                 lines.AddLine();
                 lines.AddLine();
-                set(0, "colBugItem", "B01-虚焊");
+                set(0, "colBugItem", "B02-短路");
+                set(0, "colBugItem", "B01-虚焊");                            // changed: B02 is free again
                 set(1, "colBugItem", "B01-虚焊");                            // the mistake: the same item twice
                 Assert.Contains("不良项目录入重复、请核对！", Ui.Messages);
                 Assert.Equal("", grid.Rows[1].Cells["colBugItem"].Value.ToString());
