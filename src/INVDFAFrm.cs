@@ -148,10 +148,9 @@ namespace WMS_INV
         {
             if (e.Column.FieldName == "DFC005")
             {
-                // Editing the transfer quantity resets the open quantity to the same value and
-                // overwrites whatever it held, regardless of the done quantity. For example,
-                // entering 50 sets the open quantity to 50.
-                manager.tbINVDFC.CurRow["DFC007"] = e.Value;
+                // Editing the transfer quantity sets the open quantity to it less the done
+                // quantity. For example, entering 50 with 20 done sets the open quantity to 30.
+                manager.tbINVDFC.CurRow["DFC007"] = ObjectHelper.GetDecimal(e.Value) - ObjectHelper.GetDecimal(manager.tbINVDFC.CurRow["DFC006"]);
             }
         }
         #endregion

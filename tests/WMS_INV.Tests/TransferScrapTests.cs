@@ -56,6 +56,11 @@ namespace WMS_INV.Tests
                 Ui.Click(f, "btnSave");
                 Assert.Equal(OptionState.Browse, f.WinState);
                 var no = (string)m.CurRow["DFA002"];
+                line["DFC006"] = 500m;                            // 500 already moved: editing the quantity leaves the rest open
+                Ui.Click(f, "btnEdit");
+                Qty(f, "viewINVDFC", line, "DFC005", 2000);
+                Assert.Equal(1500m, line["DFC007"]);
+                Ui.Click(f, "btnUndo");
 
                 Ui.Click(f, "btnAudit");
                 Assert.Equal("admin", m.GetFirstRCValue<string>($"SELECT DFA010 FROM INVDFA WHERE DFA002='{no}' AND AUDITING='Y'"));
