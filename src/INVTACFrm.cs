@@ -191,10 +191,9 @@ namespace WMS_INV
         #region DoSave
         public override bool doSave()
         {
-            base.doSave();
+            if (!base.doSave()) return false;
 
-            // The Manager data is reloaded after the base save, and true is returned whatever the
-            // base save did.
+            // The Manager data is reloaded after a successful base save.
             Manager.RefreshData();
 
             return true;

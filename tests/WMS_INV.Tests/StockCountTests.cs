@@ -141,7 +141,11 @@ namespace WMS_INV.Tests
                 Ui.Click(f, "btnSearch");
                 Assert.Equal(new[] { "CP-1001", "CP-1002" }, m.tbINVTAD_WL.LiveRows.Select(r => (string)r["MBA001"]));
                 Ui.Click(f, "btnEdit");
-                Set(f, "viewINVTAD", m.tbINVTAD.LiveRows.First(r => (string)r["TAD003"] == "BID26010600001"), "TAD010", 48m);
+                var first = m.tbINVTAD.LiveRows.First(r => (string)r["TAD003"] == "BID26010600001");
+                Set(f, "viewINVTAD", first, "TAD010", DBNull.Value);   // the mistake: the count emptied, which the save refuses
+                Ui.Click(f, "btnSave");
+                Assert.Contains(first, m.tbINVTAD.LiveRows);           // the refused save keeps the lines as edited
+                Set(f, "viewINVTAD", first, "TAD010", 48m);
                 Ui.Click(f, "btnSave");
                 Ui.Click(f, "btnEdit");
                 Ui.Field<GridView>(f, "viewINVTAD_WL").FocusedRowHandle = 1;   // the second item's barcodes
