@@ -3,7 +3,6 @@ namespace WMS_INV
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;
     using System;
-    using System.Collections.Generic;
     using System.Data;
     using System.Linq;
     using System.Windows.Forms;
